@@ -1,0 +1,73 @@
+using System;
+using System.Windows;
+using System.Text.RegularExpressions;
+using System.Globalization;
+
+/// <summary>
+/// Interleaved 2 of 5 bar code with grouped human readable text
+/// </summary>
+internal sealed class Interleaved2Of5Barcode2 : Interleaved2Of5Barcode
+{
+    public Interleaved2Of5Barcode2()
+        : base()
+    {
+    }
+
+    public override string __n906698f65ca34a9873cdee85()
+    {
+        return base.__n906698f65ca34a9873cdee85();
+    }
+
+    /// <summary>
+    /// The code is matched against a pattern before it is stored. On a mismatch a general Exception
+    /// is thrown and the old value is kept.
+    /// </summary>
+    public override void __n906698f65ca34a9873cdee85(string xCode)
+    {
+        if (System.Text.RegularExpressions.Regex.IsMatch(xCode, StringResources.LoadString(-234175734)))
+            base.__n906698f65ca34a9873cdee85(xCode);
+        else
+            throw new Exception(StringResources.LoadString(-234175719));
+
+    }
+
+    /// <summary>
+    /// Builds the interleaved bars of the code and its check digit.
+    /// </summary>
+    protected override void RenderInterleaved()
+    {
+        string Cod;
+        char Cpar;
+        try
+        {
+            // wq() supplies the check digit, and only its first character is used.
+            Cpar = wq().ToString(CultureInfo.InvariantCulture)[0];
+            Cod = __n906698f65ca34a9873cdee85() + Cpar;
+        }
+        catch (Exception ex)
+        {
+            throw ex;
+        }
+        this.ri(StringResources.LoadString(-234175544), StringResources.LoadString(-234163806));
+        string cod1, cod2;
+        // Digits are taken in pairs, so code plus check digit must have an even length or Cod[i +
+        // 1] goes out of range.
+        for (int i = 0; i < Cod.Length; i += 2)
+        {
+            cod1 = wo[Cod[i]];
+            cod2 = wo[Cod[i + 1]];
+            // The five elements of the two digits alternate, the first digit drawn as bars and the
+            // second as spaces.
+            for (int j = 0; j < 5; j++)
+            {
+                this.ri(cod1[j].ToString(CultureInfo.InvariantCulture), StringResources.LoadString(-234166776));
+                this.ri(cod2[j].ToString(CultureInfo.InvariantCulture), StringResources.LoadString(-234175525));
+            }
+        }
+        this.ri(StringResources.LoadString(-234175517), StringResources.LoadString(-234163827));
+        // The text is grouped as 1, 2, 5, 5 and the rest. This needs at least 13 characters in
+        // Cod, or Substring throws.
+        if (this.any())
+            this.ri(Cod[0] + StringResources.LoadString(-234165505) + Cod.Substring(1, 2) + StringResources.LoadString(-234165505) + Cod.Substring(3, 5) + StringResources.LoadString(-234165505) + Cod.Substring(8, 5) + StringResources.LoadString(-234165505) + Cod.Substring(13));
+    }
+}
