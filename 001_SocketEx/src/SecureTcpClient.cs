@@ -31,7 +31,7 @@ namespace SocketEx
 			// Runs before secureStream is set, so this returns the plain socket stream that the
 			// TLS handshake must wrap.
 			Stream stream = GetStream();
-			TlsProtocolHandler tlsProtocolHandler = new TlsProtocolHandler(stream);
+			TlsProtocolHandler tlsProtocolHandler = new TlsProtocolHandler(stream, new Org.BouncyCastle.Security.SecureRandom());
 			tlsProtocolHandler.Connect(tlsClient);
 			secureStream = tlsProtocolHandler.Stream;
 		}

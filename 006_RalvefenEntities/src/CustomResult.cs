@@ -1,0 +1,6 @@
+namespace Ralvefen.Entities
+{
+    public class CustomResult
+    {
+    }
+}
