@@ -142,17 +142,17 @@ namespace Ralvefen.UI.RewardsService {
         
         /// <remarks/>
         public ElvitorValueImpWSPortTypeClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
+                base(System.ServiceModel.ServiceReferencesClientConfig.GetBinding(endpointConfigurationName), System.ServiceModel.ServiceReferencesClientConfig.GetAddress(endpointConfigurationName)) {
         }
         
         /// <remarks/>
         public ElvitorValueImpWSPortTypeClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+                base(System.ServiceModel.ServiceReferencesClientConfig.GetBinding(endpointConfigurationName), new System.ServiceModel.EndpointAddress(remoteAddress)) {
         }
         
         /// <remarks/>
         public ElvitorValueImpWSPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+                base(System.ServiceModel.ServiceReferencesClientConfig.GetBinding(endpointConfigurationName), remoteAddress) {
         }
         
         /// <remarks/>
