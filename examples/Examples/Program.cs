@@ -9,8 +9,11 @@ namespace Ralvefen.Examples
         {
             switch (args.Length > 0 ? args[0] : "")
             {
+                case "socketex": return SocketExExample.Run();
+                case "ar": return AugmentedRealityExample.Run();
+                case "foursquare": return FoursquareExample.Run();
                 default:
-                    Console.WriteLine("usage: dotnet run --project examples/Examples -- NAME");
+                    Console.WriteLine("usage: dotnet run --project examples/Examples -- socketex|ar|foursquare");
                     return 2;
             }
         }
