@@ -5,6 +5,8 @@ namespace Ralvefen.StandIn
         // Each service adds its paths here, one line each.
         private void MapAll()
         {
+            Map(SmartService.Path, SmartService.Handle);
+            Map(RewardsService.Path, new RewardsService().Handle);
         }
     }
 }

@@ -98,15 +98,15 @@ namespace Ralvefen.DAL.DataServiceReference {
         }
 
         public ServicioClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
+                base(System.ServiceModel.ServiceReferencesClientConfig.GetBinding(endpointConfigurationName), System.ServiceModel.ServiceReferencesClientConfig.GetAddress(endpointConfigurationName)) {
         }
 
         public ServicioClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+                base(System.ServiceModel.ServiceReferencesClientConfig.GetBinding(endpointConfigurationName), new System.ServiceModel.EndpointAddress(remoteAddress)) {
         }
 
         public ServicioClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+                base(System.ServiceModel.ServiceReferencesClientConfig.GetBinding(endpointConfigurationName), remoteAddress) {
         }
 
         public ServicioClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
