@@ -12,8 +12,9 @@ namespace Ralvefen.Examples
                 case "socketex": return SocketExExample.Run();
                 case "ar": return AugmentedRealityExample.Run();
                 case "foursquare": return FoursquareExample.Run();
+                case "dal": return DalExample.Run();
                 default:
-                    Console.WriteLine("usage: dotnet run --project examples/Examples -- socketex|ar|foursquare");
+                    Console.WriteLine("usage: dotnet run --project examples/Examples -- socketex|ar|foursquare|dal");
                     return 2;
             }
         }
