@@ -5,6 +5,8 @@ namespace Ralvefen.StandIn
         // Each service adds its paths here, one line each.
         private void MapAll()
         {
+            Map(CatalogoService.Path, CatalogoService.Handle);
+            Map(UsuarioService.Path, UsuarioService.Handle);
         }
     }
 }

@@ -164,9 +164,10 @@ namespace Ralvefen.UI.Data
 
                         if (typeof(T) == typeof(Bebida))
                         {
-                            // The file and the stored version are written before parsing. If the
-                            // parse below throws, the saved copy and its version stay in place and
-                            // are reused on later calls.
+                            // The feed is parsed before the file and the stored version are written,
+                            // so a feed that does not parse is never kept for later calls.
+                            IList list = Parser(e.Result, Helper.Accion.Bebidas);
+                            result.Data = list as List<T>;
                             saveXML("bebidas.txt", e.Result);
                             if (!baseSettings.Contains("version_bebidas"))
                             {
@@ -177,11 +178,11 @@ namespace Ralvefen.UI.Data
                                 baseSettings["version_bebidas"] = Ralvefen.UI.Data.Parser.Bebidas.version;
                             }
                             baseSettings.Save();
-                            IList list = Parser(e.Result, Helper.Accion.Bebidas);
-                            result.Data = list as List<T>;
                         }
                         else if (typeof(T) == typeof(Cafe))
                         {
+                            IList list = Parser(e.Result, Helper.Accion.Cafe);
+                            result.Data = list as List<T>;
                             saveXML("cafes.txt", e.Result);
                             if (!baseSettings.Contains("version_cafes"))
                             {
@@ -192,11 +193,11 @@ namespace Ralvefen.UI.Data
                                 baseSettings["version_cafes"] = Ralvefen.UI.Data.Parser.Cafes.version;
                             }
                             baseSettings.Save();
-                            IList list = Parser(e.Result, Helper.Accion.Cafe);
-                            result.Data = list as List<T>;
                         }
                         else if (typeof(T) == typeof(Comida))
                         {
+                            IList list = Parser(e.Result, Helper.Accion.Comida);
+                            result.Data = list as List<T>;
                             saveXML("comidas.txt", e.Result);
                             if (!baseSettings.Contains("version_comidas"))
                             {
@@ -207,11 +208,11 @@ namespace Ralvefen.UI.Data
                                 baseSettings["version_comidas"] = Ralvefen.UI.Data.Parser.Comidas.version;
                             }
                             baseSettings.Save();
-                            IList list = Parser(e.Result, Helper.Accion.Comida);
-                            result.Data = list as List<T>;
                         }
                         else if (typeof(T) == typeof(Tienda))
                         {
+                            IList list = Parser(e.Result, Helper.Accion.Tiendas);
+                            result.Data = list as List<T>;
                             saveXML("tiendas.txt", e.Result);
                             if (!baseSettings.Contains("version_tiendas"))
                             {
@@ -222,8 +223,6 @@ namespace Ralvefen.UI.Data
                                 baseSettings["version_tiendas"] = Ralvefen.UI.Data.Parser.Tiendas.version;
                             }
                             baseSettings.Save();
-                            IList list = Parser(e.Result, Helper.Accion.Tiendas);
-                            result.Data = list as List<T>;
                         }
                         else if (typeof(T) == typeof(Version))
                         {
