@@ -7,6 +7,8 @@ namespace Ralvefen.StandIn
         {
             Map(SmartService.Path, SmartService.Handle);
             Map(RewardsService.Path, new RewardsService().Handle);
+            Map(CatalogoService.Path, CatalogoService.Handle);
+            Map(UsuarioService.Path, UsuarioService.Handle);
         }
     }
 }
