@@ -322,10 +322,10 @@ internal sealed class BarcodeEncoder : BarcodeBase
 						// symbols plus 3 modules and the 2D symbol width are taken off the linear
 						// symbol width.
 						int r1 = ((TotalLength - 9) / 2);
-						modSize = primCompSize.GetBounds().Width() - ((r1 * this.rj()) * 11) - (3 * this.rj()) - x2.Width();
+						modSize = primCompSize.GetBounds().Width - ((r1 * this.rj()) * 11) - (3 * this.rj()) - x2.Width;
 					}
 
-					double yPos = x2.Height();
+					double yPos = x2.Height;
 
 					// move comp data into composite data...
 					if (EncodingMode != 3)
@@ -333,7 +333,7 @@ internal sealed class BarcodeEncoder : BarcodeBase
 						for (int i = 0; i < secB.anv().GetBars().Count; i++)
 						{
 							BarBounds c = secB.anv().GetBars()[i];
-							c.Left(c.Left() + modSize);
+							c.Left = c.Left + modSize;
 							secB.anv().GetBars()[i] = c;
 						}
 					}
@@ -350,7 +350,7 @@ internal sealed class BarcodeEncoder : BarcodeBase
 
 						// Each separator bar fills the gap between two neighbouring linear bars,
 						// one module high, placed just under the 2D symbol.
-						this.anv().GetBars().Add(new BarBounds(w + cur.Left() + cur.Width(), yPos, next.Left() - (cur.Left() + cur.Width()), this.rj(), true));
+						this.anv().GetBars().Add(new BarBounds(w + cur.Left + cur.Width, yPos, next.Left - (cur.Left + cur.Width), this.rj(), true));
 					}
 
 					//get the next yPos for the linear primary comp data...
@@ -363,9 +363,9 @@ internal sealed class BarcodeEncoder : BarcodeBase
 						BarBounds c = primCompSize.GetBars()[i];
 						if (EncodingMode == 3)
 						{
-							c.Left(c.Left() + modSize);
+							c.Left = c.Left + modSize;
 						}
-						c.Top(c.Top() + yPos);
+						c.Top = c.Top + yPos;
 						primCompSize.GetBars()[i] = c;
 
 					}

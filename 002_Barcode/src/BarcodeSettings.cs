@@ -2446,7 +2446,7 @@ internal sealed class BarcodeSettings
 					((UpcEBarcode)genericBarcode).SetBarStep(UnitConverter.BarcodeUnitToPixels(Unit2(), GuardWidth2()));
 					((UpcEBarcode)genericBarcode).SetSupplementGap(UnitConverter.BarcodeUnitToPixels(Unit2(), SupplementSpacing2()));
 					((UpcEBarcode)genericBarcode).SetSupplementData(this.SupplementValue2());
-					((UpcEBarcode)genericBarcode).NumberingSystem(UpcEMode2());
+					((UpcEBarcode)genericBarcode).NumberingSystem = UpcEMode2();
 					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.rk(BorderWidth2());
 					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));

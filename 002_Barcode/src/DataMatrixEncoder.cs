@@ -243,26 +243,26 @@ internal class DataMatrixEncoder : BarcodeBase
                     if (southEast == 0 && northEast == 0)
                     {
                         //Lone module 
-                        Canvas.GetElements().Add(new BarBounds(gx + m_moduleSize * currColIndex, gy + m_moduleSize * currRowIndex - GetBarWidthAdjustment(), m_moduleSize + GetBarWidthAdjustment(), m_moduleSize + GetBarWidthAdjustment()));
+                        Canvas.GetBars().Add(new BarBounds(gx + m_moduleSize * currColIndex, gy + m_moduleSize * currRowIndex - GetBarWidthAdjustment(), m_moduleSize + GetBarWidthAdjustment(), m_moduleSize + GetBarWidthAdjustment()));
                     }
                     else if (southEast == 0 && northEast != 0)
                     {
-                        Canvas.GetElements().Add(new BarBounds(gx + m_moduleSize * currColIndex, gy + m_moduleSize * currRowIndex - GetBarWidthAdjustment(), m_moduleSize, m_moduleSize + GetBarWidthAdjustment()));
+                        Canvas.GetBars().Add(new BarBounds(gx + m_moduleSize * currColIndex, gy + m_moduleSize * currRowIndex - GetBarWidthAdjustment(), m_moduleSize, m_moduleSize + GetBarWidthAdjustment()));
                     }
                     else if (southEast != 0 && northEast == 0)
                     {
-                        Canvas.GetElements().Add(new BarBounds(gx + m_moduleSize * currColIndex, gy + m_moduleSize * currRowIndex, m_moduleSize + GetBarWidthAdjustment(), m_moduleSize));
+                        Canvas.GetBars().Add(new BarBounds(gx + m_moduleSize * currColIndex, gy + m_moduleSize * currRowIndex, m_moduleSize + GetBarWidthAdjustment(), m_moduleSize));
                     }
                     else if (northWest == 0)
                     {
-                        Canvas.GetElements().Add(new BarBounds(gx + m_moduleSize * currColIndex, gy + m_moduleSize * currRowIndex, m_moduleSize + GetBarWidthAdjustment(), m_moduleSize));
+                        Canvas.GetBars().Add(new BarBounds(gx + m_moduleSize * currColIndex, gy + m_moduleSize * currRowIndex, m_moduleSize + GetBarWidthAdjustment(), m_moduleSize));
                         // When neighbours exist above and to the right but the upper-right cell is
                         // light, an extra strip fills the gap at the right edge.
-                        Canvas.GetElements().Add(new BarBounds(gx + m_moduleSize * currColIndex + m_moduleSize + GetBarWidthAdjustment(), gy + m_moduleSize * currRowIndex - GetBarWidthAdjustment(), Math.Abs(GetBarWidthAdjustment()), m_moduleSize + GetBarWidthAdjustment()));
+                        Canvas.GetBars().Add(new BarBounds(gx + m_moduleSize * currColIndex + m_moduleSize + GetBarWidthAdjustment(), gy + m_moduleSize * currRowIndex - GetBarWidthAdjustment(), Math.Abs(GetBarWidthAdjustment()), m_moduleSize + GetBarWidthAdjustment()));
                     }
                     else
                     {
-                        Canvas.GetElements().Add(new BarBounds(gx + m_moduleSize * currColIndex, gy + m_moduleSize * currRowIndex, m_moduleSize, m_moduleSize));
+                        Canvas.GetBars().Add(new BarBounds(gx + m_moduleSize * currColIndex, gy + m_moduleSize * currRowIndex, m_moduleSize, m_moduleSize));
                     }
 
                     lastModuleX = gx + m_moduleSize * currColIndex;

@@ -328,7 +328,7 @@ internal sealed class DotPatternEncoder : EncoderBase
                     try
                     {
                         addOnGen = new PrimaryEncoder();
-                        ((PrimaryEncoder)addOnGen).ParentSegmentCount = ((Rss14Encoder)this).SegmentCount();
+                        ((PrimaryEncoder)addOnGen).ParentSegmentCount = SegmentCount;
                         addOnGen.Value = Supplement;
                         addOnGen.NarrowBarWidth = NarrowBarWidth;
                         addOnGen.Height = Height;
@@ -345,7 +345,7 @@ internal sealed class DotPatternEncoder : EncoderBase
                 if (ModeCode == 2)
                 {
                     addOnGen = new FallbackEncoder();
-                    ((FallbackEncoder)addOnGen).ParentSegmentCount = ((Rss14Encoder)this).SegmentCount();
+                    ((FallbackEncoder)addOnGen).ParentSegmentCount = SegmentCount;
                     addOnGen.Value = Supplement;
                     addOnGen.NarrowBarWidth = NarrowBarWidth;
                     addOnGen.Height = Height;

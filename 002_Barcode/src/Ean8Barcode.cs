@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Globalization;
+using Neodynamic.WP.Barcode;
 
 /// <summary>
 /// Bar code representation for EAN-8
@@ -245,8 +246,8 @@ internal sealed class Ean8Barcode : UpcEanBarcode
 
                 // This x offset lines up the right edge of the main bars with the add-on's width,
                 // allowing one unit of margin.
-                double supX = mainTop.Width() - this.anv().GetLastX() - this.rj(); //x offset of the main bars
-                double supY = mainTop.Height(); //y offset of the main bars
+                double supX = mainTop.Width - this.anv().GetLastX() - this.rj(); //x offset of the main bars
+                double supY = mainTop.Height; //y offset of the main bars
 
                 anv().GetBars().AddRange(SupBar.anv().GetBars()); //copy supplemental lines in this group
 
@@ -254,17 +255,17 @@ internal sealed class Ean8Barcode : UpcEanBarcode
                 // steps one unit left in the middle band and back in the last, and supY moves down
                 // by 2 units each time.
                 anv().GetBars().Add(new BarBounds(supX, supY, this.rj(), 2 * this.rj(), true)); //add union lines
-                anv().GetBars().Add(new BarBounds(mainTop.Width() - rj() * 2, supY, this.rj(), 2 * this.rj(), true)); //add union lines
+                anv().GetBars().Add(new BarBounds(mainTop.Width - rj() * 2, supY, this.rj(), 2 * this.rj(), true)); //add union lines
 
                 supY += rj() * 2; //increment supSpaceYLine
 
                 anv().GetBars().Add(new BarBounds(supX - rj(), supY, rj(), 2 * rj(), true)); //add union lines
-                anv().GetBars().Add(new BarBounds(mainTop.Width() - rj(), supY, rj(), 2 * rj(), true)); //add union lines
+                anv().GetBars().Add(new BarBounds(mainTop.Width - rj(), supY, rj(), 2 * rj(), true)); //add union lines
 
                 supY += rj() * 2; //increment supSpaceYLine
 
                 anv().GetBars().Add(new BarBounds(supX, supY, rj(), 2 * rj(), true)); //add union lines
-                anv().GetBars().Add(new BarBounds(mainTop.Width() - rj() * 2, supY, rj(), 2 * rj(), true)); //add union lines
+                anv().GetBars().Add(new BarBounds(mainTop.Width - rj() * 2, supY, rj(), 2 * rj(), true)); //add union lines
 
                 supY += rj() * 2; //increment supSpaceYLine
 
@@ -274,8 +275,8 @@ internal sealed class Ean8Barcode : UpcEanBarcode
                 for (int i = 0; i < supLines.GetBars().Count; i++)//move main bars to their new position
                 {
                     BarBounds r = supLines.GetBars()[i];
-                    r.Left(r.Left() + supX);
-                    r.Top(r.Top() + supY);
+                    r.Left = r.Left + supX;
+                    r.Top = r.Top + supY;
                     supLines.GetBars()[i] = r;
                 }
 

@@ -1,0 +1,170 @@
+using Neodynamic.WP.Barcode;
+
+// The encoders below are built only by BarcodeSettings.Render, and BarcodeSettings cannot be built
+// without the library's string table, which is absent. They are declared with the members the
+// library calls, each throwing BarcodeBase.Absent(); their symbologies are not written.
+
+/// <summary>
+/// GS1 DataBar Omnidirectional and Truncated.
+/// </summary>
+internal class Rss14Encoder : BarcodeBase
+{
+    protected double lastModuleX;
+
+    protected virtual void _GenerateBarcode() { throw Absent(); }
+    internal string Supplement { get { throw Absent(); } }
+    internal string BuildSymbolString(long value) { throw Absent(); }
+    internal double TopMargin { get { throw Absent(); } }
+    internal double ActualRasterModuleWidth { get { throw Absent(); } }
+    internal bool DisplayValue { get { throw Absent(); } }
+    internal void WriteText(string text) { throw Absent(); }
+    internal void DrawModule(bool dark, double width, double height, double top) { throw Absent(); }
+}
+
+/// <summary>
+/// GS1 DataBar Stacked.
+/// </summary>
+internal sealed class GS1DataBarStackedEncoder : Rss14Encoder
+{
+}
+
+/// <summary>
+/// GS1 DataBar Limited.
+/// </summary>
+internal sealed class GS1DataBarLimitedEncoder : Rss14Encoder
+{
+}
+
+/// <summary>
+/// GS1 DataBar Expanded.
+/// </summary>
+internal class EncoderBase : BarcodeBase
+{
+    protected string m_expandedValue;
+    protected int m_code;
+    protected int[] m_specialized;
+
+    protected virtual void DoDraw() { throw Absent(); }
+    internal string Supplement { get { throw Absent(); } }
+    internal string GetCode() { throw Absent(); }
+    internal double PositionPointer { get { throw Absent(); } set { throw Absent(); } }
+    internal double GetMinNarrowBarWidth() { throw Absent(); }
+    internal double GetRowHeight() { throw Absent(); }
+    internal void DrawBlock(bool dark, double x, double width, double height) { throw Absent(); }
+    internal bool IsHumanReadableShown() { throw Absent(); }
+    internal void DrawHumanReadable(string text) { throw Absent(); }
+}
+
+/// <summary>
+/// Code 128.
+/// </summary>
+internal sealed class Code128Encoder : BarcodeBase
+{
+    internal void uv(Code128 mode) { throw Absent(); }
+}
+
+/// <summary>
+/// PDF417, Compact PDF417 and Macro PDF417.
+/// </summary>
+internal class Pdf417Encoder2 : BarcodeBase
+{
+    internal void tn(Pdf417CompactionType compaction) { throw Absent(); }
+    internal void tn(Pdf417ErrorCorrection errorCorrection) { throw Absent(); }
+    internal void tn(int securityLevel) { throw Absent(); }
+    internal void to(int rows) { throw Absent(); }
+    internal void tn(bool truncated) { throw Absent(); }
+    internal void tq(int segmentCount) { throw Absent(); }
+    internal void tp(int segmentIndex) { throw Absent(); }
+    internal void tn(string fileId) { throw Absent(); }
+    internal void tn(double quietZone) { throw Absent(); }
+}
+
+/// <summary>
+/// MicroPDF417.
+/// </summary>
+internal sealed class MicroPdf417Encoder : Pdf417Encoder2
+{
+    internal void st(MicroPdf417Version version) { throw Absent(); }
+}
+
+/// <summary>
+/// QR Code.
+/// </summary>
+internal class QRCodeEncoder : BarcodeBase
+{
+    internal void aav(QRCodeEncoding encoding) { throw Absent(); }
+    internal void ais(QRCodeVersion version) { throw Absent(); }
+    internal void aav(QRCodeErrorCorrectionLevel level) { throw Absent(); }
+    internal void aav(double moduleSize) { throw Absent(); }
+    internal void aav(bool frame) { throw Absent(); }
+}
+
+/// <summary>
+/// Micro QR Code.
+/// </summary>
+internal sealed class MicroQRCodeEncoder : QRCodeEncoder
+{
+    internal void acs(MicroQRCodeVersion version) { throw Absent(); }
+}
+
+/// <summary>
+/// Aztec Code.
+/// </summary>
+internal sealed class AztecCodeEncoder : BarcodeBase
+{
+    internal void sj(AztecCodeFormat format) { throw Absent(); }
+    internal void sj(int errorPercent) { throw Absent(); }
+    internal void sk(int layers) { throw Absent(); }
+    internal void sj(double moduleSize) { throw Absent(); }
+    internal void sj(bool showText) { throw Absent(); }
+}
+
+/// <summary>
+/// MaxiCode.
+/// </summary>
+internal sealed class MaxiCodeEncoder : BarcodeBase
+{
+    public MaxiCodeEncoder(int mode) { throw Absent(); }
+    internal void abm(bool secure) { throw Absent(); }
+    internal void abn(int country) { throw Absent(); }
+    internal void abm(int serviceClass) { throw Absent(); }
+}
+
+/// <summary>
+/// GS1 DataMatrix.
+/// </summary>
+internal sealed class GS1DataMatrixEncoder : DataMatrixEncoder
+{
+}
+
+/// <summary>
+/// CC-A composite component; its column count is set under several names.
+/// </summary>
+internal sealed class PrimaryEncoder : BarcodeBase
+{
+    internal int tx { set { throw Absent(); } }
+    internal int Variant { set { throw Absent(); } }
+    internal int Ean5Type { set { throw Absent(); } }
+    internal int CompositeSegments { set { throw Absent(); } }
+    internal int ParentSegmentCount { set { throw Absent(); } }
+}
+
+/// <summary>
+/// CC-B composite component; its column count is set under several names.
+/// </summary>
+internal sealed class FallbackEncoder : BarcodeBase
+{
+    internal int ua { set { throw Absent(); } }
+    internal int Variant { set { throw Absent(); } }
+    internal int Code128Type { set { throw Absent(); } }
+    internal int CompositeSegments { set { throw Absent(); } }
+    internal int ParentSegmentCount { set { throw Absent(); } }
+}
+
+/// <summary>
+/// CC-C composite component.
+/// </summary>
+internal sealed class SubsetCEncoder : BarcodeBase
+{
+    internal int uk { set { throw Absent(); } }
+}
