@@ -9,6 +9,7 @@ namespace Ralvefen.Examples
         {
             switch (args.Length > 0 ? args[0] : "")
             {
+                case "barcode": return BarcodeExample.Run();
                 default:
                     Console.WriteLine("usage: dotnet run --project examples/Examples -- NAME");
                     return 2;
