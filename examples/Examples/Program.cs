@@ -13,8 +13,9 @@ namespace Ralvefen.Examples
                 case "ar": return AugmentedRealityExample.Run();
                 case "foursquare": return FoursquareExample.Run();
                 case "dal": return DalExample.Run();
+                case "barcode": return BarcodeExample.Run();
                 default:
-                    Console.WriteLine("usage: dotnet run --project examples/Examples -- socketex|ar|foursquare|dal");
+                    Console.WriteLine("usage: dotnet run --project examples/Examples -- socketex|ar|foursquare|dal|barcode");
                     return 2;
             }
         }
