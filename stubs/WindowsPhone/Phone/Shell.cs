@@ -1,0 +1,169 @@
+// Stand-in for Microsoft.Phone.Shell: the application bar, the system tray flag and the application lifetime service.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Windows;
+using System.Windows.Markup;
+using System.Windows.Media;
+
+namespace Microsoft.Phone.Shell
+{
+    public interface IApplicationBarMenuItem
+    {
+        bool IsEnabled { get; set; }
+        string Text { get; set; }
+        event EventHandler Click;
+    }
+
+    public interface IApplicationBarIconButton : IApplicationBarMenuItem
+    {
+        Uri IconUri { get; set; }
+    }
+
+    public interface IApplicationBar
+    {
+        bool IsVisible { get; set; }
+        bool IsMenuEnabled { get; set; }
+        double Opacity { get; set; }
+        Color BackgroundColor { get; set; }
+        Color ForegroundColor { get; set; }
+        IList Buttons { get; }
+        IList MenuItems { get; }
+    }
+
+    /// <summary>Not part of the page's visual tree: its items are no elements and FindName does not find them.</summary>
+    [ContentProperty("Buttons")]
+    public class ApplicationBar : IApplicationBar
+    {
+        private readonly ArrayList _buttons = new ArrayList();
+        private readonly ArrayList _menuItems = new ArrayList();
+
+        public ApplicationBar()
+        {
+            IsVisible = true;
+            IsMenuEnabled = true;
+            Opacity = 1.0;
+        }
+
+        public bool IsVisible { get; set; }
+        public bool IsMenuEnabled { get; set; }
+        public double Opacity { get; set; }
+        public Color BackgroundColor { get; set; }
+        public Color ForegroundColor { get; set; }
+        public IList Buttons { get { return _buttons; } }
+        public IList MenuItems { get { return _menuItems; } }
+    }
+
+    public class ApplicationBarMenuItem : IApplicationBarMenuItem
+    {
+        public ApplicationBarMenuItem()
+        {
+            IsEnabled = true;
+        }
+
+        public ApplicationBarMenuItem(string text) : this()
+        {
+            Text = text;
+        }
+
+        public bool IsEnabled { get; set; }
+        public string Text { get; set; }
+        public event EventHandler Click;
+
+        internal void PerformClick()
+        {
+            if (Click != null)
+                Click(this, EventArgs.Empty);
+        }
+    }
+
+    public class ApplicationBarIconButton : IApplicationBarIconButton
+    {
+        public ApplicationBarIconButton()
+        {
+            IsEnabled = true;
+        }
+
+        public ApplicationBarIconButton(Uri iconUri) : this()
+        {
+            IconUri = iconUri;
+        }
+
+        public bool IsEnabled { get; set; }
+        public string Text { get; set; }
+        public Uri IconUri { get; set; }
+        public event EventHandler Click;
+
+        internal void PerformClick()
+        {
+            if (Click != null)
+                Click(this, EventArgs.Empty);
+        }
+    }
+
+    public static class SystemTray
+    {
+        public static bool GetIsVisible(DependencyObject element)
+        {
+            return (bool)(element.GetStored("SystemTray.IsVisible") ?? false);
+        }
+
+        public static void SetIsVisible(DependencyObject element, bool isVisible)
+        {
+            element.SetStored("SystemTray.IsVisible", isVisible);
+        }
+    }
+
+    public enum IdleDetectionMode { Enabled = 0, Disabled = 1 }
+
+    public sealed class LaunchingEventArgs : EventArgs
+    {
+    }
+
+    public sealed class ClosingEventArgs : EventArgs
+    {
+    }
+
+    public sealed class ActivatedEventArgs : EventArgs
+    {
+        public bool IsApplicationInstancePreserved { get; internal set; }
+    }
+
+    public sealed class DeactivatedEventArgs : EventArgs
+    {
+    }
+
+    /// <summary>The app's lifetime object (declared in App.xaml): the phone raises Launching at start and Closing when the app ends.</summary>
+    public class PhoneApplicationService
+    {
+        private readonly Dictionary<string, object> _state = new Dictionary<string, object>();
+
+        public PhoneApplicationService()
+        {
+            Current = this;
+        }
+
+        public static PhoneApplicationService Current { get; private set; }
+
+        public IDictionary<string, object> State { get { return _state; } }
+        public IdleDetectionMode UserIdleDetectionMode { get; set; }
+        public IdleDetectionMode ApplicationIdleDetectionMode { get; set; }
+
+        public event EventHandler<LaunchingEventArgs> Launching;
+        public event EventHandler<ClosingEventArgs> Closing;
+        public event EventHandler<ActivatedEventArgs> Activated;
+        public event EventHandler<DeactivatedEventArgs> Deactivated;
+
+        internal void RaiseLaunching()
+        {
+            if (Launching != null)
+                Launching(this, new LaunchingEventArgs());
+        }
+
+        internal void RaiseClosing()
+        {
+            if (Closing != null)
+                Closing(this, new ClosingEventArgs());
+        }
+    }
+}

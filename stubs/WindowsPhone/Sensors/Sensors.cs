@@ -1,0 +1,171 @@
+// Stand-in for Microsoft.Devices.Sensors: accelerometer, compass and motion readings that the phone's host feeds in (tilt, heading).
+using System;
+using System.Collections.Generic;
+using System.Windows;
+using Microsoft.Xna.Framework;
+using WindowsPhone.StandIn;
+
+namespace Microsoft.Devices.Sensors
+{
+    public interface ISensorReading
+    {
+        DateTimeOffset Timestamp { get; }
+    }
+
+    public class SensorReadingEventArgs<T> : EventArgs where T : ISensorReading
+    {
+        public T SensorReading { get; internal set; }
+    }
+
+    public struct AccelerometerReading : ISensorReading
+    {
+        public DateTimeOffset Timestamp { get; internal set; }
+        public Vector3 Acceleration { get; internal set; }
+    }
+
+    public struct CompassReading : ISensorReading
+    {
+        public DateTimeOffset Timestamp { get; internal set; }
+        public double TrueHeading { get; internal set; }
+        public double MagneticHeading { get; internal set; }
+        public double HeadingAccuracy { get; internal set; }
+        public Vector3 MagnetometerReading { get; internal set; }
+    }
+
+    public struct AttitudeReading : ISensorReading
+    {
+        public DateTimeOffset Timestamp { get; internal set; }
+        public float Yaw { get; internal set; }
+        public float Pitch { get; internal set; }
+        public float Roll { get; internal set; }
+        public Quaternion Quaternion { get; internal set; }
+        public Matrix RotationMatrix { get; internal set; }
+    }
+
+    public struct MotionReading : ISensorReading
+    {
+        public DateTimeOffset Timestamp { get; internal set; }
+        public AttitudeReading Attitude { get; internal set; }
+        public Vector3 DeviceAcceleration { get; internal set; }
+        public Vector3 DeviceRotationRate { get; internal set; }
+        public Vector3 Gravity { get; internal set; }
+    }
+
+    /// <summary>A started sensor hears the device's current reading at once (on the UI thread's next turn) and each new one the host feeds.</summary>
+    public abstract class SensorBase<T> : IDisposable where T : ISensorReading
+    {
+        private static readonly List<SensorBase<T>> Started = new List<SensorBase<T>>();
+
+        public T CurrentValue { get; private set; }
+        public bool IsDataValid { get; private set; }
+        public TimeSpan TimeBetweenUpdates { get; set; }
+
+        public event EventHandler<SensorReadingEventArgs<T>> CurrentValueChanged;
+
+        public void Start()
+        {
+            lock (Started)
+                if (!Started.Contains(this))
+                    Started.Add(this);
+            Deployment.Current.Dispatcher.BeginInvoke(() => Deliver(Read()));
+        }
+
+        public void Stop()
+        {
+            lock (Started)
+                Started.Remove(this);
+        }
+
+        public void Dispose()
+        {
+            Stop();
+        }
+
+        internal abstract T Read();
+
+        internal static void Feed()
+        {
+            List<SensorBase<T>> started;
+            lock (Started)
+                started = new List<SensorBase<T>>(Started);
+            foreach (SensorBase<T> sensor in started)
+                sensor.Deliver(sensor.Read());
+        }
+
+        private void Deliver(T reading)
+        {
+            lock (Started)
+                if (!Started.Contains(this))
+                    return;
+            CurrentValue = reading;
+            IsDataValid = true;
+            if (CurrentValueChanged != null)
+                CurrentValueChanged(this, new SensorReadingEventArgs<T> { SensorReading = reading });
+        }
+    }
+
+    public sealed class Accelerometer : SensorBase<AccelerometerReading>
+    {
+        public static bool IsSupported { get { return true; } }
+
+        internal override AccelerometerReading Read()
+        {
+            return new AccelerometerReading { Timestamp = DateTimeOffset.Now, Acceleration = Device.Acceleration };
+        }
+    }
+
+    public sealed class Compass : SensorBase<CompassReading>
+    {
+        public static bool IsSupported { get { return true; } }
+
+        internal override CompassReading Read()
+        {
+            return new CompassReading { Timestamp = DateTimeOffset.Now, TrueHeading = Device.Heading, MagneticHeading = Device.Heading, HeadingAccuracy = 0 };
+        }
+    }
+
+    /// <summary>Attitude from the fed tilt (gravity) and heading: pitch and roll from gravity, yaw from the heading.</summary>
+    public sealed class Motion : SensorBase<MotionReading>
+    {
+        public static bool IsSupported { get { return true; } }
+
+        internal override MotionReading Read()
+        {
+            Vector3 g = Device.Acceleration;
+            float pitch = (float)Math.Atan2(-g.Y, -g.Z);
+            float roll = (float)Math.Atan2(g.X, Math.Sqrt(g.Y * g.Y + g.Z * g.Z));
+            float yaw = (float)(-Device.Heading * Math.PI / 180.0);
+            var attitude = new AttitudeReading
+            {
+                Timestamp = DateTimeOffset.Now, Yaw = yaw, Pitch = pitch, Roll = roll,
+                Quaternion = Quaternion.CreateFromYawPitchRoll(yaw, pitch, roll),
+                RotationMatrix = Matrix.CreateFromYawPitchRoll(yaw, pitch, roll)
+            };
+            return new MotionReading { Timestamp = attitude.Timestamp, Attitude = attitude, Gravity = g };
+        }
+    }
+}
+
+namespace WindowsPhone.StandIn
+{
+    /// <summary>The phone's physical state as the host sets it: lying flat, facing north, position unknown until a GPS fix.</summary>
+    internal static class Device
+    {
+        public static Vector3 Acceleration = new Vector3(0, 0, -1);
+        public static double Heading;
+
+        public static void Tilt(float x, float y, float z)
+        {
+            Acceleration = new Vector3(x, y, z);
+            Microsoft.Devices.Sensors.SensorBase<Microsoft.Devices.Sensors.AccelerometerReading>.Feed();
+            Microsoft.Devices.Sensors.SensorBase<Microsoft.Devices.Sensors.MotionReading>.Feed();
+        }
+
+        public static void Turn(double heading)
+        {
+            Heading = heading;
+            Microsoft.Devices.Sensors.SensorBase<Microsoft.Devices.Sensors.CompassReading>.Feed();
+            Microsoft.Devices.Sensors.SensorBase<Microsoft.Devices.Sensors.MotionReading>.Feed();
+        }
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for Coding4Fun's ToastPrompt: a short notice over the app; the phone shows its text.
+using System;
+using System.Windows.Media;
+using WindowsPhone.StandIn;
+
+namespace Coding4Fun.Phone.Controls
+{
+    public class ToastPrompt
+    {
+        public string Title { get; set; }
+        public string Message { get; set; }
+        public ImageSource ImageSource { get; set; }
+
+        public void Show()
+        {
+            Screen.Show("toast: " + (string.IsNullOrEmpty(Title) ? "" : Title + " ") + Message);
+        }
+    }
+}

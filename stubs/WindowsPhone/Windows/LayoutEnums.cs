@@ -1,0 +1,9 @@
+// Stand-in for Silverlight enums of System.Windows that the app's XAML and code name.
+namespace System.Windows
+{
+    public enum VerticalAlignment { Top, Center, Bottom, Stretch }
+
+    public enum TextWrapping { NoWrap = 1, Wrap = 2 }
+
+    public enum TextAlignment { Center, Left, Right, Justify }
+}

@@ -1,0 +1,127 @@
+// Stand-in for Silverlight's ResourceDictionary, Style/Setter and the DataTemplate/ControlTemplate base: templates keep their XAML and build it per use.
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Windows.Markup;
+using System.Xml.Linq;
+
+namespace System.Windows
+{
+    public class ResourceDictionary : IEnumerable
+    {
+        private readonly Dictionary<object, object> _entries = new Dictionary<object, object>();
+        private readonly Collection<ResourceDictionary> _merged = new Collection<ResourceDictionary>();
+
+        public Collection<ResourceDictionary> MergedDictionaries
+        {
+            get { return _merged; }
+        }
+
+        public int Count
+        {
+            get { return _entries.Count; }
+        }
+
+        public ICollection Keys
+        {
+            get { return _entries.Keys; }
+        }
+
+        /// <summary>A missing key gives null, as on the phone; merged dictionaries are searched last first.</summary>
+        public object this[object key]
+        {
+            get
+            {
+                object value;
+                return TryFind(key, out value) ? value : null;
+            }
+            set { _entries[key] = value; }
+        }
+
+        public void Add(object key, object value)
+        {
+            _entries.Add(key, value);
+        }
+
+        public bool Contains(object key)
+        {
+            object value;
+            return TryFind(key, out value);
+        }
+
+        public bool Remove(object key)
+        {
+            return _entries.Remove(key);
+        }
+
+        public void Clear()
+        {
+            _entries.Clear();
+        }
+
+        internal bool TryFind(object key, out object value)
+        {
+            if (_entries.TryGetValue(key, out value))
+                return true;
+            foreach (ResourceDictionary merged in _merged.Reverse())
+                if (merged.TryFind(key, out value))
+                    return true;
+            return false;
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return _entries.GetEnumerator();
+        }
+    }
+
+    [ContentProperty("Setters")]
+    public sealed class Style
+    {
+        private readonly Collection<Setter> _setters = new Collection<Setter>();
+
+        public Style()
+        {
+        }
+
+        public Style(Type targetType)
+        {
+            TargetType = targetType;
+        }
+
+        public Type TargetType { get; set; }
+        public Style BasedOn { get; set; }
+
+        public Collection<Setter> Setters
+        {
+            get { return _setters; }
+        }
+    }
+
+    public sealed class Setter
+    {
+        public string Property { get; set; }
+        public object Value { get; set; }
+    }
+
+    /// <summary>A template keeps its XAML, with the resources and code-behind around it, and builds it anew for each use.</summary>
+    public abstract class FrameworkTemplate : DependencyObject
+    {
+        internal XElement Content { get; set; }
+        internal XamlContext Context { get; set; }
+
+        internal FrameworkElement Build(DependencyObject templatedParent)
+        {
+            return Content == null ? null : (FrameworkElement)Context.LoadTemplate(Content, templatedParent);
+        }
+    }
+
+    public class DataTemplate : FrameworkTemplate
+    {
+        public DependencyObject LoadContent()
+        {
+            return Build(null);
+        }
+    }
+}
