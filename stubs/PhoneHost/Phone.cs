@@ -25,7 +25,7 @@ namespace PhoneHost
     /// <summary>
     /// Commands, one a line: tap NAME, type NAME TEXT ("\n" in TEXT is the Enter key), select NAME INDEX, appbar N, menu N,
     /// check NAME, uncheck NAME, back, gps LAT LON, tilt X Y Z, heading DEG, quit. NAME is an x:Name; "list[2]" is item 2 of an
-    /// items control and "a.b" is b inside a. Every message box is answered OK. After each command the phone waits (bounded) until
+    /// items control, "a.b" is b inside a, and "a.[2]" is item 2 of the first (unnamed) list inside a. Every message box is answered OK. After each command the phone waits (bounded) until
     /// the UI thread is idle, then prints the page.
     /// </summary>
     public sealed class Phone : IDisposable
@@ -329,7 +329,7 @@ namespace PhoneHost
 
         // ---- finding elements ----
 
-        /// <summary>NAME, NAME[i] (item i of an items control) and A.B (B inside A), among visible elements.</summary>
+        /// <summary>NAME, NAME[i] (item i of an items control), A.B (B inside A) and [i] (item i of the first list inside), among visible elements.</summary>
         private UIElement Find(string path)
         {
             UIElement scope = _frame.Content as UIElement;
@@ -338,14 +338,16 @@ namespace PhoneHost
                 string name = step;
                 int index = -1;
                 int bracket = step.IndexOf('[');
-                if (bracket > 0)
+                if (bracket >= 0)
                 {
                     name = step.Substring(0, bracket);
                     index = (int)Number(step.Substring(bracket + 1).TrimEnd(']'));
                 }
-                UIElement found = scope == null ? null : Visible(scope).OfType<FrameworkElement>().FirstOrDefault(e => e.Name == name);
+                UIElement found = scope == null ? null : name.Length == 0
+                    ? Visible(scope).Where(e => e != scope).OfType<ItemsControl>().FirstOrDefault()
+                    : Visible(scope).OfType<FrameworkElement>().FirstOrDefault(e => e.Name == name);
                 if (found == null)
-                    throw new CommandException("no visible element " + name);
+                    throw new CommandException(name.Length == 0 ? "no visible list in " + path : "no visible element " + name);
                 if (index >= 0)
                 {
                     var items = found as ItemsControl;
@@ -415,11 +417,11 @@ namespace PhoneHost
                 return Convert.ToString(toggle.Header, CultureInfo.CurrentCulture) + " " + (toggle.IsChecked == true ? "on" : "off") + " (" + ContentText(toggle) + ")" + state;
             }
             if (element is Image)
-                return "image " + Convert.ToString(((Image)element).Source, CultureInfo.InvariantCulture);
+                return "image " + (((Image)element).Source == null ? "(none)" : ((Image)element).Source.ToString());
             if (element is Pushpin)
                 return "pin at " + ((Pushpin)element).Location;
             if (element is Map)
-                return "centre " + ((Map)element).Center + ", zoom " + ((Map)element).ZoomLevel.ToString(CultureInfo.InvariantCulture);
+                return "centre " + (((Map)element).Center == null ? "(none)" : ((Map)element).Center.ToString()) + ", zoom " + ((Map)element).ZoomLevel.ToString(CultureInfo.InvariantCulture);
             if (element is ProgressBar)
                 return ((ProgressBar)element).IsIndeterminate ? "working" : "progress " + ((ProgressBar)element).Value.ToString(CultureInfo.InvariantCulture);
             if (element is LoopingSelector)

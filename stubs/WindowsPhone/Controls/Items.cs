@@ -104,6 +104,7 @@ namespace System.Windows.Controls
                     _generatedWith = ItemTemplate;
                     _containers = items.Select(ContainerFor).ToList();
                     _containers.ForEach(c => Attach(this, c));
+                    OnContainersChanged();
                 }
                 return _containers;
             }
@@ -115,6 +116,10 @@ namespace System.Windows.Controls
         }
 
         internal virtual void OnItemsSourceChanged()
+        {
+        }
+
+        internal virtual void OnContainersChanged()
         {
         }
 

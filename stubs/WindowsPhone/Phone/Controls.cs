@@ -60,6 +60,13 @@ namespace Microsoft.Phone.Controls
         public object Title { get { return Get<object>(); } set { Set(value); } }
         public DataTemplate HeaderTemplate { get { return Get<DataTemplate>(); } set { Set(value); } }
         public DataTemplate TitleTemplate { get { return Get<DataTemplate>(); } set { Set(value); } }
+
+        /// <summary>A pivot with items shows the first one until another is chosen.</summary>
+        internal override void OnContainersChanged()
+        {
+            if (SelectedIndex < 0 && CurrentItems.Count > 0)
+                Select(0);
+        }
     }
 
     public class PivotItem : ContentControl
