@@ -49,15 +49,16 @@ namespace PhoneHost
         public string Start()
         {
             Screen.Take();
-            Device.Acceleration = new Microsoft.Xna.Framework.Vector3(0, 0, -1);
-            Device.Heading = 0;
+            Device.Reset();
             PhoneApplicationFrame.First = null;
             _ui = new UiThread();
             _ui.Root = () => _frame;
             _ui.Invoke(() =>
             {
                 _app = new Ralvefen.UI.App();
-                _frame = _app.RootVisual as PhoneApplicationFrame ?? PhoneApplicationFrame.First ?? new PhoneApplicationFrame();
+                _frame = _app.RootVisual as PhoneApplicationFrame ?? PhoneApplicationFrame.First;
+                if (_frame == null)
+                    _app.RootVisual = _frame = new PhoneApplicationFrame();
                 if (PhoneApplicationService.Current != null)
                     PhoneApplicationService.Current.RaiseLaunching();
                 _frame.Navigate(new Uri(StartPage(), UriKind.Relative));
@@ -264,13 +265,10 @@ namespace PhoneHost
             IList items = menu ? bar.MenuItems : bar.Buttons;
             if (index < 0 || index >= items.Count)
                 throw new CommandException("no app bar " + (menu ? "menu item " : "button ") + index);
-            var item = (IApplicationBarMenuItem)items[index];
+            var item = (ApplicationBarItem)items[index];
             if (!item.IsEnabled)
                 throw new CommandException("it is disabled");
-            if (item is ApplicationBarIconButton)
-                ((ApplicationBarIconButton)item).PerformClick();
-            else
-                ((ApplicationBarMenuItem)item).PerformClick();
+            item.PerformClick();
         }
 
         /// <summary>The app ends: Closing is raised and, as on the phone, the application settings are saved.</summary>

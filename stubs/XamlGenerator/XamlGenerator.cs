@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Windows.Markup;
 using System.Xml.Linq;
 using Microsoft.CodeAnalysis;
 using Microsoft.CodeAnalysis.Diagnostics;
@@ -14,17 +15,9 @@ namespace Ralvefen.StandIn.Xaml
     [Generator(LanguageNames.CSharp)]
     public sealed class XamlGenerator : IIncrementalGenerator
     {
-        private static readonly XNamespace Presentation = "http://schemas.microsoft.com/winfx/2006/xaml/presentation";
-        private static readonly XNamespace Silverlight = "http://schemas.microsoft.com/client/2007";
-        private static readonly XNamespace X = "http://schemas.microsoft.com/winfx/2006/xaml";
-
-        // The CLR namespaces behind the presentation XML namespace, as the stand-in's runtime loader searches them.
-        private static readonly string[] DefaultNamespaces =
-        {
-            "System.Windows", "System.Windows.Controls", "System.Windows.Controls.Primitives", "System.Windows.Shapes",
-            "System.Windows.Media", "System.Windows.Media.Imaging", "System.Windows.Media.Animation", "System.Windows.Data",
-            "System.Windows.Navigation", "System.Windows.Documents", "System.Windows.Input"
-        };
+        private static readonly XNamespace Presentation = XamlNamespaces.Presentation;
+        private static readonly XNamespace Silverlight = XamlNamespaces.Silverlight;
+        private static readonly XNamespace X = XamlNamespaces.X;
 
         private static readonly DiagnosticDescriptor Invalid = new DiagnosticDescriptor(
             "XAML001", "Invalid XAML", "{0}: {1}", "Xaml", DiagnosticSeverity.Error, true);
@@ -114,15 +107,15 @@ namespace Ralvefen.StandIn.Xaml
 
         private static bool Known(XNamespace ns)
         {
-            return ns == Presentation || ns == Silverlight || ns.NamespaceName.StartsWith("clr-namespace:", System.StringComparison.Ordinal);
+            return ns == Presentation || ns == Silverlight || ns.NamespaceName.StartsWith(XamlNamespaces.ClrPrefix, System.StringComparison.Ordinal);
         }
 
         private static string TypeName(XName name, Compilation compilation)
         {
             string ns = name.NamespaceName;
-            if (ns.StartsWith("clr-namespace:", System.StringComparison.Ordinal))
-                return "global::" + ns.Substring("clr-namespace:".Length).Split(';')[0] + "." + name.LocalName;
-            string found = DefaultNamespaces.Select(n => n + "." + name.LocalName).FirstOrDefault(n => compilation.GetTypeByMetadataName(n) != null);
+            if (ns.StartsWith(XamlNamespaces.ClrPrefix, System.StringComparison.Ordinal))
+                return "global::" + ns.Substring(XamlNamespaces.ClrPrefix.Length).Split(';')[0] + "." + name.LocalName;
+            string found = XamlNamespaces.Clr.Select(n => n + "." + name.LocalName).FirstOrDefault(n => compilation.GetTypeByMetadataName(n) != null);
             return "global::" + (found ?? "System.Windows.Controls." + name.LocalName);
         }
     }

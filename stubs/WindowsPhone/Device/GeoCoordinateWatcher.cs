@@ -115,6 +115,13 @@ namespace System.Device.Location
                 watcher.Deliver(_fix);
         }
 
+        internal static void Reset()
+        {
+            _fix = null;
+            lock (Started)
+                Started.Clear();
+        }
+
         private void Deliver(GeoPosition<GeoCoordinate> fix)
         {
             lock (Started)

@@ -52,16 +52,9 @@ namespace System.Windows.Markup
     /// </summary>
     internal sealed class XamlContext
     {
-        internal static readonly XNamespace Presentation = "http://schemas.microsoft.com/winfx/2006/xaml/presentation";
-        internal static readonly XNamespace Silverlight = "http://schemas.microsoft.com/client/2007";
-        internal static readonly XNamespace X = "http://schemas.microsoft.com/winfx/2006/xaml";
-
-        internal static readonly string[] DefaultNamespaces =
-        {
-            "System.Windows", "System.Windows.Controls", "System.Windows.Controls.Primitives", "System.Windows.Shapes",
-            "System.Windows.Media", "System.Windows.Media.Imaging", "System.Windows.Media.Animation", "System.Windows.Data",
-            "System.Windows.Navigation", "System.Windows.Documents", "System.Windows.Input"
-        };
+        internal static readonly XNamespace Presentation = XamlNamespaces.Presentation;
+        internal static readonly XNamespace Silverlight = XamlNamespaces.Silverlight;
+        internal static readonly XNamespace X = XamlNamespaces.X;
 
         private static readonly Dictionary<string, Type> TypeCache = new Dictionary<string, Type>();
 
@@ -425,7 +418,7 @@ namespace System.Windows.Markup
 
         internal static bool IsIgnored(XNamespace ns)
         {
-            return ns != Presentation && ns != Silverlight && ns != X && !ns.NamespaceName.StartsWith("clr-namespace:", StringComparison.Ordinal);
+            return ns != Presentation && ns != Silverlight && ns != X && !ns.NamespaceName.StartsWith(XamlNamespaces.ClrPrefix, StringComparison.Ordinal);
         }
 
         internal static Type ResolveTypeName(string text, XElement element)
@@ -443,10 +436,10 @@ namespace System.Windows.Markup
                     return type;
             string ns = name.NamespaceName;
             if (ns == Presentation.NamespaceName || ns == Silverlight.NamespaceName)
-                type = DefaultNamespaces.Select(n => typeof(XamlContext).Assembly.GetType(n + "." + name.LocalName)).FirstOrDefault(t => t != null);
-            else if (ns.StartsWith("clr-namespace:", StringComparison.Ordinal))
+                type = XamlNamespaces.Clr.Select(n => typeof(XamlContext).Assembly.GetType(n + "." + name.LocalName)).FirstOrDefault(t => t != null);
+            else if (ns.StartsWith(XamlNamespaces.ClrPrefix, StringComparison.Ordinal))
             {
-                string clr = ns.Substring("clr-namespace:".Length).Split(';')[0];
+                string clr = ns.Substring(XamlNamespaces.ClrPrefix.Length).Split(';')[0];
                 type = AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(clr + "." + name.LocalName)).FirstOrDefault(t => t != null);
             }
             if (type == null)

@@ -54,16 +54,12 @@ namespace Microsoft.Phone.Shell
         public IList MenuItems { get { return _menuItems; } }
     }
 
-    public class ApplicationBarMenuItem : IApplicationBarMenuItem
+    /// <summary>What an app bar button and a menu item share: a text, an enabled flag and a click.</summary>
+    public abstract class ApplicationBarItem : IApplicationBarMenuItem
     {
-        public ApplicationBarMenuItem()
+        protected ApplicationBarItem()
         {
             IsEnabled = true;
-        }
-
-        public ApplicationBarMenuItem(string text) : this()
-        {
-            Text = text;
         }
 
         public bool IsEnabled { get; set; }
@@ -77,28 +73,30 @@ namespace Microsoft.Phone.Shell
         }
     }
 
-    public class ApplicationBarIconButton : IApplicationBarIconButton
+    public class ApplicationBarMenuItem : ApplicationBarItem
+    {
+        public ApplicationBarMenuItem()
+        {
+        }
+
+        public ApplicationBarMenuItem(string text)
+        {
+            Text = text;
+        }
+    }
+
+    public class ApplicationBarIconButton : ApplicationBarItem, IApplicationBarIconButton
     {
         public ApplicationBarIconButton()
         {
-            IsEnabled = true;
         }
 
-        public ApplicationBarIconButton(Uri iconUri) : this()
+        public ApplicationBarIconButton(Uri iconUri)
         {
             IconUri = iconUri;
         }
 
-        public bool IsEnabled { get; set; }
-        public string Text { get; set; }
         public Uri IconUri { get; set; }
-        public event EventHandler Click;
-
-        internal void PerformClick()
-        {
-            if (Click != null)
-                Click(this, EventArgs.Empty);
-        }
     }
 
     public static class SystemTray

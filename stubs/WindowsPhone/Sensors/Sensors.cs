@@ -83,6 +83,12 @@ namespace Microsoft.Devices.Sensors
 
         internal abstract T Read();
 
+        internal static void StopAll()
+        {
+            lock (Started)
+                Started.Clear();
+        }
+
         internal static void Feed()
         {
             List<SensorBase<T>> started;
@@ -153,6 +159,17 @@ namespace WindowsPhone.StandIn
     {
         public static Vector3 Acceleration = new Vector3(0, 0, -1);
         public static double Heading;
+
+        /// <summary>A new phone: lying flat, facing north, no sensor running, no GPS fix.</summary>
+        public static void Reset()
+        {
+            Acceleration = new Vector3(0, 0, -1);
+            Heading = 0;
+            Microsoft.Devices.Sensors.SensorBase<Microsoft.Devices.Sensors.AccelerometerReading>.StopAll();
+            Microsoft.Devices.Sensors.SensorBase<Microsoft.Devices.Sensors.CompassReading>.StopAll();
+            Microsoft.Devices.Sensors.SensorBase<Microsoft.Devices.Sensors.MotionReading>.StopAll();
+            System.Device.Location.GeoCoordinateWatcher.Reset();
+        }
 
         public static void Tilt(float x, float y, float z)
         {
