@@ -1,5 +1,6 @@
 using System.IO.IsolatedStorage;
 using System.Windows;
+using Microsoft.Phone.Controls;
 using Ralvefen.UI.ViewModel;
 
 namespace Ralvefen.UI
@@ -7,6 +8,18 @@ namespace Ralvefen.UI
     public partial class App : Application
     {
         private static RewardsViewModel rewardsViewModel = null;
+
+        /// <summary>
+        /// Marco de navegación de la aplicación (RootVisual).
+        /// </summary>
+        public PhoneApplicationFrame RootFrame { get; private set; }
+
+        public App()
+        {
+            InitializeComponent();
+            RootFrame = new PhoneApplicationFrame();
+            RootVisual = RootFrame;
+        }
 
         /// <summary>
         /// Ajustes de la aplicación: el mismo objeto que IsolatedStorageSettings.ApplicationSettings.

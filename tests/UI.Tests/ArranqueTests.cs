@@ -104,6 +104,21 @@ namespace Ralvefen.UI.Tests
         }
 
         [Fact]
+        public void J11_ElTelefonoArrancaEnSplashAvisaSinRedYReintentarLlevaAHome()
+        {
+            servidor.Dispose();
+            using (var telefono = new PhoneHost.Phone())
+            {
+                string pantalla = telefono.Start();
+                Assert.Contains("page: Ralvefen.UI.View.Splash", pantalla);
+                Assert.Contains("No hay conexión con el servidor.", pantalla);
+
+                servidor = new StandInServer().Start();
+                Assert.Contains("page: Ralvefen.UI.View.Home", telefono.Execute("tap btnReintentar"));
+            }
+        }
+
+        [Fact]
         public void J25_ActualizaEstrellasRefrescaLasEstrellasYElSaldoDelUsuario()
         {
             var usuario = new Usuario { Mail = "ana@ralvefen.example", Pass = "cafe1234" };
