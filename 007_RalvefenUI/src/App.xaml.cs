@@ -8,6 +8,8 @@ namespace Ralvefen.UI
     public partial class App : Application
     {
         private static RewardsViewModel rewardsViewModel = null;
+        private static MainViewModel viewModel = null;
+        private static FavoritosViewModel favoritosViewModel = null;
 
         /// <summary>
         /// Marco de navegación de la aplicación (RootVisual).
@@ -19,6 +21,37 @@ namespace Ralvefen.UI
             InitializeComponent();
             RootFrame = new PhoneApplicationFrame();
             RootVisual = RootFrame;
+            FavoritosViewModel.CargaFavoritos();
+        }
+
+        /// <summary>
+        /// Vista-modelo principal.
+        /// </summary>
+        public static MainViewModel ViewModel
+        {
+            get
+            {
+                if (viewModel == null)
+                {
+                    viewModel = new MainViewModel();
+                }
+                return viewModel;
+            }
+        }
+
+        /// <summary>
+        /// Favoritos del usuario, guardados en los ajustes.
+        /// </summary>
+        public static FavoritosViewModel FavoritosViewModel
+        {
+            get
+            {
+                if (favoritosViewModel == null)
+                {
+                    favoritosViewModel = new FavoritosViewModel();
+                }
+                return favoritosViewModel;
+            }
         }
 
         /// <summary>
