@@ -18,7 +18,7 @@ namespace Ralvefen.UI.Tests
 {
     /// <summary>
     /// J11 and J25 at the view-model level, against the stand-in services on 127.0.0.1:8090. One class, so the tests run one
-    /// after another on the one settings store, which lives in a folder of this test run (XDG_DATA_HOME).
+    /// after another on the one settings store (Almacen).
     /// </summary>
     public class ArranqueTests : IDisposable
     {
@@ -27,9 +27,6 @@ namespace Ralvefen.UI.Tests
 
         static ArranqueTests()
         {
-            string almacen = Directory.CreateTempSubdirectory("ralvefen-ui-tests-").FullName;
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", almacen);
-            AppDomain.CurrentDomain.ProcessExit += (s, e) => Directory.Delete(almacen, true);
             typeof(App).Assembly.GetType("Ralvefen.UI.Helper.RalvefenResource")
                 .GetField("resourceMan", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, new Recursos());
         }
