@@ -10,6 +10,9 @@ namespace Ralvefen.UI
         private static RewardsViewModel rewardsViewModel = null;
         private static MainViewModel viewModel = null;
         private static FavoritosViewModel favoritosViewModel = null;
+        private static BebidasViewModel bebidasViewModel = null;
+        private static CafesViewModel cafesViewModel = null;
+        private static AlimentosViewModel alimentosViewModel = null;
 
         /// <summary>
         /// Marco de navegación de la aplicación (RootVisual).
@@ -51,6 +54,51 @@ namespace Ralvefen.UI
                     favoritosViewModel = new FavoritosViewModel();
                 }
                 return favoritosViewModel;
+            }
+        }
+
+        /// <summary>
+        /// Bebidas del menú: la elegida y la que se construye.
+        /// </summary>
+        public static BebidasViewModel BebidasViewModel
+        {
+            get
+            {
+                if (bebidasViewModel == null)
+                {
+                    bebidasViewModel = new BebidasViewModel();
+                }
+                return bebidasViewModel;
+            }
+        }
+
+        /// <summary>
+        /// Cafés por perfil.
+        /// </summary>
+        public static CafesViewModel CafesViewModel
+        {
+            get
+            {
+                if (cafesViewModel == null)
+                {
+                    cafesViewModel = new CafesViewModel();
+                }
+                return cafesViewModel;
+            }
+        }
+
+        /// <summary>
+        /// Alimentos por categoría.
+        /// </summary>
+        public static AlimentosViewModel AlimentosViewModel
+        {
+            get
+            {
+                if (alimentosViewModel == null)
+                {
+                    alimentosViewModel = new AlimentosViewModel();
+                }
+                return alimentosViewModel;
             }
         }
 

@@ -311,7 +311,8 @@ namespace System.Windows.Controls
     [ContentProperty("Text")]
     public sealed class TextBlock : FrameworkElement
     {
-        public string Text { get { return Get(string.Empty); } set { Set(value); } }
+        /// <summary>Never null: a null value (or a binding to null) reads as empty, as in Silverlight.</summary>
+        public string Text { get { return Get(string.Empty) ?? string.Empty; } set { Set(value); } }
         public TextWrapping TextWrapping { get { return Get(TextWrapping.NoWrap); } set { Set(value); } }
         public TextAlignment TextAlignment { get { return Get(TextAlignment.Left); } set { Set(value); } }
         public double FontSize { get { return Get(20.0); } set { Set(value); } }

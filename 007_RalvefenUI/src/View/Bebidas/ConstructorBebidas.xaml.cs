@@ -23,7 +23,7 @@ namespace Ralvefen.UI.View.Bebidas
             this.DataContext = App.BebidasViewModel.SelectedItemBebida;
             // A fresh constructor detail is made each time the page is built, so choices from an
             // earlier drink are not carried over.
-            App.BebidasViewModel.SelectedDetalleConstructor = new DetalleConstructor();
+            App.BebidasViewModel.SelectedDetalleConstructor = new Model.DetalleConstructor();
 
             // Each initial SelectedItem must be one of the items in its list; the handlers call
             // ToString on SelectedItem, so a null selection would throw.
@@ -257,7 +257,7 @@ namespace Ralvefen.UI.View.Bebidas
             // Clears the built drink when leaving with the back key, so a later visit or save does
             // not see the old choices. The base call runs first, so the detail is cleared even if
             // navigation is cancelled.
-            App.BebidasViewModel.SelectedDetalleConstructor = new DetalleConstructor();
+            App.BebidasViewModel.SelectedDetalleConstructor = new Model.DetalleConstructor();
         }
 
         #endregion

@@ -41,7 +41,7 @@ namespace Ralvefen.UI.View.Bebidas
     {
       if (listBebida.SelectedItem != null)
       {
-        App.BebidasViewModel.SelectedItemBebida = listBebida.SelectedItem as Bebida;
+        App.BebidasViewModel.SelectedItemBebida = listBebida.SelectedItem as Model.Bebida;
         this.NavigationService.Navigate(new Uri(Helper.RalvefenResource.View_DetalleBebidas, UriKind.Relative));
       }
     }

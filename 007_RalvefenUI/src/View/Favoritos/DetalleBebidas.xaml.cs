@@ -21,12 +21,11 @@ namespace Ralvefen.UI.View.Favoritos
             // same selection.
             DataContext = App.BebidasViewModel.SelectedDetalleConstructor;
 
-            // The share button is added when either network is on. Twitter is checked only if the
-            // Facebook key exists and is false, so with no Facebook key Twitter is never
-            // consulted.
-            if (App.Settings.Contains("Facebook"))
+            // The share button is added when either network is on. Twitter is checked when Facebook
+            // is off or was never set.
+            if (App.Settings.Contains("Facebook") || App.Settings.Contains("Twitter"))
             {
-                Boolean val = System.Convert.ToBoolean(App.Settings["Facebook"].ToString());
+                Boolean val = App.Settings.Contains("Facebook") && System.Convert.ToBoolean(App.Settings["Facebook"].ToString());
                 if(val)
                 {
                     ApplicationBarIconButton ApbCompartir = new ApplicationBarIconButton { Text = "compartir", IconUri = new Uri("/Assets/AppBar/compartir.png", UriKind.Relative) };

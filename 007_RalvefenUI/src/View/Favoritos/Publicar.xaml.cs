@@ -1,0 +1,42 @@
+using System;
+using Microsoft.Phone.Controls;
+using Microsoft.Phone.Shell;
+using Microsoft.Phone.Tasks;
+using Ralvefen.UI.Helper;
+
+namespace Ralvefen.UI.View.Favoritos
+{
+    /// <summary>
+    /// Comparte la bebida guardada en Twitter: abre en el navegador el enlace de TwiiterTimeLinePost.
+    /// El botón sólo aparece con Twitter activado en la configuración.
+    /// </summary>
+    public partial class Publicar : PhoneApplicationPage
+    {
+        public Publicar()
+        {
+            InitializeComponent();
+
+            DataContext = App.BebidasViewModel.SelectedDetalleConstructor;
+            txtMensaje.Text = App.BebidasViewModel.SelectedDetalleConstructor.Nombre;
+
+            ApplicationBar = new ApplicationBar();
+            if (App.Settings.Contains("Twitter") && System.Convert.ToBoolean(App.Settings["Twitter"].ToString()))
+            {
+                ApplicationBarIconButton apbTwitter = new ApplicationBarIconButton { Text = "twitter", IconUri = new Uri("/Assets/AppBar/twitter.png", UriKind.Relative) };
+                apbTwitter.Click += new EventHandler(apbTwitter_Click);
+                ApplicationBar.Buttons.Add(apbTwitter);
+            }
+        }
+
+        private void apbTwitter_Click(object sender, EventArgs e)
+        {
+            TwiiterTimeLinePost post = new TwiiterTimeLinePost();
+            post.titulo = Uri.EscapeDataString(RalvefenResource.DescripcionCorreo);
+            post.message = Uri.EscapeDataString(txtMensaje.Text);
+
+            WebBrowserTask browser = new WebBrowserTask();
+            browser.Uri = new Uri(post.getParameters(), UriKind.Absolute);
+            browser.Show();
+        }
+    }
+}
