@@ -1,5 +1,8 @@
+using System;
+using System.Device.Location;
 using System.IO.IsolatedStorage;
 using System.Windows;
+using System.Windows.Navigation;
 using Microsoft.Phone.Controls;
 using Ralvefen.UI.ViewModel;
 
@@ -10,6 +13,8 @@ namespace Ralvefen.UI
         private static RewardsViewModel rewardsViewModel = null;
         private static MainViewModel viewModel = null;
         private static FavoritosViewModel favoritosViewModel = null;
+        private static TiendasViewModel tiendasViewModel = null;
+        private GeoCoordinateWatcher watcher = null;
 
         /// <summary>
         /// Marco de navegación de la aplicación (RootVisual).
@@ -22,6 +27,37 @@ namespace Ralvefen.UI
             RootFrame = new PhoneApplicationFrame();
             RootVisual = RootFrame;
             FavoritosViewModel.CargaFavoritos();
+            // El mapa lee la realidad aumentada sin comprobar que el ajuste exista.
+            if (!Settings.Contains("switch_RA"))
+                Settings["switch_RA"] = false;
+            RootFrame.Navigated += RootFrame_Navigated;
+        }
+
+        /// <summary>
+        /// El GPS sigue al ajuste "GPS" (interruptor de Configura): en cada navegación se arranca o se detiene el
+        /// GeoCoordinateWatcher; cada posición que da pasa a TiendasViewModel.MyLocation.
+        /// </summary>
+        private void RootFrame_Navigated(object sender, NavigationEventArgs e)
+        {
+            bool permitido = Settings.Contains("GPS") && Convert.ToBoolean(Settings["GPS"]);
+            if (permitido && watcher == null)
+            {
+                watcher = new GeoCoordinateWatcher(GeoPositionAccuracy.High);
+                watcher.PositionChanged += watcher_PositionChanged;
+                watcher.Start();
+            }
+            else if (!permitido && watcher != null)
+            {
+                watcher.Stop();
+                watcher = null;
+                ViewModel.GpsDisponible = false;
+            }
+        }
+
+        private void watcher_PositionChanged(object sender, GeoPositionChangedEventArgs<GeoCoordinate> e)
+        {
+            TiendasViewModel.MyLocation = e.Position.Location;
+            ViewModel.GpsDisponible = true;
         }
 
         /// <summary>
@@ -52,6 +88,29 @@ namespace Ralvefen.UI
                 }
                 return favoritosViewModel;
             }
+        }
+
+        /// <summary>
+        /// Tiendas: mapa, selección, pines y ruta.
+        /// </summary>
+        public static TiendasViewModel TiendasViewModel
+        {
+            get
+            {
+                if (tiendasViewModel == null)
+                {
+                    tiendasViewModel = new TiendasViewModel();
+                }
+                return tiendasViewModel;
+            }
+        }
+
+        /// <summary>
+        /// Clave de Bing Maps que viaja en cada petición de ruta; no hay ninguna configurada.
+        /// </summary>
+        public static string BingApiKey
+        {
+            get { return "sin-configurar"; }
         }
 
         /// <summary>

@@ -9,6 +9,7 @@ namespace Ralvefen.StandIn
             Map(RewardsService.Path, new RewardsService().Handle);
             Map(CatalogoService.Path, CatalogoService.Handle);
             Map(UsuarioService.Path, UsuarioService.Handle);
+            Map(RouteService.Path, RouteService.Handle);
         }
     }
 }

@@ -130,7 +130,11 @@ namespace Microsoft.Devices.Sensors
         }
     }
 
-    /// <summary>Attitude from the fed tilt (gravity) and heading: pitch and roll from gravity, yaw from the heading.</summary>
+    /// <summary>
+    /// Attitude from the fed tilt (gravity) and heading: pitch and roll from gravity, yaw from the heading. The rotation matrix is the
+    /// phone's: the device's rotation in a world with Z up (yaw about Z), stored so that XNA's row-vector product takes a world point
+    /// into device coordinates.
+    /// </summary>
     public sealed class Motion : SensorBase<MotionReading>
     {
         public static bool IsSupported { get { return true; } }
@@ -141,11 +145,12 @@ namespace Microsoft.Devices.Sensors
             float pitch = (float)Math.Atan2(-g.Y, -g.Z);
             float roll = (float)Math.Atan2(g.X, Math.Sqrt(g.Y * g.Y + g.Z * g.Z));
             float yaw = (float)(-Device.Heading * Math.PI / 180.0);
+            Matrix rotation = Matrix.Transpose(Matrix.CreateRotationY(roll) * Matrix.CreateRotationX(pitch) * Matrix.CreateRotationZ(yaw));
             var attitude = new AttitudeReading
             {
                 Timestamp = DateTimeOffset.Now, Yaw = yaw, Pitch = pitch, Roll = roll,
-                Quaternion = Quaternion.CreateFromYawPitchRoll(yaw, pitch, roll),
-                RotationMatrix = Matrix.CreateFromYawPitchRoll(yaw, pitch, roll)
+                Quaternion = Quaternion.CreateFromRotationMatrix(rotation),
+                RotationMatrix = rotation
             };
             return new MotionReading { Timestamp = attitude.Timestamp, Attitude = attitude, Gravity = g };
         }

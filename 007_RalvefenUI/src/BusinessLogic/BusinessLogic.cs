@@ -1,0 +1,4 @@
+// Los controles Pin y MyTienda importan este espacio de nombres; no contiene tipos.
+namespace Ralvefen.UI.BusinessLogic
+{
+}
