@@ -70,6 +70,7 @@ namespace Ralvefen.UI.Tests
             Assert.Contains("mapControl (MapItemsControl): 6 items", mapa);
 
             Assert.Contains("shown: toast: No existen resultados para su búsqueda.", telefono.Execute("type txtTiendas zzz\\n"));
+            Assert.Contains("mapControl (MapItemsControl): 6 items", telefono.Execute("back"));
         }
 
         [Fact]

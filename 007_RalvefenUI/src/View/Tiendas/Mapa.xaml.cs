@@ -212,12 +212,12 @@ namespace Ralvefen.UI.View.Tiendas
 
                 App.TiendasViewModel.MyLocationSearch = new GeoCoordinate(lat, loc);
 
-                CargaTiendas();
+                if (!isCompletedMap)
+                    CargaTiendas();
             }
             else if (App.ViewModel.GpsDisponible)
             {
-                // Pins are added only once per page instance; a search navigation always adds them
-                // again.
+                // Pins are added only once per page instance, on either path.
                 if (!isCompletedMap)
                 {
                     CargaTiendas();
