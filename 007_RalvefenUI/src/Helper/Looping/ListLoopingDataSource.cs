@@ -1,18 +1,17 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Windows.Controls;
 using Microsoft.Phone.Controls.Primitives;
 
 namespace Ralvefen.UI.Helper.Looping
 {
     /// <summary>
-    /// Fuente de un LoopingSelector sobre una lista: tras el último elemento vuelve al primero.
-    /// Cambiar SelectedItem avisa con SelectionChanged (el remitente es la propia fuente).
+    /// Datos de un LoopingSelector sobre una lista: después del último elemento vuelve el primero. Un elemento
+    /// seleccionado que no está en la lista tiene el primero como siguiente y el último como anterior.
     /// </summary>
     public class ListLoopingDataSource<T> : ILoopingSelectorDataSource
     {
-        private List<T> items;
+        private List<T> items = new List<T>();
         private object selectedItem;
 
         public event EventHandler<SelectionChangedEventArgs> SelectionChanged;
@@ -20,38 +19,40 @@ namespace Ralvefen.UI.Helper.Looping
         public IEnumerable<T> Items
         {
             get { return items; }
-            set { items = value.ToList(); }
+            set { items = new List<T>(value); }
         }
 
+        /// <summary>
+        /// Cambiar la selección avisa con SelectionChanged (el emisor es esta fuente de datos).
+        /// </summary>
         public object SelectedItem
         {
             get { return selectedItem; }
             set
             {
                 if (Equals(selectedItem, value))
-                {
                     return;
-                }
                 object anterior = selectedItem;
                 selectedItem = value;
-                EventHandler<SelectionChangedEventArgs> handler = SelectionChanged;
-                if (handler != null)
-                {
-                    handler(this, new SelectionChangedEventArgs(new[] { anterior }, new[] { value }));
-                }
+                if (SelectionChanged != null)
+                    SelectionChanged(this, new SelectionChangedEventArgs(new object[] { anterior }, new object[] { value }));
             }
         }
 
         public object GetNext(object relativeTo)
         {
-            int index = items.IndexOf((T)relativeTo);
-            return index < 0 ? default(T) : items[(index + 1) % items.Count];
+            if (items.Count == 0)
+                return null;
+            int index = relativeTo is T ? items.IndexOf((T)relativeTo) : -1;
+            return items[(index + 1) % items.Count];
         }
 
         public object GetPrevious(object relativeTo)
         {
-            int index = items.IndexOf((T)relativeTo);
-            return index < 0 ? default(T) : items[(index + items.Count - 1) % items.Count];
+            if (items.Count == 0)
+                return null;
+            int index = relativeTo is T ? items.IndexOf((T)relativeTo) : -1;
+            return items[(index < 1 ? items.Count : index) - 1];
         }
     }
 }
