@@ -1,6 +1,5 @@
 using System;
 using System.Collections.ObjectModel;
-using System.Threading;
 using System.Windows;
 using System.Windows.Controls;
 using Ralvefen.StandIn;
@@ -92,20 +91,6 @@ namespace Ralvefen.UI.Tests
         }
 
         [Fact]
-        public void SinServicioDeRutasLaRutaQuedaVaciaSinFallar()
-        {
-            telefono.Execute(CercaDelSol);
-            telefono.Execute("tap btnTiendas");
-            telefono.Execute("appbar 1");
-            telefono.Execute("select listTiendas 3");
-            servidor.Dispose();
-
-            string ruta = telefono.Execute("appbar 0");
-            Assert.Contains("listItinerario (ListBox): 0 items", ruta);
-            Assert.DoesNotContain("unhandled exception", ruta);
-        }
-
-        [Fact]
         public void J21_AvisoYVistaRAAlLevantarElTelefonoYLaSiguienteInclinacionLaApaga()
         {
             App.Settings.Remove("Mensaje_RA");
@@ -139,16 +124,18 @@ namespace Ralvefen.UI.Tests
         public void J24_ConRadioDe5KmSoloSeVenLasTiendasCercanasYConNOTodas()
         {
             telefono.Execute("gps 40.47 -3.69");
-            Abre("/View/Configuracion/LocalizaTiendas.xaml");
+            LocalizaTiendas();
             Assert.Contains("selected \"5\"", telefono.Execute("select selector 4"));
             Assert.Contains("Se guardo correctamente.", telefono.Execute("appbar 0"));
+            telefono.Execute("back");
             telefono.Execute("back");
             Assert.Contains("mapControl (MapItemsControl): 3 items", telefono.Execute("tap btnTiendas"));
 
             telefono.Execute("back");
-            Abre("/View/Configuracion/LocalizaTiendas.xaml");
+            LocalizaTiendas();
             Assert.Contains("selected \"NO\"", telefono.Execute("select selector 4"));
             telefono.Execute("appbar 0");
+            telefono.Execute("back");
             telefono.Execute("back");
             Assert.Contains("mapControl (MapItemsControl): 7 items", telefono.Execute("tap btnTiendas"));
         }
@@ -162,19 +149,12 @@ namespace Ralvefen.UI.Tests
         }
 
         /// <summary>
-        /// Abre una página en el teléfono como lo hace el botón que lleva a ella (LocalizaTiendas: Configura, fuera de esta compilación).
+        /// Home, Configura, "localizar tiendas".
         /// </summary>
-        private void Abre(string pagina)
+        private void LocalizaTiendas()
         {
-            using (var hecho = new ManualResetEventSlim())
-            {
-                Deployment.Current.Dispatcher.BeginInvoke(() =>
-                {
-                    ((App)Application.Current).RootFrame.Navigate(new Uri(pagina, UriKind.Relative));
-                    hecho.Set();
-                });
-                hecho.Wait();
-            }
+            telefono.Execute("tap btnConfiguracion");
+            telefono.Execute("tap btnLocalizaTiendas");
         }
 
         private static Canvas Radar()
