@@ -31,9 +31,6 @@ namespace System.Windows.Controls
 
         public double Value { get; private set; }
         public GridUnitType GridUnitType { get; private set; }
-        public bool IsAuto { get { return GridUnitType == GridUnitType.Auto; } }
-        public bool IsStar { get { return GridUnitType == GridUnitType.Star; } }
-        public bool IsAbsolute { get { return GridUnitType == GridUnitType.Pixel; } }
     }
 
     public class Control : FrameworkElement
@@ -42,16 +39,9 @@ namespace System.Windows.Controls
 
         public Brush Background { get { return Get<Brush>(); } set { Set(value); } }
         public Brush Foreground { get { return Get<Brush>(); } set { Set(value); } }
-        public Brush BorderBrush { get { return Get<Brush>(); } set { Set(value); } }
-        public Thickness BorderThickness { get { return Get<Thickness>(); } set { Set(value); } }
-        public Thickness Padding { get { return Get<Thickness>(); } set { Set(value); } }
         public FontFamily FontFamily { get { return Get<FontFamily>(); } set { Set(value); } }
         public double FontSize { get { return Get(20.0); } set { Set(value); } }
         public bool IsEnabled { get { return Get(true); } set { Set(value); } }
-        public bool IsTabStop { get { return Get(true); } set { Set(value); } }
-        public int TabIndex { get { return Get(int.MaxValue); } set { Set(value); } }
-        public HorizontalAlignment HorizontalContentAlignment { get { return Get(HorizontalAlignment.Center); } set { Set(value); } }
-        public VerticalAlignment VerticalContentAlignment { get { return Get(VerticalAlignment.Center); } set { Set(value); } }
 
         /// <summary>A control given a template shows the template's elements (built for it, so they can be tapped) instead of its content.</summary>
         public ControlTemplate Template
@@ -148,10 +138,6 @@ namespace System.Windows.Controls
 
     /// <summary>Shows an item (or, in a template, the templated control's content).</summary>
     public class ContentPresenter : ContentControl
-    {
-    }
-
-    public class ScrollViewer : ContentControl
     {
     }
 
@@ -252,24 +238,16 @@ namespace System.Windows.Controls
         public Collection<RowDefinition> RowDefinitions { get { return _rows; } }
         public Collection<ColumnDefinition> ColumnDefinitions { get { return _columns; } }
 
-        public static int GetRow(FrameworkElement element) { return (int)(element.GetStored("Grid.Row") ?? 0); }
         public static void SetRow(FrameworkElement element, int value) { element.SetStored("Grid.Row", value); }
-        public static int GetColumn(FrameworkElement element) { return (int)(element.GetStored("Grid.Column") ?? 0); }
         public static void SetColumn(FrameworkElement element, int value) { element.SetStored("Grid.Column", value); }
-        public static int GetRowSpan(FrameworkElement element) { return (int)(element.GetStored("Grid.RowSpan") ?? 1); }
         public static void SetRowSpan(FrameworkElement element, int value) { element.SetStored("Grid.RowSpan", value); }
-        public static int GetColumnSpan(FrameworkElement element) { return (int)(element.GetStored("Grid.ColumnSpan") ?? 1); }
         public static void SetColumnSpan(FrameworkElement element, int value) { element.SetStored("Grid.ColumnSpan", value); }
     }
 
     public class Canvas : Panel
     {
-        public static double GetLeft(UIElement element) { return (double)(element.GetStored("Canvas.Left") ?? 0.0); }
         public static void SetLeft(UIElement element, double value) { element.SetStored("Canvas.Left", value); }
-        public static double GetTop(UIElement element) { return (double)(element.GetStored("Canvas.Top") ?? 0.0); }
         public static void SetTop(UIElement element, double value) { element.SetStored("Canvas.Top", value); }
-        public static int GetZIndex(UIElement element) { return (int)(element.GetStored("Canvas.ZIndex") ?? 0); }
-        public static void SetZIndex(UIElement element, int value) { element.SetStored("Canvas.ZIndex", value); }
     }
 
     public class StackPanel : Panel
@@ -292,9 +270,6 @@ namespace System.Windows.Controls
         }
 
         public Brush Background { get { return Get<Brush>(); } set { Set(value); } }
-        public Brush BorderBrush { get { return Get<Brush>(); } set { Set(value); } }
-        public Thickness BorderThickness { get { return Get<Thickness>(); } set { Set(value); } }
-        public Thickness Padding { get { return Get<Thickness>(); } set { Set(value); } }
 
         internal override IEnumerable<UIElement> VisualChildren
         {
@@ -314,7 +289,6 @@ namespace System.Windows.Controls
         /// <summary>Never null: a null value (or a binding to null) reads as empty, as in Silverlight.</summary>
         public string Text { get { return Get(string.Empty) ?? string.Empty; } set { Set(value); } }
         public TextWrapping TextWrapping { get { return Get(TextWrapping.NoWrap); } set { Set(value); } }
-        public TextAlignment TextAlignment { get { return Get(TextAlignment.Left); } set { Set(value); } }
         public double FontSize { get { return Get(20.0); } set { Set(value); } }
         public FontFamily FontFamily { get { return Get<FontFamily>(); } set { Set(value); } }
         public Brush Foreground { get { return Get<Brush>(); } set { Set(value); } }
@@ -340,11 +314,9 @@ namespace System.Windows.Controls
             }
         }
 
-        public int MaxLength { get { return Get<int>(); } set { Set(value); } }
         public bool IsReadOnly { get { return Get<bool>(); } set { Set(value); } }
         public bool AcceptsReturn { get { return Get<bool>(); } set { Set(value); } }
         public TextWrapping TextWrapping { get { return Get(TextWrapping.NoWrap); } set { Set(value); } }
-        public TextAlignment TextAlignment { get { return Get(TextAlignment.Left); } set { Set(value); } }
 
         public event TextChangedEventHandler TextChanged;
     }
@@ -369,8 +341,6 @@ namespace System.Windows.Controls
             }
         }
 
-        public char PasswordChar { get { return Get('●'); } set { Set(value); } }
-        public int MaxLength { get { return Get<int>(); } set { Set(value); } }
 
         public event RoutedEventHandler PasswordChanged;
     }

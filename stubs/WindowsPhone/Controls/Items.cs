@@ -81,7 +81,6 @@ namespace System.Windows.Controls
         }
 
         public DataTemplate ItemTemplate { get { return Get<DataTemplate>(); } set { Set(value); } }
-        public string DisplayMemberPath { get { return Get<string>(); } set { Set(value); } }
 
         /// <summary>The items shown: ItemsSource when set, else Items.</summary>
         internal List<object> CurrentItems
@@ -188,8 +187,6 @@ namespace System.Windows.Controls.Primitives
 
     public abstract class RangeBase : Control
     {
-        public double Minimum { get { return Get(0.0); } set { Set(value); } }
-        public double Maximum { get { return Get(1.0); } set { Set(value); } }
         public double Value { get { return Get(0.0); } set { Set(value); } }
     }
 

@@ -6,7 +6,7 @@ using System.Windows.Markup;
 
 namespace System.Windows.Data
 {
-    public enum BindingMode { OneWay = 1, OneTime = 2, TwoWay = 3 }
+    public enum BindingMode { OneWay = 1, TwoWay = 3 }
 
     public enum RelativeSourceMode { TemplatedParent = 1, Self = 2 }
 

@@ -4,18 +4,12 @@ using System.Windows;
 
 namespace System.Device.Location
 {
-    public enum GeoPositionAccuracy { Default = 0, High = 1 }
+    public enum GeoPositionAccuracy { High = 1 }
 
-    public enum GeoPositionStatus { Ready = 0, Initializing = 1, NoData = 2, Disabled = 3 }
-
-    public enum GeoPositionPermission { Unknown = 0, Granted = 1, Denied = 2 }
+    public enum GeoPositionStatus { Ready = 0, Initializing = 1, Disabled = 3 }
 
     public class GeoPosition<T>
     {
-        public GeoPosition()
-        {
-        }
-
         public GeoPosition(DateTimeOffset timestamp, T position)
         {
             Timestamp = timestamp;
@@ -52,10 +46,6 @@ namespace System.Device.Location
         private static readonly List<GeoCoordinateWatcher> Started = new List<GeoCoordinateWatcher>();
         private static GeoPosition<GeoCoordinate> _fix;
 
-        public GeoCoordinateWatcher() : this(GeoPositionAccuracy.Default)
-        {
-        }
-
         public GeoCoordinateWatcher(GeoPositionAccuracy desiredAccuracy)
         {
             DesiredAccuracy = desiredAccuracy;
@@ -64,8 +54,6 @@ namespace System.Device.Location
         }
 
         public GeoPositionAccuracy DesiredAccuracy { get; private set; }
-        public double MovementThreshold { get; set; }
-        public GeoPositionPermission Permission { get { return GeoPositionPermission.Granted; } }
         public GeoPositionStatus Status { get; private set; }
         public GeoPosition<GeoCoordinate> Position { get; private set; }
 
@@ -85,12 +73,6 @@ namespace System.Device.Location
             SetStatus(GeoPositionStatus.Initializing);
             if (_fix != null)
                 Deployment.Current.Dispatcher.BeginInvoke(() => Deliver(_fix));
-        }
-
-        public bool TryStart(bool suppressPermissionPrompt, TimeSpan timeout)
-        {
-            Start(suppressPermissionPrompt);
-            return true;
         }
 
         public void Stop()

@@ -4,11 +4,6 @@ namespace System.Windows.Input
     public class GestureEventArgs : RoutedEventArgs
     {
         public bool Handled { get; set; }
-
-        public Point GetPosition(UIElement relativeTo)
-        {
-            return new Point();
-        }
     }
 
     public delegate void KeyEventHandler(object sender, KeyEventArgs e);
@@ -22,7 +17,7 @@ namespace System.Windows.Input
 
     public enum Key
     {
-        None = 0, Back = 1, Tab = 2, Enter = 3, Shift = 4, Ctrl = 5, Alt = 6, CapsLock = 7, Escape = 8, Space = 9,
+        Enter = 3, Space = 9,
         D0 = 20, D1 = 21, D2 = 22, D3 = 23, D4 = 24, D5 = 25, D6 = 26, D7 = 27, D8 = 28, D9 = 29,
         A = 30, B = 31, C = 32, D = 33, E = 34, F = 35, G = 36, H = 37, I = 38, J = 39, K = 40, L = 41, M = 42,
         N = 43, O = 44, P = 45, Q = 46, R = 47, S = 48, T = 49, U = 50, V = 51, W = 52, X = 53, Y = 54, Z = 55,
@@ -32,11 +27,6 @@ namespace System.Windows.Input
     public static class FocusManager
     {
         private static object _focused;
-
-        public static object GetFocusedElement()
-        {
-            return _focused;
-        }
 
         /// <summary>The element losing focus hears LostFocus, then the one gaining it hears GotFocus.</summary>
         internal static void MoveTo(UIElement element)

@@ -48,11 +48,6 @@ namespace System.IO.IsolatedStorage
             set { _values[key] = value; }
         }
 
-        public int Count
-        {
-            get { return _values.Count; }
-        }
-
         public bool Contains(string key)
         {
             return _values.ContainsKey(key);

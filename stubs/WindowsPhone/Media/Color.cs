@@ -27,10 +27,6 @@ namespace System.Windows.Media
 
     public partial class SolidColorBrush : Brush
     {
-        public SolidColorBrush()
-        {
-        }
-
         public SolidColorBrush(Color color)
         {
             Color = color;

@@ -10,17 +10,7 @@ namespace System.Windows.Media
     public static partial class Colors
     {
         public static Color Blue { get { return Color.FromArgb(255, 0, 0, 255); } }
-        public static Color Brown { get { return Color.FromArgb(255, 165, 42, 42); } }
-        public static Color Cyan { get { return Color.FromArgb(255, 0, 255, 255); } }
-        public static Color DarkGray { get { return Color.FromArgb(255, 169, 169, 169); } }
-        public static Color Gray { get { return Color.FromArgb(255, 128, 128, 128); } }
-        public static Color Green { get { return Color.FromArgb(255, 0, 128, 0); } }
         public static Color LightGray { get { return Color.FromArgb(255, 211, 211, 211); } }
-        public static Color Magenta { get { return Color.FromArgb(255, 255, 0, 255); } }
-        public static Color Orange { get { return Color.FromArgb(255, 255, 165, 0); } }
-        public static Color Purple { get { return Color.FromArgb(255, 128, 0, 128); } }
-        public static Color Red { get { return Color.FromArgb(255, 255, 0, 0); } }
-        public static Color Yellow { get { return Color.FromArgb(255, 255, 255, 0); } }
     }
 
     public abstract class ImageSource : DependencyObject
@@ -34,19 +24,6 @@ namespace System.Windows.Media
     public sealed class CompositeTransform : Transform
     {
         public double Rotation { get { return Get<double>(); } set { Set(value); } }
-        public double ScaleX { get { return Get(1.0); } set { Set(value); } }
-        public double ScaleY { get { return Get(1.0); } set { Set(value); } }
-        public double TranslateX { get { return Get<double>(); } set { Set(value); } }
-        public double TranslateY { get { return Get<double>(); } set { Set(value); } }
-        public double CenterX { get { return Get<double>(); } set { Set(value); } }
-        public double CenterY { get { return Get<double>(); } set { Set(value); } }
-    }
-
-    public sealed class RotateTransform : Transform
-    {
-        public double Angle { get { return Get<double>(); } set { Set(value); } }
-        public double CenterX { get { return Get<double>(); } set { Set(value); } }
-        public double CenterY { get { return Get<double>(); } set { Set(value); } }
     }
 
     public abstract class Projection : DependencyObject
@@ -55,11 +32,7 @@ namespace System.Windows.Media
 
     public sealed class PlaneProjection : Projection
     {
-        public double RotationX { get { return Get<double>(); } set { Set(value); } }
-        public double RotationY { get { return Get<double>(); } set { Set(value); } }
         public double RotationZ { get { return Get<double>(); } set { Set(value); } }
-        public double CenterOfRotationX { get { return Get(0.5); } set { Set(value); } }
-        public double CenterOfRotationY { get { return Get(0.5); } set { Set(value); } }
     }
 
     public static class VisualTreeHelper
@@ -68,16 +41,6 @@ namespace System.Windows.Media
         public static DependencyObject GetChild(DependencyObject reference, int childIndex)
         {
             return ((UIElement)reference).VisualChildren.ElementAt(childIndex);
-        }
-
-        public static int GetChildrenCount(DependencyObject reference)
-        {
-            return ((UIElement)reference).VisualChildren.Count();
-        }
-
-        public static DependencyObject GetParent(DependencyObject reference)
-        {
-            return ((UIElement)reference).ParentElement;
         }
     }
 }
@@ -125,7 +88,5 @@ namespace System.Windows.Shapes
 
     public sealed class Rectangle : Shape
     {
-        public double RadiusX { get { return Get<double>(); } set { Set(value); } }
-        public double RadiusY { get { return Get<double>(); } set { Set(value); } }
     }
 }

@@ -9,7 +9,7 @@ using System.Xml.Linq;
 
 namespace System.Windows.Navigation
 {
-    public enum NavigationMode { New = 0, Back = 1, Forward = 2, Refresh = 3 }
+    public enum NavigationMode { New = 0, Back = 1 }
 
     public delegate void NavigatedEventHandler(object sender, NavigationEventArgs e);
 
@@ -110,16 +110,6 @@ namespace System.Windows.Navigation
         public bool CanGoBack
         {
             get { return _backStack.Count > 0; }
-        }
-
-        public bool CanGoForward
-        {
-            get { return false; }
-        }
-
-        public IEnumerable<JournalEntry> BackStack
-        {
-            get { return Enumerable.Reverse(_backStack).ToList(); }
         }
 
         public bool Navigate(Uri source)
@@ -328,9 +318,6 @@ namespace System.Windows.Controls
 
         public Uri CurrentSource { get { return _service.CurrentSource; } }
         public Uri Source { get { return _service.Source; } set { _service.Source = value; } }
-        public bool CanGoBack { get { return _service.CanGoBack; } }
-        public bool CanGoForward { get { return false; } }
-        public IEnumerable<JournalEntry> BackStack { get { return _service.BackStack; } }
 
         public event NavigatedEventHandler Navigated
         {
@@ -338,31 +325,9 @@ namespace System.Windows.Controls
             remove { _service.Navigated -= value; }
         }
 
-        public event NavigatingCancelEventHandler Navigating
-        {
-            add { _service.Navigating += value; }
-            remove { _service.Navigating -= value; }
-        }
-
-        public event NavigationFailedEventHandler NavigationFailed
-        {
-            add { _service.NavigationFailed += value; }
-            remove { _service.NavigationFailed -= value; }
-        }
-
         public bool Navigate(Uri source)
         {
             return _service.Navigate(source);
-        }
-
-        public void GoBack()
-        {
-            _service.GoBack();
-        }
-
-        public JournalEntry RemoveBackEntry()
-        {
-            return _service.RemoveBackEntry();
         }
     }
 }

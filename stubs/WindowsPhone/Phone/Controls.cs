@@ -1,6 +1,5 @@
 // Stand-in for Microsoft.Phone.Controls (phone pages and frame, Pivot) and the toolkit's ToggleSwitch, SwivelTransition and LoopingSelector.
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
@@ -11,22 +10,15 @@ using Microsoft.Phone.Shell;
 
 namespace Microsoft.Phone.Controls
 {
-    public enum SupportedPageOrientation { Portrait = 1, Landscape = 2, PortraitOrLandscape = 3 }
+    public enum SupportedPageOrientation { Portrait = 1 }
 
-    public enum PageOrientation { None = 0, Portrait = 1, Landscape = 2, PortraitUp = 5, PortraitDown = 9, LandscapeLeft = 18, LandscapeRight = 34 }
+    public enum PageOrientation { None = 0, Portrait = 1 }
 
     public class PhoneApplicationPage : Page
     {
-        private readonly Dictionary<string, object> _state = new Dictionary<string, object>();
-
         public IApplicationBar ApplicationBar { get; set; }
         public SupportedPageOrientation SupportedOrientations { get; set; }
         public PageOrientation Orientation { get; set; }
-
-        public IDictionary<string, object> State
-        {
-            get { return _state; }
-        }
 
         public event EventHandler<CancelEventArgs> BackKeyPress;
 
@@ -58,8 +50,6 @@ namespace Microsoft.Phone.Controls
     public class Pivot : Selector
     {
         public object Title { get { return Get<object>(); } set { Set(value); } }
-        public DataTemplate HeaderTemplate { get { return Get<DataTemplate>(); } set { Set(value); } }
-        public DataTemplate TitleTemplate { get { return Get<DataTemplate>(); } set { Set(value); } }
 
         /// <summary>A pivot with items shows the first one until another is chosen.</summary>
         internal override void OnContainersChanged()
@@ -107,14 +97,12 @@ namespace Microsoft.Phone.Controls
         }
     }
 
-    public enum SwivelTransitionMode { BackwardIn, BackwardOut, ForwardIn, ForwardOut, FullScreenIn, FullScreenOut }
+    public enum SwivelTransitionMode { FullScreenIn, FullScreenOut }
 
     public interface ITransition
     {
         event EventHandler Completed;
         void Begin();
-        void Pause();
-        void Resume();
         void Stop();
     }
 
@@ -148,14 +136,6 @@ namespace Microsoft.Phone.Controls
                         Completed(this, EventArgs.Empty);
                     _running = false;
                 });
-            }
-
-            public void Pause()
-            {
-            }
-
-            public void Resume()
-            {
             }
 
             public void Stop()

@@ -1,11 +1,9 @@
 // Stand-in for the Bing Maps control for Windows Phone (Microsoft.Phone.Controls.Maps): a map's centre, zoom and children; pins show their template.
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.Device.Location;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Markup;
-using System.Windows.Media;
 
 namespace Microsoft.Phone.Controls.Maps
 {
@@ -15,10 +13,6 @@ namespace Microsoft.Phone.Controls.Maps
 
     public class ApplicationIdCredentialsProvider : CredentialsProvider
     {
-        public ApplicationIdCredentialsProvider()
-        {
-        }
-
         public ApplicationIdCredentialsProvider(string applicationId)
         {
             ApplicationId = applicationId;
@@ -31,10 +25,6 @@ namespace Microsoft.Phone.Controls.Maps
     public class Credentials
     {
         public string ApplicationId { get; set; }
-    }
-
-    public class LocationCollection : ObservableCollection<GeoCoordinate>
-    {
     }
 
     [ContentProperty("Children")]
@@ -50,8 +40,6 @@ namespace Microsoft.Phone.Controls.Maps
         public UIElementCollection Children { get { return _children; } }
         public GeoCoordinate Center { get { return Get<GeoCoordinate>(); } set { Set(value); } }
         public double ZoomLevel { get { return Get(1.0); } set { Set(value); } }
-        public double Heading { get { return Get<double>(); } set { Set(value); } }
-        public CredentialsProvider CredentialsProvider { get { return Get<CredentialsProvider>(); } set { Set(value); } }
 
         public void SetView(GeoCoordinate center, double zoomLevel)
         {
@@ -71,34 +59,12 @@ namespace Microsoft.Phone.Controls.Maps
 
     public class MapLayer : Panel
     {
-        public static GeoCoordinate GetPosition(DependencyObject element)
-        {
-            return (GeoCoordinate)element.GetStored("MapLayer.Position");
-        }
-
-        public static void SetPosition(DependencyObject element, GeoCoordinate position)
-        {
-            element.SetStored("MapLayer.Position", position);
-        }
-
-        public void AddChild(UIElement element, GeoCoordinate location)
-        {
-            SetPosition(element, location);
-            Children.Add(element);
-        }
     }
 
     /// <summary>A pin at a location; given a Template, it shows (and can be tapped through) the template's elements.</summary>
     public class Pushpin : ContentControl
     {
         public GeoCoordinate Location { get { return Get<GeoCoordinate>(); } set { Set(value); } }
-    }
-
-    public class MapPolyline : FrameworkElement
-    {
-        public LocationCollection Locations { get { return Get<LocationCollection>(); } set { Set(value); } }
-        public Brush Stroke { get { return Get<Brush>(); } set { Set(value); } }
-        public double StrokeThickness { get { return Get(1.0); } set { Set(value); } }
     }
 }
 

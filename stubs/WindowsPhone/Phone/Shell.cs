@@ -1,10 +1,8 @@
 // Stand-in for Microsoft.Phone.Shell: the application bar, the system tray flag and the application lifetime service.
 using System;
 using System.Collections;
-using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Markup;
-using System.Windows.Media;
 
 namespace Microsoft.Phone.Shell
 {
@@ -25,8 +23,6 @@ namespace Microsoft.Phone.Shell
         bool IsVisible { get; set; }
         bool IsMenuEnabled { get; set; }
         double Opacity { get; set; }
-        Color BackgroundColor { get; set; }
-        Color ForegroundColor { get; set; }
         IList Buttons { get; }
         IList MenuItems { get; }
     }
@@ -48,8 +44,6 @@ namespace Microsoft.Phone.Shell
         public bool IsVisible { get; set; }
         public bool IsMenuEnabled { get; set; }
         public double Opacity { get; set; }
-        public Color BackgroundColor { get; set; }
-        public Color ForegroundColor { get; set; }
         public IList Buttons { get { return _buttons; } }
         public IList MenuItems { get { return _menuItems; } }
     }
@@ -78,11 +72,6 @@ namespace Microsoft.Phone.Shell
         public ApplicationBarMenuItem()
         {
         }
-
-        public ApplicationBarMenuItem(string text)
-        {
-            Text = text;
-        }
     }
 
     public class ApplicationBarIconButton : ApplicationBarItem, IApplicationBarIconButton
@@ -101,18 +90,11 @@ namespace Microsoft.Phone.Shell
 
     public static class SystemTray
     {
-        public static bool GetIsVisible(DependencyObject element)
-        {
-            return (bool)(element.GetStored("SystemTray.IsVisible") ?? false);
-        }
-
         public static void SetIsVisible(DependencyObject element, bool isVisible)
         {
             element.SetStored("SystemTray.IsVisible", isVisible);
         }
     }
-
-    public enum IdleDetectionMode { Enabled = 0, Disabled = 1 }
 
     public sealed class LaunchingEventArgs : EventArgs
     {
@@ -122,20 +104,9 @@ namespace Microsoft.Phone.Shell
     {
     }
 
-    public sealed class ActivatedEventArgs : EventArgs
-    {
-        public bool IsApplicationInstancePreserved { get; internal set; }
-    }
-
-    public sealed class DeactivatedEventArgs : EventArgs
-    {
-    }
-
     /// <summary>The app's lifetime object (declared in App.xaml): the phone raises Launching at start and Closing when the app ends.</summary>
     public class PhoneApplicationService
     {
-        private readonly Dictionary<string, object> _state = new Dictionary<string, object>();
-
         public PhoneApplicationService()
         {
             Current = this;
@@ -143,14 +114,9 @@ namespace Microsoft.Phone.Shell
 
         public static PhoneApplicationService Current { get; private set; }
 
-        public IDictionary<string, object> State { get { return _state; } }
-        public IdleDetectionMode UserIdleDetectionMode { get; set; }
-        public IdleDetectionMode ApplicationIdleDetectionMode { get; set; }
 
         public event EventHandler<LaunchingEventArgs> Launching;
         public event EventHandler<ClosingEventArgs> Closing;
-        public event EventHandler<ActivatedEventArgs> Activated;
-        public event EventHandler<DeactivatedEventArgs> Deactivated;
 
         internal void RaiseLaunching()
         {

@@ -7,7 +7,6 @@ namespace Microsoft.Phone.Tasks
     public sealed class EmailComposeTask
     {
         public string To { get; set; }
-        public string Cc { get; set; }
         public string Subject { get; set; }
         public string Body { get; set; }
 
@@ -20,13 +19,6 @@ namespace Microsoft.Phone.Tasks
     public sealed class WebBrowserTask
     {
         public Uri Uri { get; set; }
-
-        [Obsolete("Use Uri")]
-        public string URL
-        {
-            get { return Uri == null ? null : Uri.OriginalString; }
-            set { Uri = new Uri(value, UriKind.RelativeOrAbsolute); }
-        }
 
         public void Show()
         {

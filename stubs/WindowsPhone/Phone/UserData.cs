@@ -8,7 +8,7 @@ using System.Xml.Linq;
 
 namespace Microsoft.Phone.UserData
 {
-    public enum FilterKind { None = 0, PinnedToStart = 1, EmailAddress = 2, PhoneNumber = 3, DisplayName = 4, Identifier = 5 }
+    public enum FilterKind { None = 0, PinnedToStart = 1, EmailAddress = 2, PhoneNumber = 3, DisplayName = 4 }
 
     public sealed class ContactEmailAddress
     {

@@ -29,7 +29,6 @@ namespace Microsoft.Devices.Sensors
         public double TrueHeading { get; internal set; }
         public double MagneticHeading { get; internal set; }
         public double HeadingAccuracy { get; internal set; }
-        public Vector3 MagnetometerReading { get; internal set; }
     }
 
     public struct AttitudeReading : ISensorReading
@@ -46,8 +45,6 @@ namespace Microsoft.Devices.Sensors
     {
         public DateTimeOffset Timestamp { get; internal set; }
         public AttitudeReading Attitude { get; internal set; }
-        public Vector3 DeviceAcceleration { get; internal set; }
-        public Vector3 DeviceRotationRate { get; internal set; }
         public Vector3 Gravity { get; internal set; }
     }
 

@@ -1,6 +1,5 @@
 // Stand-in for Coding4Fun's ToastPrompt: a short notice over the app; the phone shows its text.
 using System;
-using System.Windows.Media;
 using WindowsPhone.StandIn;
 
 namespace Coding4Fun.Phone.Controls
@@ -9,7 +8,6 @@ namespace Coding4Fun.Phone.Controls
     {
         public string Title { get; set; }
         public string Message { get; set; }
-        public ImageSource ImageSource { get; set; }
 
         public void Show()
         {

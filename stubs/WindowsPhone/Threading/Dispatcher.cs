@@ -48,12 +48,6 @@ namespace System.Windows.Threading
             return new DispatcherOperation();
         }
 
-        public DispatcherOperation BeginInvoke(Delegate d, params object[] args)
-        {
-            Enqueue(() => d.DynamicInvoke(args));
-            return new DispatcherOperation();
-        }
-
         internal void Enqueue(Action action)
         {
             lock (_queue)

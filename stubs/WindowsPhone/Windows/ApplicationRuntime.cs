@@ -100,7 +100,7 @@ namespace System.Windows
 
     public enum MessageBoxButton { OK = 0, OKCancel = 1 }
 
-    public enum MessageBoxResult { None = 0, OK = 1, Cancel = 2, Yes = 6, No = 7 }
+    public enum MessageBoxResult { OK = 1, Cancel = 2, No = 7 }
 
     /// <summary>The phone's modal message box; the host's user answers OK to every box, and the host shows what it said.</summary>
     public sealed class MessageBox

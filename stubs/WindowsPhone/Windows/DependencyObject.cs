@@ -17,11 +17,6 @@ namespace System.Windows
             get { return Deployment.Current.Dispatcher; }
         }
 
-        public bool CheckAccess()
-        {
-            return Dispatcher.CheckAccess();
-        }
-
         /// <summary>Names registered by the XAML that built this object (set on the root of each loaded piece of XAML).</summary>
         internal NameScope NameScope { get; set; }
 
@@ -69,12 +64,6 @@ namespace System.Windows
         }
 
         /// <summary>Attached values (Grid.Row, Canvas.Left, ...) and XAML attributes the stand-in does not model.</summary>
-        internal object GetStored(string name)
-        {
-            object value;
-            return _values.TryGetValue(name, out value) ? value : null;
-        }
-
         internal void SetStored(string name, object value)
         {
             _values[name] = value;

@@ -4,6 +4,4 @@ namespace System.Windows
     public enum VerticalAlignment { Top, Center, Bottom, Stretch }
 
     public enum TextWrapping { NoWrap = 1, Wrap = 2 }
-
-    public enum TextAlignment { Center, Left, Right, Justify }
 }

@@ -18,16 +18,6 @@ namespace System.Windows
             get { return _merged; }
         }
 
-        public int Count
-        {
-            get { return _entries.Count; }
-        }
-
-        public ICollection Keys
-        {
-            get { return _entries.Keys; }
-        }
-
         /// <summary>A missing key gives null, as on the phone; merged dictionaries are searched last first.</summary>
         public object this[object key]
         {
@@ -42,22 +32,6 @@ namespace System.Windows
         public void Add(object key, object value)
         {
             _entries.Add(key, value);
-        }
-
-        public bool Contains(object key)
-        {
-            object value;
-            return TryFind(key, out value);
-        }
-
-        public bool Remove(object key)
-        {
-            return _entries.Remove(key);
-        }
-
-        public void Clear()
-        {
-            _entries.Clear();
         }
 
         internal bool TryFind(object key, out object value)
@@ -91,7 +65,6 @@ namespace System.Windows
         }
 
         public Type TargetType { get; set; }
-        public Style BasedOn { get; set; }
 
         public Collection<Setter> Setters
         {
@@ -119,9 +92,5 @@ namespace System.Windows
 
     public class DataTemplate : FrameworkTemplate
     {
-        public DependencyObject LoadContent()
-        {
-            return Build(null);
-        }
     }
 }

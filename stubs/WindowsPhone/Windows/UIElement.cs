@@ -18,10 +18,8 @@ namespace System.Windows
     {
         public Visibility Visibility { get { return Get<Visibility>(); } set { Set(value); } }
         public double Opacity { get { return Get(1.0); } set { Set(value); } }
-        public bool IsHitTestVisible { get { return Get(true); } set { Set(value); } }
         public Projection Projection { get { return Get<Projection>(); } set { Set(value); } }
         public Transform RenderTransform { get { return Get<Transform>(); } set { Set(value); } }
-        public Point RenderTransformOrigin { get { return Get<Point>(); } set { Set(value); } }
 
         public event EventHandler<GestureEventArgs> Tap;
         public event KeyEventHandler KeyDown;
@@ -112,10 +110,6 @@ namespace System.Windows
         public object Tag { get { return Get<object>(); } set { Set(value); } }
         public double Width { get { return Get(double.NaN); } set { Set(value); } }
         public double Height { get { return Get(double.NaN); } set { Set(value); } }
-        public double MinWidth { get { return Get<double>(); } set { Set(value); } }
-        public double MinHeight { get { return Get<double>(); } set { Set(value); } }
-        public double MaxWidth { get { return Get(double.PositiveInfinity); } set { Set(value); } }
-        public double MaxHeight { get { return Get(double.PositiveInfinity); } set { Set(value); } }
 
         /// <summary>No layout runs: an element is as wide as it was told, else 0.</summary>
         public double ActualWidth { get { return double.IsNaN(Width) ? 0 : Width; } }
@@ -130,11 +124,6 @@ namespace System.Windows
         {
             get { return _resources ?? (_resources = new ResourceDictionary()); }
             set { _resources = value; }
-        }
-
-        public DependencyObject Parent
-        {
-            get { return ParentElement; }
         }
 
         /// <summary>Inherited: an element without its own DataContext takes its parent's.</summary>
