@@ -45,7 +45,7 @@ namespace PhoneHost
         /// <summary>False once the app has closed (Back on its first page, or quit).</summary>
         public bool IsRunning { get; private set; }
 
-        /// <summary>Creates the app on the UI thread, raises Launching and navigates to the manifest's start page; returns the printout.</summary>
+        /// <summary>Creates the app on the UI thread and navigates to the manifest's start page; returns the printout.</summary>
         public string Start()
         {
             Screen.Take();
@@ -59,8 +59,6 @@ namespace PhoneHost
                 _frame = _app.RootVisual as PhoneApplicationFrame ?? PhoneApplicationFrame.First;
                 if (_frame == null)
                     _app.RootVisual = _frame = new PhoneApplicationFrame();
-                if (PhoneApplicationService.Current != null)
-                    PhoneApplicationService.Current.RaiseLaunching();
                 _frame.Navigate(new Uri(StartPage(), UriKind.Relative));
                 return 0;
             });
@@ -182,7 +180,7 @@ namespace PhoneHost
             target.RaiseTap(new GestureEventArgs());
         }
 
-        /// <summary>Typing replaces the box's text, one key at a time (KeyDown, the character, KeyUp); "\n" presses Enter.</summary>
+        /// <summary>Typing replaces the box's text, one key at a time (the character, then KeyUp); "\n" presses Enter.</summary>
         private static void TypeText(UIElement target, string text)
         {
             var box = target as TextBox;
@@ -201,7 +199,7 @@ namespace PhoneHost
                 {
                     Key key = c >= 'a' && c <= 'z' ? Key.A + (c - 'a') : c >= 'A' && c <= 'Z' ? Key.A + (c - 'A')
                         : c >= '0' && c <= '9' ? Key.D0 + (c - '0') : c == ' ' ? Key.Space : Key.Unknown;
-                    Press(target, key, c, () =>
+                    Press(target, key, () =>
                     {
                         if (box != null)
                             box.Text += c;
@@ -210,7 +208,7 @@ namespace PhoneHost
                     });
                 }
                 if (i < lines.Length - 1)
-                    Press(target, Key.Enter, '\r', () =>
+                    Press(target, Key.Enter, () =>
                     {
                         if (box != null && box.AcceptsReturn)
                             box.Text += "\r";
@@ -218,11 +216,10 @@ namespace PhoneHost
             }
         }
 
-        private static void Press(UIElement target, Key key, char c, Action type)
+        private static void Press(UIElement target, Key key, Action type)
         {
-            target.RaiseKey(new KeyEventArgs { Key = key, PlatformKeyCode = c }, false);
             type();
-            target.RaiseKey(new KeyEventArgs { Key = key, PlatformKeyCode = c }, true);
+            target.RaiseKey(new KeyEventArgs { Key = key });
         }
 
         private static void Select(UIElement target, double index)
@@ -271,11 +268,9 @@ namespace PhoneHost
             item.PerformClick();
         }
 
-        /// <summary>The app ends: Closing is raised and, as on the phone, the application settings are saved.</summary>
+        /// <summary>The app ends: as on the phone, the application settings are saved.</summary>
         private void CloseApp()
         {
-            if (PhoneApplicationService.Current != null)
-                PhoneApplicationService.Current.RaiseClosing();
             IsolatedStorageSettings.ApplicationSettings.Save();
             IsRunning = false;
         }
@@ -286,7 +281,7 @@ namespace PhoneHost
                 Act(CloseApp);
         }
 
-        /// <summary>Runs on the UI thread; an exception from the app goes to Application.UnhandledException, as on the phone.</summary>
+        /// <summary>Runs on the UI thread; an exception from the app is shown.</summary>
         private void Act(Action action)
         {
             _ui.Invoke(() =>
@@ -301,8 +296,7 @@ namespace PhoneHost
                 }
                 catch (Exception ex)
                 {
-                    if (!_app.RaiseUnhandledException(ex))
-                        Screen.Show("unhandled exception: " + ex);
+                    Screen.Show("unhandled exception: " + ex);
                 }
                 return 0;
             });

@@ -294,31 +294,13 @@ namespace System.Windows.Controls
         public Brush Foreground { get { return Get<Brush>(); } set { Set(value); } }
     }
 
-    public delegate void TextChangedEventHandler(object sender, TextChangedEventArgs e);
-
-    public class TextChangedEventArgs : RoutedEventArgs
-    {
-    }
-
     public class TextBox : Control
     {
-        public string Text
-        {
-            get { return Get(string.Empty); }
-            set
-            {
-                string old = Text;
-                Set(value);
-                if (old != Text && TextChanged != null)
-                    TextChanged(this, new TextChangedEventArgs { OriginalSource = this });
-            }
-        }
+        public string Text { get { return Get(string.Empty); } set { Set(value); } }
 
         public bool IsReadOnly { get { return Get<bool>(); } set { Set(value); } }
         public bool AcceptsReturn { get { return Get<bool>(); } set { Set(value); } }
         public TextWrapping TextWrapping { get { return Get(TextWrapping.NoWrap); } set { Set(value); } }
-
-        public event TextChangedEventHandler TextChanged;
     }
 
     /// <summary>Stand-in for the WindowsPhoneWatermarkTextBoxControl assembly's text box that shows a hint while empty.</summary>
@@ -329,20 +311,7 @@ namespace System.Windows.Controls
 
     public sealed class PasswordBox : Control
     {
-        public string Password
-        {
-            get { return Get(string.Empty); }
-            set
-            {
-                string old = Password;
-                Set(value);
-                if (old != Password && PasswordChanged != null)
-                    PasswordChanged(this, new RoutedEventArgs { OriginalSource = this });
-            }
-        }
-
-
-        public event RoutedEventHandler PasswordChanged;
+        public string Password { get { return Get(string.Empty); } set { Set(value); } }
     }
 
     public class ProgressBar : Primitives.RangeBase

@@ -221,7 +221,7 @@ namespace System.Windows.Controls.Primitives
                 Set(value);
                 if (old == value)
                     return;
-                RoutedEventHandler handler = value == true ? Checked : value == false ? Unchecked : Indeterminate;
+                RoutedEventHandler handler = value == true ? Checked : value == false ? Unchecked : null;
                 if (handler != null)
                     handler(this, new RoutedEventArgs { OriginalSource = this });
             }
@@ -229,7 +229,6 @@ namespace System.Windows.Controls.Primitives
 
         public event RoutedEventHandler Checked;
         public event RoutedEventHandler Unchecked;
-        public event RoutedEventHandler Indeterminate;
 
         internal override void OnClick()
         {

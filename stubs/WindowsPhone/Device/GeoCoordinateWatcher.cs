@@ -6,17 +6,13 @@ namespace System.Device.Location
 {
     public enum GeoPositionAccuracy { High = 1 }
 
-    public enum GeoPositionStatus { Ready = 0, Initializing = 1, Disabled = 3 }
-
     public class GeoPosition<T>
     {
-        public GeoPosition(DateTimeOffset timestamp, T position)
+        public GeoPosition(T position)
         {
-            Timestamp = timestamp;
             Location = position;
         }
 
-        public DateTimeOffset Timestamp { get; set; }
         public T Location { get; set; }
     }
 
@@ -30,47 +26,23 @@ namespace System.Device.Location
         public GeoPosition<T> Position { get; private set; }
     }
 
-    public class GeoPositionStatusChangedEventArgs : EventArgs
-    {
-        public GeoPositionStatusChangedEventArgs(GeoPositionStatus status)
-        {
-            Status = status;
-        }
-
-        public GeoPositionStatus Status { get; private set; }
-    }
-
-    /// <summary>Started, it waits (Initializing) for a fix; each fix the host gives makes it Ready and raises PositionChanged.</summary>
-    public class GeoCoordinateWatcher : IDisposable
+    /// <summary>Started, it waits for a fix; each fix the host gives raises PositionChanged.</summary>
+    public class GeoCoordinateWatcher
     {
         private static readonly List<GeoCoordinateWatcher> Started = new List<GeoCoordinateWatcher>();
         private static GeoPosition<GeoCoordinate> _fix;
 
         public GeoCoordinateWatcher(GeoPositionAccuracy desiredAccuracy)
         {
-            DesiredAccuracy = desiredAccuracy;
-            Status = GeoPositionStatus.Disabled;
-            Position = new GeoPosition<GeoCoordinate>(DateTimeOffset.MinValue, new GeoCoordinate());
         }
-
-        public GeoPositionAccuracy DesiredAccuracy { get; private set; }
-        public GeoPositionStatus Status { get; private set; }
-        public GeoPosition<GeoCoordinate> Position { get; private set; }
 
         public event EventHandler<GeoPositionChangedEventArgs<GeoCoordinate>> PositionChanged;
-        public event EventHandler<GeoPositionStatusChangedEventArgs> StatusChanged;
 
         public void Start()
-        {
-            Start(false);
-        }
-
-        public void Start(bool suppressPermissionPrompt)
         {
             lock (Started)
                 if (!Started.Contains(this))
                     Started.Add(this);
-            SetStatus(GeoPositionStatus.Initializing);
             if (_fix != null)
                 Deployment.Current.Dispatcher.BeginInvoke(() => Deliver(_fix));
         }
@@ -79,17 +51,11 @@ namespace System.Device.Location
         {
             lock (Started)
                 Started.Remove(this);
-            SetStatus(GeoPositionStatus.Disabled);
-        }
-
-        public void Dispose()
-        {
-            Stop();
         }
 
         internal static void Fix(double latitude, double longitude)
         {
-            _fix = new GeoPosition<GeoCoordinate>(DateTimeOffset.Now, new GeoCoordinate(latitude, longitude));
+            _fix = new GeoPosition<GeoCoordinate>(new GeoCoordinate(latitude, longitude));
             List<GeoCoordinateWatcher> started;
             lock (Started)
                 started = new List<GeoCoordinateWatcher>(Started);
@@ -109,19 +75,8 @@ namespace System.Device.Location
             lock (Started)
                 if (!Started.Contains(this))
                     return;
-            SetStatus(GeoPositionStatus.Ready);
-            Position = fix;
             if (PositionChanged != null)
                 PositionChanged(this, new GeoPositionChangedEventArgs<GeoCoordinate>(fix));
-        }
-
-        private void SetStatus(GeoPositionStatus status)
-        {
-            if (Status == status)
-                return;
-            Status = status;
-            if (StatusChanged != null)
-                StatusChanged(this, new GeoPositionStatusChangedEventArgs(status));
         }
     }
 }

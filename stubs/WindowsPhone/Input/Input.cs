@@ -3,7 +3,6 @@ namespace System.Windows.Input
 {
     public class GestureEventArgs : RoutedEventArgs
     {
-        public bool Handled { get; set; }
     }
 
     public delegate void KeyEventHandler(object sender, KeyEventArgs e);
@@ -11,8 +10,6 @@ namespace System.Windows.Input
     public class KeyEventArgs : RoutedEventArgs
     {
         public Key Key { get; internal set; }
-        public int PlatformKeyCode { get; internal set; }
-        public bool Handled { get; set; }
     }
 
     public enum Key

@@ -13,10 +13,6 @@ namespace System.Windows.Navigation
 
     public delegate void NavigatedEventHandler(object sender, NavigationEventArgs e);
 
-    public delegate void NavigatingCancelEventHandler(object sender, NavigatingCancelEventArgs e);
-
-    public delegate void NavigationFailedEventHandler(object sender, NavigationFailedEventArgs e);
-
     public class NavigationEventArgs : EventArgs
     {
         internal NavigationEventArgs(object content, Uri uri, NavigationMode mode)
@@ -29,31 +25,6 @@ namespace System.Windows.Navigation
         public object Content { get; private set; }
         public Uri Uri { get; private set; }
         public NavigationMode NavigationMode { get; private set; }
-    }
-
-    public class NavigatingCancelEventArgs : CancelEventArgs
-    {
-        internal NavigatingCancelEventArgs(Uri uri, NavigationMode mode)
-        {
-            Uri = uri;
-            NavigationMode = mode;
-        }
-
-        public Uri Uri { get; private set; }
-        public NavigationMode NavigationMode { get; private set; }
-    }
-
-    public class NavigationFailedEventArgs : EventArgs
-    {
-        internal NavigationFailedEventArgs(Uri uri, Exception exception)
-        {
-            Uri = uri;
-            Exception = exception;
-        }
-
-        public Uri Uri { get; private set; }
-        public Exception Exception { get; private set; }
-        public bool Handled { get; set; }
     }
 
     public sealed class NavigationContext
@@ -96,8 +67,6 @@ namespace System.Windows.Navigation
         }
 
         public event NavigatedEventHandler Navigated;
-        public event NavigatingCancelEventHandler Navigating;
-        public event NavigationFailedEventHandler NavigationFailed;
 
         public Uri CurrentSource { get; private set; }
 
@@ -149,13 +118,6 @@ namespace System.Windows.Navigation
         private void Complete(Uri source, NavigationMode mode, JournalEntry entry)
         {
             var current = _frame.Content as Controls.Page;
-            var navigating = new NavigatingCancelEventArgs(source, mode);
-            if (Navigating != null)
-                Navigating(_frame, navigating);
-            if (current != null && !navigating.Cancel)
-                current.InternalNavigatingFrom(navigating);
-            if (navigating.Cancel)
-                return;
 
             Controls.Page page;
             if (entry != null)
@@ -185,7 +147,7 @@ namespace System.Windows.Navigation
             page.InternalNavigatedTo(args);
         }
 
-        /// <summary>The page whose XAML (embedded under its path) is the URI's path; none raises NavigationFailed and keeps the current page.</summary>
+        /// <summary>The page whose XAML (embedded under its path) is the URI's path; none shows the failed navigation and keeps the current page.</summary>
         private Controls.Page CreatePage(Uri source)
         {
             Exception error;
@@ -202,11 +164,8 @@ namespace System.Windows.Navigation
             {
                 error = ex.InnerException;
             }
-            var failed = new NavigationFailedEventArgs(source, error);
             WindowsPhone.StandIn.Screen.Show("navigation failed: " + source.OriginalString + " (" + error.Message + ")");
-            if (NavigationFailed != null)
-                NavigationFailed(_frame, failed);
-            if (!failed.Handled && !missing)
+            if (!missing)
                 throw error;
             return null;
         }
@@ -282,10 +241,6 @@ namespace System.Windows.Controls
         {
         }
 
-        protected virtual void OnNavigatingFrom(NavigatingCancelEventArgs e)
-        {
-        }
-
         internal void InternalNavigatedTo(NavigationEventArgs e)
         {
             OnNavigatedTo(e);
@@ -294,11 +249,6 @@ namespace System.Windows.Controls
         internal void InternalNavigatedFrom(NavigationEventArgs e)
         {
             OnNavigatedFrom(e);
-        }
-
-        internal void InternalNavigatingFrom(NavigatingCancelEventArgs e)
-        {
-            OnNavigatingFrom(e);
         }
     }
 

@@ -78,7 +78,7 @@ namespace Microsoft.Phone.Controls
                 Set(value);
                 if (old == value)
                     return;
-                EventHandler<RoutedEventArgs> handler = value == true ? Checked : value == false ? Unchecked : Indeterminate;
+                EventHandler<RoutedEventArgs> handler = value == true ? Checked : value == false ? Unchecked : null;
                 if (handler != null)
                     handler(this, new RoutedEventArgs { OriginalSource = this });
             }
@@ -86,7 +86,6 @@ namespace Microsoft.Phone.Controls
 
         public event EventHandler<RoutedEventArgs> Checked;
         public event EventHandler<RoutedEventArgs> Unchecked;
-        public event EventHandler<RoutedEventArgs> Indeterminate;
         public event EventHandler<RoutedEventArgs> Click;
 
         internal void Toggle()

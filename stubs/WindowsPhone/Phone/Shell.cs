@@ -96,38 +96,8 @@ namespace Microsoft.Phone.Shell
         }
     }
 
-    public sealed class LaunchingEventArgs : EventArgs
-    {
-    }
-
-    public sealed class ClosingEventArgs : EventArgs
-    {
-    }
-
-    /// <summary>The app's lifetime object (declared in App.xaml): the phone raises Launching at start and Closing when the app ends.</summary>
+    /// <summary>The app's lifetime object (declared in App.xaml).</summary>
     public class PhoneApplicationService
     {
-        public PhoneApplicationService()
-        {
-            Current = this;
-        }
-
-        public static PhoneApplicationService Current { get; private set; }
-
-
-        public event EventHandler<LaunchingEventArgs> Launching;
-        public event EventHandler<ClosingEventArgs> Closing;
-
-        internal void RaiseLaunching()
-        {
-            if (Launching != null)
-                Launching(this, new LaunchingEventArgs());
-        }
-
-        internal void RaiseClosing()
-        {
-            if (Closing != null)
-                Closing(this, new ClosingEventArgs());
-        }
     }
 }

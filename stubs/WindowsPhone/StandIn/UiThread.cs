@@ -119,8 +119,7 @@ namespace WindowsPhone.StandIn
             }
             catch (Exception ex)
             {
-                if (Application.Current == null || !Application.Current.RaiseUnhandledException(ex))
-                    Screen.Show("unhandled exception: " + ex);
+                Screen.Show("unhandled exception: " + ex);
             }
         }
 

@@ -1,4 +1,4 @@
-// Stand-in for the rest of Silverlight's System.Windows.Application: root visual, resources (over the stand-in theme), XAML loading, unhandled errors.
+// Stand-in for the rest of Silverlight's System.Windows.Application: root visual, resources (over the stand-in theme), XAML loading.
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
@@ -9,18 +9,6 @@ using System.Xml.Linq;
 
 namespace System.Windows
 {
-    public class ApplicationUnhandledExceptionEventArgs : EventArgs
-    {
-        public ApplicationUnhandledExceptionEventArgs(Exception ex, bool handled)
-        {
-            ExceptionObject = ex;
-            Handled = handled;
-        }
-
-        public Exception ExceptionObject { get; set; }
-        public bool Handled { get; set; }
-    }
-
     public partial class Application
     {
         private ResourceDictionary _resources;
@@ -47,8 +35,6 @@ namespace System.Windows
             get { return _lifetimeObjects; }
         }
 
-        public event EventHandler<ApplicationUnhandledExceptionEventArgs> UnhandledException;
-
         /// <summary>Builds component from the XAML embedded as "/Assembly;component/path.xaml" (its logical name is the path).</summary>
         public static void LoadComponent(object component, Uri resourceLocator)
         {
@@ -71,15 +57,6 @@ namespace System.Windows
                 throw new XamlParseException("No XAML resource " + locator);
             using (stream)
                 return XDocument.Load(stream).Root;
-        }
-
-        /// <summary>An exception that reached the phone's message loop: false when the app left it unhandled.</summary>
-        internal bool RaiseUnhandledException(Exception ex)
-        {
-            var args = new ApplicationUnhandledExceptionEventArgs(ex, false);
-            if (UnhandledException != null)
-                UnhandledException(this, args);
-            return args.Handled;
         }
     }
 

@@ -22,7 +22,6 @@ namespace System.Windows
         public Transform RenderTransform { get { return Get<Transform>(); } set { Set(value); } }
 
         public event EventHandler<GestureEventArgs> Tap;
-        public event KeyEventHandler KeyDown;
         public event KeyEventHandler KeyUp;
         public event RoutedEventHandler GotFocus;
         public event RoutedEventHandler LostFocus;
@@ -44,24 +43,21 @@ namespace System.Windows
                 yield return e;
         }
 
-        /// <summary>Raises a routed event from this element up through its parents until handled.</summary>
+        /// <summary>Raises a routed event from this element up through its parents.</summary>
         internal void RaiseTap(GestureEventArgs e)
         {
             e.OriginalSource = this;
-            foreach (UIElement el in Ancestors().TakeWhile(a => !e.Handled))
+            foreach (UIElement el in Ancestors())
                 if (el.Tap != null)
                     el.Tap(el, e);
         }
 
-        internal void RaiseKey(KeyEventArgs e, bool up)
+        internal void RaiseKey(KeyEventArgs e)
         {
             e.OriginalSource = this;
-            foreach (UIElement el in Ancestors().TakeWhile(a => !e.Handled))
-            {
-                KeyEventHandler handler = up ? el.KeyUp : el.KeyDown;
-                if (handler != null)
-                    handler(el, e);
-            }
+            foreach (UIElement el in Ancestors())
+                if (el.KeyUp != null)
+                    el.KeyUp(el, e);
         }
 
         internal void RaiseFocus(bool got)
@@ -81,7 +77,7 @@ namespace System.Windows
                 child.ParentElement = parent;
         }
 
-        /// <summary>Takes a child out of the tree; a loaded subtree hears Unloaded.</summary>
+        /// <summary>Takes a child out of the tree; a loaded subtree is unloaded (it hears Loaded again when it returns).</summary>
         internal static void Detach(UIElement child)
         {
             if (child == null)
@@ -97,8 +93,6 @@ namespace System.Windows
             IsLoaded = false;
             foreach (UIElement c in VisualChildren.ToList())
                 c.Unload();
-            if (this is FrameworkElement)
-                ((FrameworkElement)this).OnUnloaded();
         }
     }
 
@@ -141,7 +135,6 @@ namespace System.Windows
         }
 
         public event RoutedEventHandler Loaded;
-        public event RoutedEventHandler Unloaded;
 
         public object FindName(string name)
         {
@@ -163,12 +156,6 @@ namespace System.Windows
         {
             if (Loaded != null)
                 Loaded(this, new RoutedEventArgs { OriginalSource = this });
-        }
-
-        internal void OnUnloaded()
-        {
-            if (Unloaded != null)
-                Unloaded(this, new RoutedEventArgs { OriginalSource = this });
         }
     }
 }
