@@ -71,7 +71,7 @@ namespace System.Windows.Controls
                     return ContentChildren;
                 if (_templateRoot == null)
                 {
-                    _templateRoot = Template.Build(this);
+                    _templateRoot = Template.Build();
                     Attach(this, _templateRoot);
                 }
                 return _templateRoot == null ? Enumerable.Empty<UIElement>() : new UIElement[] { _templateRoot };
@@ -124,7 +124,7 @@ namespace System.Windows.Controls
                     _contentVisual = content as UIElement;
                     if (_contentVisual == null && content != null && ContentTemplate != null)
                     {
-                        FrameworkElement root = ContentTemplate.Build(null);
+                        FrameworkElement root = ContentTemplate.Build();
                         if (root != null)
                             root.DataContext = content;
                         _contentVisual = root;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Controls.Primitives;
-using System.Windows.Input;
 using System.Windows.Markup;
 
 namespace System.Windows.Controls
@@ -194,23 +193,16 @@ namespace System.Windows.Controls.Primitives
     {
         public event RoutedEventHandler Click;
 
-        public ICommand Command { get { return Get<ICommand>(); } set { Set(value); } }
-        public object CommandParameter { get { return Get<object>(); } set { Set(value); } }
-
         /// <summary>What a tap does to a button.</summary>
         internal virtual void OnClick()
         {
             if (Click != null)
                 Click(this, new RoutedEventArgs { OriginalSource = this });
-            if (Command != null && Command.CanExecute(CommandParameter))
-                Command.Execute(CommandParameter);
         }
     }
 
     public class ToggleButton : ButtonBase
     {
-        public bool IsThreeState { get { return Get<bool>(); } set { Set(value); } }
-
         /// <summary>Changing IsChecked, from code or by a tap, raises Checked or Unchecked.</summary>
         public bool? IsChecked
         {
@@ -232,7 +224,7 @@ namespace System.Windows.Controls.Primitives
 
         internal override void OnClick()
         {
-            IsChecked = IsChecked == true ? (IsThreeState ? (bool?)null : false) : IsChecked == null ? false : true;
+            IsChecked = IsChecked == false;
             base.OnClick();
         }
     }

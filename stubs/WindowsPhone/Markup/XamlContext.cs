@@ -62,7 +62,6 @@ namespace System.Windows.Markup
         private readonly Assembly _local;
         private readonly List<ResourceDictionary> _scopes;
         private readonly NameScope _names = new NameScope();
-        private DependencyObject _templatedParent;
 
         private XamlContext(object codeBehind, Assembly local, IEnumerable<ResourceDictionary> scopes)
         {
@@ -88,9 +87,9 @@ namespace System.Windows.Markup
             return result;
         }
 
-        internal object LoadTemplate(XElement content, DependencyObject templatedParent)
+        internal object LoadTemplate(XElement content)
         {
-            var context = new XamlContext(_codeBehind, _local, _scopes) { _templatedParent = templatedParent };
+            var context = new XamlContext(_codeBehind, _local, _scopes);
             object root = context.Build(content, null);
             if (root is DependencyObject)
                 ((DependencyObject)root).NameScope = context._names;
@@ -144,18 +143,14 @@ namespace System.Windows.Markup
 
         private object Create(Type type)
         {
-            object instance;
             try
             {
-                instance = Activator.CreateInstance(type, true);
+                return Activator.CreateInstance(type, true);
             }
             catch (TargetInvocationException ex)
             {
                 throw new XamlParseException("Creating " + type.FullName + " failed: " + ex.InnerException.Message, ex.InnerException);
             }
-            if (_templatedParent != null && instance is DependencyObject)
-                ((DependencyObject)instance).TemplatedParent = _templatedParent;
-            return instance;
         }
 
         private FrameworkTemplate BuildTemplate(XElement element, Type type)
@@ -317,8 +312,6 @@ namespace System.Windows.Markup
             string key = child == null ? null : (string)child.Attribute(X + "Key") ?? (string)child.Attribute(X + "Name");
             if (key != null)
                 return key;
-            if (value is Style && ((Style)value).TargetType != null)
-                return ((Style)value).TargetType;
             throw new XamlParseException("A resource needs an x:Key");
         }
 
@@ -360,10 +353,6 @@ namespace System.Windows.Markup
                     return null;
                 case "Type":
                     return ResolveTypeName(positional[0], element);
-                case "RelativeSource":
-                    return new RelativeSource((RelativeSourceMode)Enum.Parse(typeof(RelativeSourceMode), positional.FirstOrDefault() ?? named["Mode"]));
-                case "TemplateBinding":
-                    return new Binding(positional[0]) { RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent) };
                 case "Binding":
                     var binding = new Binding(positional.FirstOrDefault() ?? string.Empty);
                     foreach (KeyValuePair<string, string> pair in named)

@@ -6,7 +6,6 @@ using System.Windows.Controls;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using System.Xml.Linq;
-using Microsoft.Phone.Controls.Maps;
 
 namespace System.Windows.Markup
 {
@@ -81,8 +80,6 @@ namespace System.Windows.Markup
                 return TimeSpan.Parse(text, CultureInfo.InvariantCulture);
             if (target == typeof(GeoCoordinate))
                 return new GeoCoordinate(Numbers(text)[0], Numbers(text)[1]);
-            if (target == typeof(CredentialsProvider))
-                return new ApplicationIdCredentialsProvider(text);
             ConstructorInfo fromText = target.GetConstructor(new[] { typeof(string) });
             if (fromText != null)
                 return fromText.Invoke(new object[] { text });

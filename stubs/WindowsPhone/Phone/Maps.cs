@@ -7,20 +7,6 @@ using System.Windows.Markup;
 
 namespace Microsoft.Phone.Controls.Maps
 {
-    public abstract class CredentialsProvider
-    {
-    }
-
-    public class ApplicationIdCredentialsProvider : CredentialsProvider
-    {
-        public ApplicationIdCredentialsProvider(string applicationId)
-        {
-            ApplicationId = applicationId;
-        }
-
-        public string ApplicationId { get; set; }
-    }
-
     /// <summary>The credentials the Bing services take with a request.</summary>
     public class Credentials
     {

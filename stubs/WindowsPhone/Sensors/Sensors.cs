@@ -9,7 +9,6 @@ namespace Microsoft.Devices.Sensors
 {
     public interface ISensorReading
     {
-        DateTimeOffset Timestamp { get; }
     }
 
     public class SensorReadingEventArgs<T> : EventArgs where T : ISensorReading
@@ -19,41 +18,29 @@ namespace Microsoft.Devices.Sensors
 
     public struct AccelerometerReading : ISensorReading
     {
-        public DateTimeOffset Timestamp { get; internal set; }
         public Vector3 Acceleration { get; internal set; }
     }
 
     public struct CompassReading : ISensorReading
     {
-        public DateTimeOffset Timestamp { get; internal set; }
         public double TrueHeading { get; internal set; }
-        public double MagneticHeading { get; internal set; }
-        public double HeadingAccuracy { get; internal set; }
     }
 
     public struct AttitudeReading : ISensorReading
     {
-        public DateTimeOffset Timestamp { get; internal set; }
-        public float Yaw { get; internal set; }
-        public float Pitch { get; internal set; }
-        public float Roll { get; internal set; }
-        public Quaternion Quaternion { get; internal set; }
         public Matrix RotationMatrix { get; internal set; }
     }
 
     public struct MotionReading : ISensorReading
     {
-        public DateTimeOffset Timestamp { get; internal set; }
         public AttitudeReading Attitude { get; internal set; }
-        public Vector3 Gravity { get; internal set; }
     }
 
     /// <summary>A started sensor hears the device's current reading at once (on the UI thread's next turn) and each new one the host feeds.</summary>
-    public abstract class SensorBase<T> : IDisposable where T : ISensorReading
+    public abstract class SensorBase<T> where T : ISensorReading
     {
         private static readonly List<SensorBase<T>> Started = new List<SensorBase<T>>();
 
-        public T CurrentValue { get; private set; }
         public bool IsDataValid { get; private set; }
         public TimeSpan TimeBetweenUpdates { get; set; }
 
@@ -71,11 +58,6 @@ namespace Microsoft.Devices.Sensors
         {
             lock (Started)
                 Started.Remove(this);
-        }
-
-        public void Dispose()
-        {
-            Stop();
         }
 
         internal abstract T Read();
@@ -100,7 +82,6 @@ namespace Microsoft.Devices.Sensors
             lock (Started)
                 if (!Started.Contains(this))
                     return;
-            CurrentValue = reading;
             IsDataValid = true;
             if (CurrentValueChanged != null)
                 CurrentValueChanged(this, new SensorReadingEventArgs<T> { SensorReading = reading });
@@ -113,7 +94,7 @@ namespace Microsoft.Devices.Sensors
 
         internal override AccelerometerReading Read()
         {
-            return new AccelerometerReading { Timestamp = DateTimeOffset.Now, Acceleration = Device.Acceleration };
+            return new AccelerometerReading { Acceleration = Device.Acceleration };
         }
     }
 
@@ -123,7 +104,7 @@ namespace Microsoft.Devices.Sensors
 
         internal override CompassReading Read()
         {
-            return new CompassReading { Timestamp = DateTimeOffset.Now, TrueHeading = Device.Heading, MagneticHeading = Device.Heading, HeadingAccuracy = 0 };
+            return new CompassReading { TrueHeading = Device.Heading };
         }
     }
 
@@ -143,13 +124,7 @@ namespace Microsoft.Devices.Sensors
             float roll = (float)Math.Atan2(g.X, Math.Sqrt(g.Y * g.Y + g.Z * g.Z));
             float yaw = (float)(-Device.Heading * Math.PI / 180.0);
             Matrix rotation = Matrix.Transpose(Matrix.CreateRotationY(roll) * Matrix.CreateRotationX(pitch) * Matrix.CreateRotationZ(yaw));
-            var attitude = new AttitudeReading
-            {
-                Timestamp = DateTimeOffset.Now, Yaw = yaw, Pitch = pitch, Roll = roll,
-                Quaternion = Quaternion.CreateFromRotationMatrix(rotation),
-                RotationMatrix = rotation
-            };
-            return new MotionReading { Timestamp = attitude.Timestamp, Attitude = attitude, Gravity = g };
+            return new MotionReading { Attitude = new AttitudeReading { RotationMatrix = rotation } };
         }
     }
 }

@@ -20,9 +20,6 @@ namespace System.Windows
         /// <summary>Names registered by the XAML that built this object (set on the root of each loaded piece of XAML).</summary>
         internal NameScope NameScope { get; set; }
 
-        /// <summary>The control whose template built this object, for {TemplateBinding}.</summary>
-        internal DependencyObject TemplatedParent { get; set; }
-
         protected T Get<T>(T defaultValue = default(T), [CallerMemberName] string name = null)
         {
             object value;
@@ -33,13 +30,8 @@ namespace System.Windows
 
         protected void Set(object value, [CallerMemberName] string name = null)
         {
-            Binding binding;
-            if (_bindings != null && _bindings.TryGetValue(name, out binding))
-            {
-                if (binding.Mode == BindingMode.TwoWay && binding.TryUpdateSource(this, name, value))
-                    return;
+            if (_bindings != null)
                 _bindings.Remove(name);
-            }
             _values[name] = value;
         }
 

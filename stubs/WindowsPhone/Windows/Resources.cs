@@ -50,32 +50,8 @@ namespace System.Windows
         }
     }
 
-    [ContentProperty("Setters")]
     public sealed class Style
     {
-        private readonly Collection<Setter> _setters = new Collection<Setter>();
-
-        public Style()
-        {
-        }
-
-        public Style(Type targetType)
-        {
-            TargetType = targetType;
-        }
-
-        public Type TargetType { get; set; }
-
-        public Collection<Setter> Setters
-        {
-            get { return _setters; }
-        }
-    }
-
-    public sealed class Setter
-    {
-        public string Property { get; set; }
-        public object Value { get; set; }
     }
 
     /// <summary>A template keeps its XAML, with the resources and code-behind around it, and builds it anew for each use.</summary>
@@ -84,9 +60,9 @@ namespace System.Windows
         internal XElement Content { get; set; }
         internal XamlContext Context { get; set; }
 
-        internal FrameworkElement Build(DependencyObject templatedParent)
+        internal FrameworkElement Build()
         {
-            return Content == null ? null : (FrameworkElement)Context.LoadTemplate(Content, templatedParent);
+            return Content == null ? null : (FrameworkElement)Context.LoadTemplate(Content);
         }
     }
 
