@@ -174,7 +174,7 @@ namespace System.Windows.Controls.Primitives
             _selectedIndex = index;
             _selectedItem = item;
             if (SelectionChanged != null)
-                SelectionChanged(this, new SelectionChangedEventArgs(old == null ? new object[0] : new[] { old }, item == null ? new object[0] : new[] { item }) { OriginalSource = this });
+                SelectionChanged(this, new SelectionChangedEventArgs(old == null ? new object[0] : new[] { old }, item == null ? new object[0] : new[] { item }));
         }
 
         /// <summary>New items clear the selection, which raises SelectionChanged when something was selected.</summary>
@@ -197,7 +197,7 @@ namespace System.Windows.Controls.Primitives
         internal virtual void OnClick()
         {
             if (Click != null)
-                Click(this, new RoutedEventArgs { OriginalSource = this });
+                Click(this, new RoutedEventArgs());
         }
     }
 
@@ -215,7 +215,7 @@ namespace System.Windows.Controls.Primitives
                     return;
                 RoutedEventHandler handler = value == true ? Checked : value == false ? Unchecked : null;
                 if (handler != null)
-                    handler(this, new RoutedEventArgs { OriginalSource = this });
+                    handler(this, new RoutedEventArgs());
             }
         }
 

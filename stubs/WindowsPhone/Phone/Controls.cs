@@ -80,7 +80,7 @@ namespace Microsoft.Phone.Controls
                     return;
                 EventHandler<RoutedEventArgs> handler = value == true ? Checked : value == false ? Unchecked : null;
                 if (handler != null)
-                    handler(this, new RoutedEventArgs { OriginalSource = this });
+                    handler(this, new RoutedEventArgs());
             }
         }
 
@@ -92,7 +92,7 @@ namespace Microsoft.Phone.Controls
         {
             IsChecked = IsChecked != true;
             if (Click != null)
-                Click(this, new RoutedEventArgs { OriginalSource = this });
+                Click(this, new RoutedEventArgs());
         }
     }
 

@@ -43,10 +43,6 @@ namespace Microsoft.Phone.Controls.Maps
     {
     }
 
-    public class MapLayer : Panel
-    {
-    }
-
     /// <summary>A pin at a location; given a Template, it shows (and can be tapped through) the template's elements.</summary>
     public class Pushpin : ContentControl
     {

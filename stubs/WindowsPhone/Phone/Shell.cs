@@ -13,11 +13,6 @@ namespace Microsoft.Phone.Shell
         event EventHandler Click;
     }
 
-    public interface IApplicationBarIconButton : IApplicationBarMenuItem
-    {
-        Uri IconUri { get; set; }
-    }
-
     public interface IApplicationBar
     {
         bool IsVisible { get; set; }
@@ -74,7 +69,7 @@ namespace Microsoft.Phone.Shell
         }
     }
 
-    public class ApplicationBarIconButton : ApplicationBarItem, IApplicationBarIconButton
+    public class ApplicationBarIconButton : ApplicationBarItem
     {
         public ApplicationBarIconButton()
         {

@@ -11,7 +11,6 @@ namespace System.Windows
 
     public class RoutedEventArgs : EventArgs
     {
-        public object OriginalSource { get; internal set; }
     }
 
     public abstract class UIElement : DependencyObject
@@ -46,7 +45,6 @@ namespace System.Windows
         /// <summary>Raises a routed event from this element up through its parents.</summary>
         internal void RaiseTap(GestureEventArgs e)
         {
-            e.OriginalSource = this;
             foreach (UIElement el in Ancestors())
                 if (el.Tap != null)
                     el.Tap(el, e);
@@ -54,7 +52,6 @@ namespace System.Windows
 
         internal void RaiseKey(KeyEventArgs e)
         {
-            e.OriginalSource = this;
             foreach (UIElement el in Ancestors())
                 if (el.KeyUp != null)
                     el.KeyUp(el, e);
@@ -62,7 +59,7 @@ namespace System.Windows
 
         internal void RaiseFocus(bool got)
         {
-            var e = new RoutedEventArgs { OriginalSource = this };
+            var e = new RoutedEventArgs();
             foreach (UIElement el in Ancestors())
             {
                 RoutedEventHandler handler = got ? el.GotFocus : el.LostFocus;
@@ -155,7 +152,7 @@ namespace System.Windows
         internal void OnLoaded()
         {
             if (Loaded != null)
-                Loaded(this, new RoutedEventArgs { OriginalSource = this });
+                Loaded(this, new RoutedEventArgs());
         }
     }
 }
