@@ -30,17 +30,12 @@ namespace PhoneHost
     /// </summary>
     public sealed class Phone : IDisposable
     {
+        /// <summary>The longest wait for the UI thread to settle after a command.</summary>
+        private static readonly TimeSpan SettleLimit = TimeSpan.FromSeconds(30);
+
         private UiThread _ui;
         private Application _app;
         private PhoneApplicationFrame _frame;
-
-        public Phone()
-        {
-            SettleLimit = TimeSpan.FromSeconds(30);
-        }
-
-        /// <summary>The longest wait for the UI thread to settle after a command.</summary>
-        public TimeSpan SettleLimit { get; set; }
 
         /// <summary>False once the app has closed (Back on its first page, or quit).</summary>
         public bool IsRunning { get; private set; }
