@@ -349,21 +349,8 @@ namespace System.Windows.Markup
             {
                 case "StaticResource":
                     return FindResource(positional.FirstOrDefault() ?? named["ResourceKey"]);
-                case "Null":
-                    return null;
-                case "Type":
-                    return ResolveTypeName(positional[0], element);
                 case "Binding":
-                    var binding = new Binding(positional.FirstOrDefault() ?? string.Empty);
-                    foreach (KeyValuePair<string, string> pair in named)
-                    {
-                        object value = pair.Value.StartsWith("{", StringComparison.Ordinal) ? Evaluate(pair.Value, element) : pair.Value;
-                        PropertyInfo info = typeof(Binding).GetProperty(pair.Key);
-                        if (info == null)
-                            throw new XamlParseException("Binding has no " + pair.Key);
-                        info.SetValue(binding, value is string ? XamlValues.FromString((string)value, info.PropertyType, element) : value);
-                    }
-                    return binding;
+                    return new Binding(positional.FirstOrDefault() ?? string.Empty);
                 default:
                     throw new XamlParseException("Unknown markup extension {" + extension + "}");
             }

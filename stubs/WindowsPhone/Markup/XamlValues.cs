@@ -64,10 +64,6 @@ namespace System.Windows.Markup
             }
             if (target == typeof(Size))
                 return new Size(Numbers(text)[0], Numbers(text)[1]);
-            if (target == typeof(Point))
-                return new Point(Numbers(text)[0], Numbers(text)[1]);
-            if (target == typeof(Color))
-                return ParseColor(text);
             if (typeof(Brush).IsAssignableFrom(target))
                 return new SolidColorBrush(ParseColor(text));
             if (target == typeof(Uri))
@@ -76,8 +72,6 @@ namespace System.Windows.Markup
                 return new BitmapImage(new Uri(text, UriKind.RelativeOrAbsolute));
             if (target == typeof(Type))
                 return XamlContext.ResolveTypeName(text, context);
-            if (target == typeof(TimeSpan))
-                return TimeSpan.Parse(text, CultureInfo.InvariantCulture);
             if (target == typeof(GeoCoordinate))
                 return new GeoCoordinate(Numbers(text)[0], Numbers(text)[1]);
             ConstructorInfo fromText = target.GetConstructor(new[] { typeof(string) });
