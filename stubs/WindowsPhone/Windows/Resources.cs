@@ -1,5 +1,4 @@
-// Stand-in for Silverlight's ResourceDictionary, Style/Setter and the DataTemplate/ControlTemplate base: templates keep their XAML and build it per use.
-using System.Collections;
+// Stand-in for Silverlight's ResourceDictionary, Style and the DataTemplate/ControlTemplate base: templates keep their XAML and build it per use.
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
@@ -8,7 +7,7 @@ using System.Xml.Linq;
 
 namespace System.Windows
 {
-    public class ResourceDictionary : IEnumerable
+    public class ResourceDictionary
     {
         private readonly Dictionary<object, object> _entries = new Dictionary<object, object>();
         private readonly Collection<ResourceDictionary> _merged = new Collection<ResourceDictionary>();
@@ -42,11 +41,6 @@ namespace System.Windows
                 if (merged.TryFind(key, out value))
                     return true;
             return false;
-        }
-
-        public IEnumerator GetEnumerator()
-        {
-            return _entries.GetEnumerator();
         }
     }
 
