@@ -54,6 +54,7 @@ namespace Ralvefen.UI
                 watcher.Stop();
                 watcher = null;
                 ViewModel.GpsDisponible = false;
+                TiendasViewModel.MyLocation = null;
             }
         }
 

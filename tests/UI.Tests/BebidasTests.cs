@@ -61,7 +61,8 @@ namespace Ralvefen.UI.Tests
         [Fact]
         public void J12_CategoriaListadoYDetalleConSuImagen()
         {
-            string listado = Pulsa("tap btnBebidasCalientes", "tap btnEspresso");
+            Assert.Contains("txtTitulo (TextBlock): \"Bebidas calientes\"", Pulsa("tap btnBebidasCalientes"));
+            string listado = Pulsa("tap btnEspresso");
             Assert.Contains("listBebida (ListBox): 2 items", listado);
             Assert.Contains("[1] \"Caramel Macchiato\"", listado);
 
@@ -70,7 +71,8 @@ namespace Ralvefen.UI.Tests
             Assert.Contains("app bar: hidden", imagen);
             Assert.Contains("imgImagen (Image): image /Images/Bebidas/caramel_macchiato.png", imagen);
             Assert.DoesNotContain("ContentImage", Pulsa("tap ContentImage"));
-            Assert.Contains("Listado.xaml?bebida=Fria&fitro=Espresso frío", Pulsa("back", "back", "back", "tap btnBebidasFrias", "tap btnEspressoFrio"));
+            Assert.Contains("lblTitulo (TextBlock): \"BEBIDA Caliente\"", Pulsa("back"));
+            Assert.Contains("Listado.xaml?bebida=Fria&fitro=Espresso frío", Pulsa("back", "back", "tap btnBebidasFrias", "tap btnEspressoFrio"));
         }
 
         [Fact]

@@ -45,8 +45,14 @@ namespace Ralvefen.UI.Tests
             Assert.Contains("MapaView (Map): centre 40.416, -3.7035, zoom 16", mapa);
             Assert.Contains("mapControl (MapItemsControl): 7 items", mapa);
 
-            telefono.Execute("tap mapControl[2].imgGlobo");
-            Assert.Contains("lblNombre (TextBlock): \"Ralvefen Gran Vía\"", telefono.Execute("tap CtrlTileDescripcion"));
+            for (int vez = 0; vez < 2; vez++)
+            {
+                telefono.Execute("tap mapControl[2].imgGlobo");
+                Assert.Contains("lblNombre (TextBlock): \"Ralvefen Gran Vía\"", telefono.Execute("tap CtrlTileDescripcion"));
+                telefono.Execute("back");
+                telefono.Execute("back");
+                telefono.Execute("tap btnTiendas");
+            }
         }
 
         [Fact]
@@ -55,6 +61,7 @@ namespace Ralvefen.UI.Tests
             telefono.Execute(CercaDelSol);
             App.Settings["GPS"] = false;
             Assert.Contains("mapControl (MapItemsControl): 0 items", telefono.Execute("tap btnTiendas"));
+            Assert.Null(App.TiendasViewModel.MyLocation);
         }
 
         [Fact]

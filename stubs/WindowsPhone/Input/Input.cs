@@ -37,10 +37,5 @@ namespace System.Windows.Input
             if (element != null)
                 element.RaiseFocus(true);
         }
-
-        internal static void Clear()
-        {
-            _focused = null;
-        }
     }
 }

@@ -137,7 +137,7 @@ namespace System.Windows.Navigation
             var args = new NavigationEventArgs(page, source, mode);
             if (current != null)
                 current.InternalNavigatedFrom(args);
-            FocusManager.Clear();
+            FocusManager.MoveTo(null);
             page.NavigationService = this;
             page.NavigationContext = new NavigationContext(ParseQuery(source));
             CurrentSource = source;

@@ -27,7 +27,7 @@ namespace Ralvefen.UI.View.Bebidas
       // Both query keys must be present or the indexer throws; the key is spelled "fitro" and the
       // caller has to use that same spelling.
       string _filtro = NavigationContext.QueryString["fitro"];
-      lblTitulo.Text += NavigationContext.QueryString["bebida"];
+      lblTitulo.Text = "BEBIDA " + NavigationContext.QueryString["bebida"];
       lblNombre.Text = _filtro;
 
       listBebida.ItemsSource = App.BebidasViewModel.ObtenerBebidas(_filtro);

@@ -98,7 +98,7 @@ namespace Ralvefen.UI.View.RA
         /// </summary>
         private void CargaTiendas(GeoCoordinate ubicacion)
         {
-            engine.Initialize((int)canvasRA.ActualWidth, (int)canvasRA.ActualHeight, Vector3.Up, DistanciaMaxima);
+            engine.Initialize((int)canvasRA.Width, (int)canvasRA.Height, Vector3.Up, DistanciaMaxima);
             radar.SetDeviceLocation(ubicacion.Longitude, ubicacion.Latitude);
 
             App.TiendasViewModel.ObtenerListTiendas().ForEach(tienda =>
