@@ -25,7 +25,7 @@ namespace Ralvefen.DAL
         public const int TimeOutRewards = 30000;
 
         /// <summary>
-        /// Raised when the sign-out ends, on a worker thread.
+        /// Raised when the sign-out ends, on the caller's thread (the UI thread on the phone).
         /// </summary>
         public event FinishSmartServiceEventHandler<ConsultaCerrarSesion> FinishCerrarSesion;
 

@@ -59,28 +59,20 @@ namespace Ralvefen.Examples
             }
         }
 
-        // Accepts one connection, wraps it in TLS when a certificate is given (plain otherwise),
-        // echoes the first bytes it reads, and reports the negotiated protocol.
+        // Accepts one connection, wraps it in TLS, echoes the first bytes it reads, and reports the negotiated protocol.
         public static Task<SslProtocols> EchoOnceAsync(TcpListener listener, X509Certificate2 certificate)
         {
             return Task.Run(() =>
             {
                 using (System.Net.Sockets.TcpClient accepted = listener.AcceptTcpClient())
                 {
-                    Stream stream = accepted.GetStream();
-                    SslProtocols protocol = SslProtocols.None;
-                    if (certificate != null)
-                    {
-                        SslStream ssl = new SslStream(stream);
-                        ssl.AuthenticateAsServer(certificate);
-                        protocol = ssl.SslProtocol;
-                        stream = ssl;
-                    }
+                    SslStream ssl = new SslStream(accepted.GetStream());
+                    ssl.AuthenticateAsServer(certificate);
                     byte[] buffer = new byte[4096];
-                    int read = stream.Read(buffer, 0, buffer.Length);
-                    stream.Write(buffer, 0, read);
-                    stream.Flush();
-                    return protocol;
+                    int read = ssl.Read(buffer, 0, buffer.Length);
+                    ssl.Write(buffer, 0, read);
+                    ssl.Flush();
+                    return ssl.SslProtocol;
                 }
             });
         }

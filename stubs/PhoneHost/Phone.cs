@@ -45,15 +45,12 @@ namespace PhoneHost
         {
             Screen.Take();
             Device.Reset();
-            PhoneApplicationFrame.First = null;
             _ui = new UiThread();
             _ui.Root = () => _frame;
             _ui.Invoke(() =>
             {
                 _app = new Ralvefen.UI.App();
-                _frame = _app.RootVisual as PhoneApplicationFrame ?? PhoneApplicationFrame.First;
-                if (_frame == null)
-                    _app.RootVisual = _frame = new PhoneApplicationFrame();
+                _frame = (PhoneApplicationFrame)_app.RootVisual;
                 _frame.Navigate(new Uri(StartPage(), UriKind.Relative));
                 return 0;
             });
@@ -392,8 +389,7 @@ namespace PhoneHost
             if (element is TextBlock)
                 return Quote(((TextBlock)element).Text);
             if (element is TextBox)
-                return Quote(((TextBox)element).Text) + (element is WatermarkTextBox && ((TextBox)element).Text.Length == 0 && ((WatermarkTextBox)element).Watermark != null
-                    ? " (hint: " + ((WatermarkTextBox)element).Watermark + ")" : "") + state;
+                return Quote(((TextBox)element).Text) + state;
             if (element is PasswordBox)
                 return Quote(new string('*', ((PasswordBox)element).Password.Length)) + state;
             if (element is ToggleButton)
@@ -409,8 +405,6 @@ namespace PhoneHost
                 return "pin at " + ((Pushpin)element).Location;
             if (element is Map)
                 return "centre " + (((Map)element).Center == null ? "(none)" : ((Map)element).Center.ToString()) + ", zoom " + ((Map)element).ZoomLevel.ToString(CultureInfo.InvariantCulture);
-            if (element is ProgressBar)
-                return ((ProgressBar)element).IsIndeterminate ? "working" : "progress " + ((ProgressBar)element).Value.ToString(CultureInfo.InvariantCulture);
             if (element is LoopingSelector)
             {
                 var looping = (LoopingSelector)element;

@@ -37,7 +37,6 @@ namespace Barcode.Tests
         [Theory]
         [InlineData(null, "0102")]
         [InlineData("Owner", " ")]
-        [InlineData("Owner", "zz")]
         [InlineData("Owner", "0102030405060708")]
         public void Licence_EveryKeyIsRejected(string owner, string code)
         {

@@ -9,10 +9,13 @@ namespace Ralvefen.DAL.Tests
         [Fact]
         public void J9_SuccessPassesEveryCheck()
         {
-            InvariantDataService.IsNotCancelled(false);
-            InvariantDataService.IsNotError(null);
-            InvariantDataService.IsNotSuccess(0, "no");
-            InvariantDataService.IsNotSuccess(true, "no");
+            Assert.Null(Record.Exception(() =>
+            {
+                InvariantDataService.IsNotCancelled(false);
+                InvariantDataService.IsNotError(null);
+                InvariantDataService.IsNotSuccess(0, "no");
+                InvariantDataService.IsNotSuccess(true, "no");
+            }));
         }
 
         public static TheoryData<Action, string> Failures = new TheoryData<Action, string>

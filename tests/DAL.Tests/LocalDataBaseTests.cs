@@ -20,10 +20,17 @@ namespace Ralvefen.DAL.Tests
                 {
                     connection.Open();
                     SqliteCommand command = connection.CreateCommand();
-                    command.CommandText = File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Model", "ModelDataBase.sql"))
-                        + "INSERT INTO Estados VALUES (1, 'Aguascalientes'), (9, 'Ciudad de México'), (15, 'Estado de México');"
-                        + "INSERT INTO Municipio VALUES ('09-016', 9, 'Miguel Hidalgo'), ('09-003', 9, 'Coyoacán'), ('15-057', 15, 'Naucalpan');";
+                    command.CommandText = File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Model", "ModelDataBase.sql"));
                     command.ExecuteNonQuery();
+                    foreach (object[] row in new[] { new object[] { 1, "Aguascalientes" }, new object[] { 9, "Ciudad de México" }, new object[] { 15, "Estado de México" },
+                        new object[] { "09-016", 9, "Miguel Hidalgo" }, new object[] { "09-003", 9, "Coyoacán" }, new object[] { "15-057", 15, "Naucalpan" } })
+                    {
+                        SqliteCommand insert = connection.CreateCommand();
+                        insert.CommandText = row.Length == 2 ? "INSERT INTO Estados VALUES ($p0, $p1)" : "INSERT INTO Municipio VALUES ($p0, $p1, $p2)";
+                        for (int i = 0; i < row.Length; i++)
+                            insert.Parameters.AddWithValue("$p" + i, row[i]);
+                        insert.ExecuteNonQuery();
+                    }
                 }
                 var db = new ModelDataBaseDataContext(file);
 

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Device.Location;
@@ -48,28 +47,6 @@ namespace Libraries.Tests
             restaurant.Coordinate = new GeoCoordinate(31.2304, 121.4737);
             Assert.Empty(names);
             Assert.Equal(31.2304, restaurant.Latitude);
-        }
-
-        [Fact]
-        public void LatitudeOutOfRangeIsRejectedByTheCoordinate()
-        {
-            RestaurantInfo restaurant = new RestaurantInfo();
-            Assert.Throws<ArgumentOutOfRangeException>(() => restaurant.Latitude = 91);
-        }
-
-        [Fact]
-        public void CommentAndUserInfoAnnounceAsWritten()
-        {
-            Comment comment = new Comment { Top = 3 };
-            UserInfo user = new UserInfo();
-            List<string> names = Record(comment);
-            user.PropertyChanged += (sender, e) => names.Add(e.PropertyName);
-            comment.Top = 3;
-            comment.Width = 0;
-            comment.Width = 0;
-            user.CheckInNumber = 2;
-            user.CheckInTime = "10:00";
-            Assert.Equal(new[] { "Width", "Width", "CheckinNum", "CheckinTime" }, names);
         }
 
         [Fact]

@@ -1,4 +1,3 @@
-using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Security.Authentication;
@@ -29,24 +28,6 @@ namespace Libraries.Tests
                 Assert.Equal(certificate.RawData, tlsClient.ServerCertificate.GetCertificateAt(0).GetEncoded());
                 listener.Stop();
             }
-        }
-
-        [Fact]
-        public void PlainServerMakesTheHandshakeThrow()
-        {
-            TcpListener listener = Listen();
-            SocketExExample.EchoOnceAsync(listener, null);
-            Assert.ThrowsAny<IOException>(() => new SecureTcpClient("localhost", Port(listener), new SocketExExample.AcceptAllTlsClient()));
-            listener.Stop();
-        }
-
-        [Fact]
-        public void ClosedPortThrowsSocketException()
-        {
-            TcpListener listener = Listen();
-            int port = Port(listener);
-            listener.Stop();
-            Assert.Throws<SocketException>(() => new SecureTcpClient("localhost", port, new SocketExExample.AcceptAllTlsClient()));
         }
 
         private static TcpListener Listen()

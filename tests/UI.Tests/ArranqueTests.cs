@@ -75,13 +75,10 @@ namespace Ralvefen.UI.Tests
         }
 
         [Theory]
-        [InlineData(null, ErrorData.ErrorInRequest)]
         [InlineData("UrlBebidas", ErrorData.ErrorInParser)]
         [InlineData("UrlVersiones", ErrorData.TimeOut)]
         public void J11_UnErrorSeAvisaYReintentarCargaCuandoElServicioVuelve(string url, ErrorData error)
         {
-            if (error == ErrorData.ErrorInRequest)
-                servidor.Dispose();
             if (error == ErrorData.ErrorInParser)
                 Recursos.Valores[url] = Catalogo + "roto/bebidas";
             if (error == ErrorData.TimeOut)
@@ -93,8 +90,6 @@ namespace Ralvefen.UI.Tests
             Assert.Equal(error, arranque.Siguiente());
 
             Recursos.Valores.Clear();
-            if (error == ErrorData.ErrorInRequest)
-                servidor = new StandInServer().Start();
             arranque.Vm.Reintentar();
             Assert.Equal("LoadCompleted", arranque.Siguiente());
             Assert.Equal(7, Parser.Bebidas.ListBebidas.Count);

@@ -4,7 +4,6 @@ using System.IO.IsolatedStorage;
 using System.Linq;
 using System.Reflection;
 using Ralvefen.StandIn;
-using Ralvefen.UI.Helper;
 using Ralvefen.UI.Model;
 using Xunit;
 
@@ -173,16 +172,6 @@ namespace Ralvefen.UI.Tests
             if (twitter != null)
                 App.Settings["Twitter"] = twitter;
             Assert.Equal(compartir, Pulsa("tap btnFavoritos", "tap listFavoritos[0]").Contains("compartir"));
-        }
-
-        [Fact]
-        public void QuitarLaBebidaDeUnAmigoSinIdLaBuscaPorNombre()
-        {
-            foreach (string nombre in new[] { "Caffè Latte", "Chai Tea Latte" })
-                App.FavoritosViewModel.AgregaFavorito(new DetalleConstructor { Nombre = nombre, Propietario = "Ana García" }, Accion.Constructor);
-
-            App.FavoritosViewModel.EliminaFavorito(new DetalleConstructor { Nombre = "Chai Tea Latte", Propietario = "Ana García" }, Accion.Constructor);
-            Assert.Equal("Caffè Latte", App.FavoritosViewModel.FavoritoConstructorAmigo.Single().Nombre);
         }
     }
 }

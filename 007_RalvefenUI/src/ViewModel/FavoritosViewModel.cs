@@ -542,7 +542,7 @@ namespace Ralvefen.UI.ViewModel
                         {
                             if (resConstructor.Id <= 0)
                             {
-                                var constructorAmigoFavs = FavoritoConstructorAmigo.Where(c => c.Nombre.Equals(resConstructor.Nombre)).SingleOrDefault();
+                                var constructorAmigoFavs = FavoritoConstructorAmigo.Where(c => c.Id.Equals(resConstructor.Id)).SingleOrDefault();
                                 if (constructorAmigoFavs != null)
                                 {
                                     FavoritoConstructorAmigo.Remove(constructorAmigoFavs);

@@ -10,29 +10,6 @@ namespace System.Windows.Controls
 {
     public enum Orientation { Vertical = 0, Horizontal = 1 }
 
-    public enum GridUnitType { Auto = 0, Pixel = 1, Star = 2 }
-
-    public struct GridLength
-    {
-        public GridLength(double pixels) : this(pixels, GridUnitType.Pixel)
-        {
-        }
-
-        public GridLength(double value, GridUnitType type) : this()
-        {
-            Value = value;
-            GridUnitType = type;
-        }
-
-        public static GridLength Auto
-        {
-            get { return new GridLength(1, GridUnitType.Auto); }
-        }
-
-        public double Value { get; private set; }
-        public GridUnitType GridUnitType { get; private set; }
-    }
-
     public class Control : FrameworkElement
     {
         private FrameworkElement _templateRoot;
@@ -222,12 +199,10 @@ namespace System.Windows.Controls
 
     public sealed class RowDefinition : DependencyObject
     {
-        public GridLength Height { get { return Get(new GridLength(1, GridUnitType.Star)); } set { Set(value); } }
     }
 
     public sealed class ColumnDefinition : DependencyObject
     {
-        public GridLength Width { get { return Get(new GridLength(1, GridUnitType.Star)); } set { Set(value); } }
     }
 
     public class Grid : Panel
@@ -306,17 +281,11 @@ namespace System.Windows.Controls
     /// <summary>Stand-in for the WindowsPhoneWatermarkTextBoxControl assembly's text box that shows a hint while empty.</summary>
     public class WatermarkTextBox : TextBox
     {
-        public object Watermark { get { return Get<object>(); } set { Set(value); } }
     }
 
     public sealed class PasswordBox : Control
     {
         public string Password { get { return Get(string.Empty); } set { Set(value); } }
-    }
-
-    public class ProgressBar : Primitives.RangeBase
-    {
-        public bool IsIndeterminate { get { return Get<bool>(); } set { Set(value); } }
     }
 
     public class Button : Primitives.ButtonBase

@@ -184,11 +184,6 @@ namespace System.Windows.Controls.Primitives
         }
     }
 
-    public abstract class RangeBase : Control
-    {
-        public double Value { get { return Get(0.0); } set { Set(value); } }
-    }
-
     public abstract class ButtonBase : ContentControl
     {
         public event RoutedEventHandler Click;

@@ -2,7 +2,6 @@
 using System.Device.Location;
 using System.Globalization;
 using System.Reflection;
-using System.Windows.Controls;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using System.Xml.Linq;
@@ -54,14 +53,6 @@ namespace System.Windows.Markup
                 double[] n = Numbers(text);
                 return n.Length == 1 ? new Thickness(n[0]) : n.Length == 2 ? new Thickness(n[0], n[1], n[0], n[1]) : new Thickness(n[0], n[1], n[2], n[3]);
             }
-            if (target == typeof(GridLength))
-            {
-                if (text == "Auto")
-                    return GridLength.Auto;
-                if (text.EndsWith("*", StringComparison.Ordinal))
-                    return new GridLength(text == "*" ? 1 : double.Parse(text.TrimEnd('*'), CultureInfo.InvariantCulture), GridUnitType.Star);
-                return new GridLength(double.Parse(text, CultureInfo.InvariantCulture));
-            }
             if (target == typeof(Size))
                 return new Size(Numbers(text)[0], Numbers(text)[1]);
             if (typeof(Brush).IsAssignableFrom(target))
@@ -85,7 +76,7 @@ namespace System.Windows.Markup
             return Array.ConvertAll(text.Split(Separators, StringSplitOptions.RemoveEmptyEntries), s => double.Parse(s, CultureInfo.InvariantCulture));
         }
 
-        /// <summary>#AARRGGBB, #RRGGBB, #ARGB, #RGB or a colour name.</summary>
+        /// <summary>#AARRGGBB, #RRGGBB or a colour name.</summary>
         internal static Color ParseColor(string text)
         {
             text = text.Trim();
@@ -97,8 +88,6 @@ namespace System.Windows.Markup
                 return Color.FromArgb(named.A, named.R, named.G, named.B);
             }
             string hex = text.Substring(1);
-            if (hex.Length <= 4)
-                hex = string.Concat(Array.ConvertAll(hex.ToCharArray(), c => new string(c, 2)));
             uint argb = uint.Parse(hex.Length == 6 ? "FF" + hex : hex, NumberStyles.HexNumber);
             return Color.FromArgb((byte)(argb >> 24), (byte)(argb >> 16), (byte)(argb >> 8), (byte)argb);
         }

@@ -35,16 +35,9 @@ namespace Microsoft.Phone.Controls
         }
     }
 
-    /// <summary>The app's root frame; the first one made is the one the phone navigates to the start page.</summary>
+    /// <summary>The app's root frame (its RootVisual), which the phone navigates to the start page.</summary>
     public class PhoneApplicationFrame : Frame
     {
-        public PhoneApplicationFrame()
-        {
-            if (First == null)
-                First = this;
-        }
-
-        internal static PhoneApplicationFrame First { get; set; }
     }
 
     public class Pivot : Selector

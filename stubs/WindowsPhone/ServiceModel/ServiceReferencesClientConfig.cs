@@ -14,25 +14,10 @@ namespace System.ServiceModel
 
         public static Binding GetBinding(string endpointConfigurationName)
         {
-            XElement model = Load();
-            XElement endpoint = FindEndpoint(model, endpointConfigurationName);
-            string bindingName = (string)endpoint.Attribute("bindingConfiguration");
+            XElement endpoint = FindEndpoint(Load(), endpointConfigurationName);
             if ((string)endpoint.Attribute("binding") != "basicHttpBinding")
                 throw new InvalidOperationException("Only basicHttpBinding endpoints are supported: " + endpointConfigurationName);
-            var binding = new BasicHttpBinding();
-            XElement config = model.Elements("bindings").Elements("basicHttpBinding").Elements("binding")
-                .FirstOrDefault(b => (string)b.Attribute("name") == bindingName);
-            if (config != null)
-            {
-                if (config.Attribute("maxReceivedMessageSize") != null)
-                    binding.MaxReceivedMessageSize = (long)config.Attribute("maxReceivedMessageSize");
-                if (config.Attribute("maxBufferSize") != null)
-                    binding.MaxBufferSize = (int)config.Attribute("maxBufferSize");
-                string mode = (string)config.Elements("security").Attributes("mode").FirstOrDefault();
-                if (mode != null)
-                    binding.Security.Mode = (BasicHttpSecurityMode)Enum.Parse(typeof(BasicHttpSecurityMode), mode);
-            }
-            return binding;
+            return new BasicHttpBinding();
         }
 
         public static EndpointAddress GetAddress(string endpointConfigurationName)
