@@ -248,9 +248,7 @@ namespace Nokia.Framework.Libraries.Foursquare.ResNaviDataModel
                 if (value != _checkinNumber)
                 {
                     _checkinNumber = value;
-                    // Announced as "CheckinNum", not the property name. Listeners must match that
-                    // string.
-                    NotifyPropertyChanged("CheckinNum");
+                    NotifyPropertyChanged("CheckInNumber");
                 }
             }
         }
@@ -266,8 +264,7 @@ namespace Nokia.Framework.Libraries.Foursquare.ResNaviDataModel
                 if (value != _checkinUsersNumber)
                 {
                     _checkinUsersNumber = value;
-                    // Announced as "CheckinUsersNum", not the property name.
-                    NotifyPropertyChanged("CheckinUsersNum");
+                    NotifyPropertyChanged("CheckInUsersNumber");
                 }
             }
         }

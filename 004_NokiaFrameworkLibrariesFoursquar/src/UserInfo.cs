@@ -4,8 +4,7 @@ using System.Windows;
 namespace Nokia.Framework.Libraries.Foursquare.ResNaviDataModel
 {
     /// <summary>
-    /// Setters announce only real changes. Two of the announced names differ from the property
-    /// names.
+    /// Setters announce only real changes.
     /// </summary>
     public class UserInfo : BaseDataModel
     {
@@ -97,9 +96,7 @@ namespace Nokia.Framework.Libraries.Foursquare.ResNaviDataModel
                 if (value != _checkinNum)
                 {
                     _checkinNum = value;
-                    // Announced as "CheckinNum", the same name RestaurantInfo uses, not
-                    // "CheckInNumber".
-                    NotifyPropertyChanged("CheckinNum");
+                    NotifyPropertyChanged("CheckInNumber");
                 }                
             }
         }
@@ -118,9 +115,7 @@ namespace Nokia.Framework.Libraries.Foursquare.ResNaviDataModel
                 if (!Object.Equals(value, _checkinTime))
                 {
                     _checkinTime = value;
-                    // Announced as "CheckinTime" with a lowercase i. Listeners matching
-                    // "CheckInTime" get no notice.
-                    NotifyPropertyChanged("CheckinTime");
+                    NotifyPropertyChanged("CheckInTime");
                 }
             }
         }

@@ -26,8 +26,15 @@ namespace Libraries.Tests
             restaurant.Latitude = 20;
             Assert.Equal(20, moved.Latitude);
             restaurant.CheckInNumber = 7;
+            restaurant.CheckInUsersNumber = 3;
             Assert.Equal(new[] { "Latitude", "Coordinate", "Longitude", "Coordinate",
-                "Coordinate", "Latitude", "Longitude", "Latitude", "Coordinate", "CheckinNum" }, names);
+                "Coordinate", "Latitude", "Longitude", "Latitude", "Coordinate", "CheckInNumber", "CheckInUsersNumber" }, names);
+
+            UserInfo user = new UserInfo();
+            List<string> userNames = Record(user);
+            user.CheckInNumber = 2;
+            user.CheckInTime = "10:30";
+            Assert.Equal(new[] { "CheckInNumber", "CheckInTime" }, userNames);
 
             RestaurantInfoAdapter adapter = new RestaurantInfoAdapter(restaurant, new Vector3(400, 0, -300));
             Assert.Equal("120m", adapter.Dist);
