@@ -103,7 +103,7 @@ namespace Nokia.Framework.Libraries.AugmentedReality
         /// </remarks>
         public Vector3 Project(Vector3 worldPoint, Matrix rotationMatrix)
         {
-            // An invalid engine returns Vector3.Zero, and IsWithinScreen accepts that value.
+            // An invalid engine returns Vector3.Zero, which IsWithinScreen rejects.
             Vector3 projection = new Vector3();
             if (this.IsValid)
             {
@@ -120,9 +120,8 @@ namespace Nokia.Framework.Libraries.AugmentedReality
         /// <returns>A boolean value of whether the point is within screen.</returns>
         public bool IsWithinScreen(Vector3 projection)
         {
-            // IsValid is not checked here. Before a successful Initialize the screen size is 0 by
-            // 0, so only points with X and Y of 0 pass.
-            return this._frustum.IsWithinScreen(projection);
+            // Nothing is on screen until Initialize succeeds.
+            return this.IsValid && this._frustum.IsWithinScreen(projection);
         }
     }
 }

@@ -39,10 +39,15 @@ namespace Nokia.Framework.Libraries.AugmentedReality
             // a is the east-west leg and b is the north-south leg, both in metres.
             double b = source.GetDistanceTo(horizon);
 
+            // A target at the source has no direction, so both angles are 0.
+            if (hypotenuse == 0)
+            {
+                return new RelativeVector(0, 0, 0);
+            }
+
             double anglePitch;
             // The pitch is negative when the target lies north. For 300 m north and 400 m east the
-            // hypotenuse is about 500, so the pitch is asin(-0.6), about -0.64 rad. If target
-            // equals source, the hypotenuse is 0 and both angles become NaN.
+            // hypotenuse is about 500, so the pitch is asin(-0.6), about -0.64 rad.
             if (target.Latitude > source.Latitude)
             {
                 anglePitch = Math.Asin(-b/hypotenuse);
