@@ -155,8 +155,8 @@ namespace Ralvefen.UI.Tests
             Assert.Contains("[0] correo, [1] compartir, [2] detalle", Pulsa("tap listFavoritos[0]"));
             Assert.Contains("body: Acabo de guardar mi bebida Chai Tea Latte", Pulsa("appbar 0"));
             Assert.Contains("lblTamanio (TextBlock): \"Grande\"", Pulsa("appbar 2"));
-            Assert.Contains("shown: browser: https://twitter.com/intent/tweet?text=Te%20comparto%20mi%20bebida%20de%20Ralvefen%3A Para%20ti",
-                Pulsa("back", "appbar 1", "type txtMensaje Para ti", "appbar 0"));
+            Assert.Contains("shown: browser: https://twitter.com/intent/tweet?text=Te%20comparto%20mi%20bebida%20de%20Ralvefen%3A%20Para%20ti%20%26%20tu",
+                Pulsa("back", "appbar 1", "type txtMensaje Para ti & tu", "appbar 0"));
         }
 
         [Theory]

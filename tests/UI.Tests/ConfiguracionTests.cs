@@ -50,6 +50,7 @@ namespace Ralvefen.UI.Tests
         [InlineData("1234", "tap btnChangeCodigoAcceso;type txtCodigoC 9999;appbar 0", "Código incorrecto.", "1234")]
         [InlineData("1234", "tap btnChangeCodigoAcceso;type txtCodigoC 1234;appbar 0;type txtCodigo 5678;type txtRepetir 5678;tap btnAceptar", "Código guardado.", "5678")]
         [InlineData("1234", "tap btnDeletedCodigoAcceso;type txtCodigoC 1234;appbar 0", "Código eliminado.", null)]
+        [InlineData("1234", "tap btnChangeCodigoAcceso;tap btnChangeCodigoAcceso;type txtCodigoC 1234;appbar 0;type txtCodigo 5678;type txtRepetir 5678;tap btnAceptar", "Código guardado.", "5678")]
         public void J22_CreaCambiaYEliminaElPin(string pin, string comandos, string mensaje, string pinFinal)
         {
             if (pin != null)

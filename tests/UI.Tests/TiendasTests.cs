@@ -1,7 +1,10 @@
 using System;
 using System.Collections.ObjectModel;
+using System.Threading;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Media;
+using Ralvefen.UI.Controls;
 using Ralvefen.StandIn;
 using Ralvefen.UI.Model;
 using Xunit;
@@ -95,6 +98,10 @@ namespace Ralvefen.UI.Tests
             string ruta = telefono.Execute("appbar 0");
             Assert.Contains("[1] \"40.40658, -3.69055\"", ruta);
             Assert.Contains("[0] \"Sal hacia el sureste y sigue 1.5 km\"", ruta);
+
+            servidor.Dispose();
+            telefono.Execute("back");
+            Assert.DoesNotContain("unhandled exception", telefono.Execute("appbar 0"));
         }
 
         [Fact]
@@ -119,6 +126,10 @@ namespace Ralvefen.UI.Tests
             Assert.Contains("\"Ralvefen Castellana\" | \"Paseo de la Castellana 95\" | \"4003m\"", ra);
             Assert.DoesNotContain("Ralvefen Serrano", ra);
             Assert.Equal(7, Radar().Children.Count);
+            telefono.Execute("heading 10");
+            ((MyTienda)((FrameworkElement)((App)Application.Current).RootFrame.Content).FindName("radar")).SetRotate(-30);
+            Thread.Sleep(1000);
+            Assert.Equal(340, ((PlaneProjection)Radar().Projection).RotationZ);
 
             telefono.Execute("tilt 0 0 -1");
             telefono.Execute("back");
@@ -138,6 +149,10 @@ namespace Ralvefen.UI.Tests
             telefono.Execute("back");
             Assert.Contains("mapControl (MapItemsControl): 3 items", telefono.Execute("tap btnTiendas"));
 
+            telefono.Execute("back");
+            LocalizaTiendas();
+            telefono.Execute("appbar 0");
+            Assert.Equal("5", App.Settings["localizaTiendas"]);
             telefono.Execute("back");
             LocalizaTiendas();
             Assert.Contains("selected \"NO\"", telefono.Execute("select selector 4"));

@@ -323,10 +323,9 @@ namespace Ralvefen.UI.Controls
         /// <param name="angle">The new rotation angle.</param>
         private void SetRotationAngle(double angle)
         {
-            // The result keeps the sign of the input, so a negative heading plus angle sum gives a
-            // negative target. That target is always below the projection's angle, and in the
-            // branch below it counts as clockwise.
-            _rotationZ = angle % OneCircleDegree;
+            // The target is brought into 0 to 360, where the projection's angle wraps, so a
+            // negative heading plus angle sum is reached too.
+            _rotationZ = (angle % OneCircleDegree + OneCircleDegree) % OneCircleDegree;
             // The code picks the shorter way around the circle. For example, going from 350 to 10
             // is 20 degrees past 360 rather than 340 back, so it sets _clockwise false and the
             // angle increases.

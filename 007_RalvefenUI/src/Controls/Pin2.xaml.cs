@@ -69,7 +69,8 @@ namespace Ralvefen.UI.Controls
                     
                     currentPin.Location = pin1;
                     
-                    App.TiendasViewModel.CurrentMap.SetView(new GeoCoordinate(end.latitud, end.longitud), 16);
+                    if (App.TiendasViewModel.CurrentMap != null)
+                        App.TiendasViewModel.CurrentMap.SetView(new GeoCoordinate(end.latitud, end.longitud), 16);
 
                     App.TiendasViewModel.PinActivo = currentPin;
                     App.TiendasViewModel.AgregaPinActivo();

@@ -121,7 +121,7 @@ namespace Ralvefen.UI.Data
                 // A handler is attached to a new WebClientServices on every call, so each request
                 // only hears its own completion. The _client field always points to the latest
                 // one.
-                _client.DownloadStringCompleted += (o, e) => AsyncCallBackParser<T>(e);
+                _client.DownloadStringCompleted += (o, e) => AsyncCallBackParser<T>((WebClientServices)o, e);
                 // A random query value from 0 to 999 makes the URL differ between calls, so an
                 // earlier cached response is less likely to be returned. For example, "svc"
                 // becomes "svc?417".
@@ -133,7 +133,7 @@ namespace Ralvefen.UI.Data
             
         }
 
-        void AsyncCallBackParser<T>(System.Net.DownloadStringCompletedEventArgs e) where T : class, new()
+        void AsyncCallBackParser<T>(WebClientServices client, System.Net.DownloadStringCompletedEventArgs e) where T : class, new()
         {
             IsolatedStorageSettings baseSettings = IsolatedStorageSettings.ApplicationSettings;
             ServiceWebRequestState<T> state = e.UserState as ServiceWebRequestState<T>;
@@ -141,9 +141,9 @@ namespace Ralvefen.UI.Data
             bool error = false;
             bool timeout = false;
 
-            // This is set before any result is checked, so the timer flag is raised whichever
-            // branch follows.
-            _client._stopTimer = true;
+            // This is set before any result is checked, so the timer of the client that completed
+            // is stopped whichever branch follows.
+            client._stopTimer = true;
             // A cancelled download is reported as a timeout rather than a network error. After
             // this chain exactly one of TimeOut, ErrorInMakingRequest or ErrorParser can be true,
             // or none.
@@ -323,7 +323,7 @@ namespace Ralvefen.UI.Data
                                        sabores = ObtenerSaboresCafe(c),
                                        imagenes = ObtenImagenesCafe(c),
                                        saboresDesc = ObtenerSaboresCafeDesc(c),
-                                       imagen = ((XElement)c.Elements("imagenes").Elements("imagen").First()).FirstNode.ToString()
+                                       imagen = ((XElement)c.Elements("imagenes").Elements("imagen").First()).Value
                                    };
 
 
@@ -470,9 +470,8 @@ namespace Ralvefen.UI.Data
             var sabores = new List<string>();
             foreach (var sabor in c.Elements("sabores").Elements("sabor"))
             {
-                // This takes the first child node's text. A sabor with no content would throw
-                // here.
-                sabores.Add(((XNode)sabor.FirstNode).ToString());
+                // This takes the element's text, with escapes and CDATA resolved.
+                sabores.Add(sabor.Value);
             }
             return sabores;
         }
@@ -485,15 +484,15 @@ namespace Ralvefen.UI.Data
             var imagenes = new List<string>();
             foreach (var sabor in c.Elements("imagenes").Elements("imagen"))
             {
-                imagenes.Add(((XNode)sabor.FirstNode).ToString());
+                imagenes.Add(sabor.Value);
             }
             return imagenes;
         }
 
         /// <summary>
-        /// Joins the flavour names into one phrase. With a, b, c it gives "a, b  y c": the first
-        /// gets a comma, the next to last a space, and the last " y " in front. With a and b it
-        /// gives "a  y b", and with one flavour " y a". Flavours are counted first because the
+        /// Joins the flavour names into one phrase. With a, b, c it gives "a, b y c": the first
+        /// gets a comma, the next to last a space, and the last "y " in front. With a and b it
+        /// gives "a y b", and with one flavour "a". Flavours are counted first because the
         /// separator depends on the position from the end.
         /// </summary>
         private string ObtenerSaboresCafeDesc(XElement c)
@@ -505,15 +504,15 @@ namespace Ralvefen.UI.Data
             {
                 if (contador == numerosabores)
                 {
-                    saboresDesc = saboresDesc + String.Format(" y {0}", ((XNode)sabor.FirstNode).ToString());     
+                    saboresDesc = saboresDesc + String.Format(numerosabores == 1 ? "{0}" : "y {0}", sabor.Value);     
                 }
                 else if (numerosabores >= 3 && numerosabores - 1 != contador)
                 {
-                    saboresDesc = saboresDesc + String.Format("{0}, ", ((XNode)sabor.FirstNode).ToString());
+                    saboresDesc = saboresDesc + String.Format("{0}, ", sabor.Value);
                 }
                 else
                 {
-                    saboresDesc = saboresDesc + String.Format("{0} ", ((XNode)sabor.FirstNode).ToString());
+                    saboresDesc = saboresDesc + String.Format("{0} ", sabor.Value);
                 }
                 contador++;
             }
@@ -529,7 +528,7 @@ namespace Ralvefen.UI.Data
             var servicios = new List<string>();
             foreach (var servicio in c.Elements("servicios").Elements("servicio"))
             {
-                servicios.Add(((XNode)servicio.FirstNode).ToString());
+                servicios.Add(servicio.Value);
             }
             return servicios;
         }

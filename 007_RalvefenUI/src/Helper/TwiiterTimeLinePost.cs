@@ -1,3 +1,4 @@
+using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Ink;
@@ -19,9 +20,9 @@ namespace Ralvefen.UI.Helper
 
         public string getParameters()
         {
-            // Title and message are appended as given after "text=", joined by one space; a null
-            // part adds nothing.
-            string url = sharerUrl + titulo + " " + message;
+            // Title and message, joined by one space, are escaped for the query after "text="; a
+            // null part adds nothing.
+            string url = sharerUrl + Uri.EscapeDataString(titulo + " " + message);
 
             return url;
         }

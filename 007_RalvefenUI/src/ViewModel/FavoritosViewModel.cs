@@ -345,11 +345,11 @@ namespace Ralvefen.UI.ViewModel
                             // The new Id is one more than the largest Id already stored, so Ids
                             // stay unique within this list even after removals leave gaps. For
                             // example, stored Ids 1, 2 and 5 give 6, and an empty stored list
-                            // gives 1. The Id is set before the duplicate check, so the passed
-                            // object gets a new Id even if it is not inserted.
-                            resConstructor.Id = constructor.Count.Equals(0) ? 1 : constructor.Select(c => c.Id).Max() + 1;
+                            // gives 1. The Id is set only when the object is inserted, so an
+                            // entry already stored keeps its Id.
                             if (!FavoritoConstructor.Contains(resConstructor))
                             {
+                                resConstructor.Id = constructor.Count.Equals(0) ? 1 : constructor.Select(c => c.Id).Max() + 1;
                                 constructor.Insert(0, resConstructor);
                                 FavoritoConstructor = constructor;
                             }
@@ -371,15 +371,16 @@ namespace Ralvefen.UI.ViewModel
                             // Friends' built drinks get their own Id sequence, separate from the
                             // user's own list. For example, stored Ids 3 and 4 give 5, and an
                             // empty list gives 1.
-                            resConstructor.Id = constructorAmigo.Count.Equals(0) ? 1 : constructorAmigo.Select(c => c.Id).Max() + 1;
                             if (!FavoritoConstructorAmigo.Contains(resConstructor))
                             {
+                                resConstructor.Id = constructorAmigo.Count.Equals(0) ? 1 : constructorAmigo.Select(c => c.Id).Max() + 1;
                                 constructorAmigo.Insert(0, resConstructor);
                                 FavoritoConstructorAmigo = constructorAmigo;
                             }
                         }
                         else
                         {
+                            resConstructor.Id = 1;
                             App.Settings["listFavoritoConstructorAmigos"] = new ObservableCollection<DetalleConstructor>();
                             ((ObservableCollection<T>)App.Settings["listFavoritoConstructorAmigos"]).Insert(0, value);
                             FavoritoConstructorAmigo = (ObservableCollection<DetalleConstructor>)App.Settings["listFavoritoConstructorAmigos"];
@@ -542,7 +543,7 @@ namespace Ralvefen.UI.ViewModel
                         {
                             if (resConstructor.Id <= 0)
                             {
-                                var constructorAmigoFavs = FavoritoConstructorAmigo.Where(c => c.Id.Equals(resConstructor.Id)).SingleOrDefault();
+                                var constructorAmigoFavs = FavoritoConstructorAmigo.Where(c => c.Nombre.Equals(resConstructor.Nombre)).SingleOrDefault();
                                 if (constructorAmigoFavs != null)
                                 {
                                     FavoritoConstructorAmigo.Remove(constructorAmigoFavs);

@@ -41,19 +41,17 @@ namespace Ralvefen.UI.ViewModel
         }
         
         /// <summary>
-        /// A retry skips the versions request and restarts at drinks, so the version numbers read
-        /// on the first run are kept while every list is cleared.
+        /// A retry clears every list and restarts the whole chain at the versions request.
         /// </summary>
         public void Reintentar()
         {
             BorrarDatos();
             ServiceRequest request = new ServiceRequest();
-            request.BeginWebRequest<Bebida>(RalvefenResource.UrlBebidas, RequestBebidas); 
+            request.BeginWebRequest<Version>(RalvefenResource.UrlVersiones, RequestVersiones); 
         }
 
         /// <summary>
-        /// Clears all lists so a retry never mixes old and new data. ListVersiones is cleared here
-        /// too, even though a retry does not fetch it again.
+        /// Clears all lists so a retry never mixes old and new data.
         /// </summary>
         private void BorrarDatos()
         {

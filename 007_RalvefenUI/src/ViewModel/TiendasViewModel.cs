@@ -129,7 +129,7 @@ namespace Ralvefen.UI.ViewModel
         /// </summary>
         void OnRouteComplete(object sender, BingRoute.CalculateRouteCompletedEventArgs e)
         {
-            if (e.Result != null && e.Result.Result != null && e.Result.Result.Legs != null && e.Result.Result.Legs.Any())
+            if (e.Error == null && e.Result != null && e.Result.Result != null && e.Result.Result.Legs != null && e.Result.Result.Legs.Any())
             {
                 var route = e.Result.Result;
                 var leg = route.Legs.FirstOrDefault();

@@ -31,8 +31,8 @@ namespace Ralvefen.UI.View.Alimentos
         }
 
         /// <summary>
-        /// Loaded runs on every return to the page, and buttons are added without clearing, so
-        /// coming back can add a second favourite button.
+        /// Loaded runs on every return to the page, so the buttons are cleared before the
+        /// favourite button is added.
         /// </summary>
         void Detalle_Loaded(object sender, RoutedEventArgs e)
         {
@@ -40,6 +40,8 @@ namespace Ralvefen.UI.View.Alimentos
             {
                 this.ApplicationBar = new ApplicationBar();
             }
+
+            base.ApplicationBar.Buttons.Clear();
 
             VerificaFavorito();
             

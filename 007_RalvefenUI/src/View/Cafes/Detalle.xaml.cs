@@ -28,7 +28,7 @@ namespace Ralvefen.UI.View.Cafes
     }
 
     /// <summary>
-    /// Unlike the drinks page, the buttons are not cleared here, so a second Loaded adds another
+    /// As on the drinks page, the buttons are cleared first, so a second Loaded shows one
     /// favourite button.
     /// </summary>
     void Detalle_Loaded(object sender, RoutedEventArgs e)
@@ -37,6 +37,8 @@ namespace Ralvefen.UI.View.Cafes
       {
         this.ApplicationBar = new ApplicationBar();
       }
+
+      this.ApplicationBar.Buttons.Clear();
 
       VerificaFavorito();
      

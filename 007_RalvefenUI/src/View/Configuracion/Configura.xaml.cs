@@ -22,8 +22,8 @@ namespace Ralvefen.UI.View.Configuracion
         /// </summary>
         private int intChangePin;
         /// <summary>
-        /// Same one-shot flag for deleting the PIN; if both flags are 1, a correct PIN first opens
-        /// the new-PIN form and then removes the stored PIN.
+        /// Same one-shot flag for deleting the PIN; a tap on change or delete clears the other
+        /// flag, so a correct PIN acts on the last request only.
         /// </summary>
         private int intEliminaPin;
         IsolatedStorageFile myFile = IsolatedStorageFile.GetUserStoreForApplication();
@@ -147,15 +147,17 @@ namespace Ralvefen.UI.View.Configuracion
 
         private void btnCambiaCodigoAcceso_Tap(object sender, System.Windows.Input.GestureEventArgs e)
         {
-            // Incremented rather than set, so a second tap before confirming makes it 2, and
-            // ApbAceptar_Click then ignores that request.
-            intChangePin++;
+            // Set rather than incremented, so a repeated tap still counts once, and the last request
+            // replaces a delete request that was not confirmed.
+            intChangePin = 1;
+            intEliminaPin = 0;
             this.ProteccionC.Visibility = System.Windows.Visibility.Visible;
         }
 
         private void btnEliminaCodigoAcceso_Tap(object sender, System.Windows.Input.GestureEventArgs e)
         {
-            intEliminaPin++;
+            intEliminaPin = 1;
+            intChangePin = 0;
             this.ProteccionC.Visibility = System.Windows.Visibility.Visible;
         }
 

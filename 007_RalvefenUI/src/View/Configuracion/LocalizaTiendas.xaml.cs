@@ -14,7 +14,7 @@ namespace Ralvefen.UI.View.Configuracion
     {
         private ListLoopingDataSource<string> selectorSource;
         /// <summary>
-        /// Holds the last item the user scrolled to and stays empty until the selection changes.
+        /// Holds the item shown: the stored value at first, then the last item the user scrolled to.
         /// </summary>
         string resultado = string.Empty;
         
@@ -30,6 +30,7 @@ namespace Ralvefen.UI.View.Configuracion
                 // key gives an empty SelectedItem.
                 _val = App.Settings["localizaTiendas"].ToString().Equals(string.Empty) ? "NO" : App.Settings["localizaTiendas"].ToString();
             }
+            resultado = _val;
 
             this.selectorSource = new ListLoopingDataSource<string>()
             {
@@ -39,7 +40,7 @@ namespace Ralvefen.UI.View.Configuracion
 
             this.selector.DataSource = this.selectorSource;
 
-            // Subscribed after SelectedItem is set, so the initial value does not fill resultado.
+            // Subscribed after SelectedItem is set; resultado already holds the initial value.
             this.selectorSource.SelectionChanged += selectorSource_SelectionChanged;
 
         }
@@ -62,8 +63,7 @@ namespace Ralvefen.UI.View.Configuracion
         /// <param name="e"></param>
         private void ApbGuardar_Click(object sender, EventArgs e)
         {
-            // If the user saves without moving the selector, resultado is empty and an empty value
-            // is saved, the same as "NO".
+            // If the user saves without moving the selector, the stored value is saved again.
             GuardaDistancia(resultado);
         }
 

@@ -31,8 +31,8 @@ namespace Ralvefen.UI.View.Favoritos
         private void apbTwitter_Click(object sender, EventArgs e)
         {
             TwiiterTimeLinePost post = new TwiiterTimeLinePost();
-            post.titulo = Uri.EscapeDataString(RalvefenResource.DescripcionCorreo);
-            post.message = Uri.EscapeDataString(txtMensaje.Text);
+            post.titulo = RalvefenResource.DescripcionCorreo;
+            post.message = txtMensaje.Text;
 
             WebBrowserTask browser = new WebBrowserTask();
             browser.Uri = new Uri(post.getParameters(), UriKind.Absolute);

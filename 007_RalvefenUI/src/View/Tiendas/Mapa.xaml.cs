@@ -351,9 +351,8 @@ namespace Ralvefen.UI.View.Tiendas
         /// </summary>
         private void btnBuscaTiendas_Tap(object sender, System.Windows.Input.GestureEventArgs e)
         {
-            // The search text goes into the URI without escaping, so '&' or '#' in it changes the
-            // query string the results page reads.
-            NavigationService.Navigate(new System.Uri(string.Format("{0}?search={1}", Helper.RalvefenResource.View_ResultadosTiendas, txtTiendas.Text), UriKind.Relative));
+            // The search text is escaped, so '&' or '#' in it reaches the results page as typed.
+            NavigationService.Navigate(new System.Uri(string.Format("{0}?search={1}", Helper.RalvefenResource.View_ResultadosTiendas, Uri.EscapeDataString(txtTiendas.Text)), UriKind.Relative));
             txtTiendas.Text = string.Empty;
         }
 
@@ -361,7 +360,7 @@ namespace Ralvefen.UI.View.Tiendas
         {
             if (e.Key == System.Windows.Input.Key.Enter)
             {
-                NavigationService.Navigate(new System.Uri(string.Format("{0}?search={1}", Helper.RalvefenResource.View_ResultadosTiendas, txtTiendas.Text), UriKind.Relative));
+                NavigationService.Navigate(new System.Uri(string.Format("{0}?search={1}", Helper.RalvefenResource.View_ResultadosTiendas, Uri.EscapeDataString(txtTiendas.Text)), UriKind.Relative));
                 txtTiendas.Text = string.Empty;
             }
         }
