@@ -42,9 +42,7 @@ internal sealed class BarLayout
             be = BarBounds.Union(be, _bars[i]);
         }
 
-        // Subtracts Left and Top from the union's Width and Height, so the union must keep right
-        // and bottom edges in those fields for this size to hold.
-        return new BarSize(be.Width - be.Left, be.Height - be.Top);
+        return new BarSize(be.Width, be.Height);
 
     }
 

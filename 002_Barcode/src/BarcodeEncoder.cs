@@ -288,7 +288,12 @@ internal sealed class BarcodeEncoder : BarcodeBase
 					}
 					catch
 					{
+						// The linkage character drawn above is the one for modes 1 and 2, so the
+						// linear symbol is drawn again for mode 3.
 						EncodingMode = 3;
+						base.Build();
+						this.Render();
+						return;
 					}
 				}
 

@@ -66,7 +66,7 @@ internal sealed class BarcodeRenderer : Rss14Encoder
 
             // sb records the top row as module characters, one run per width; the supplementary
             // overlay near the end reads it by module position.
-            sb.Append(drawBar ? StringResources.LoadString(-234166784).PadRight(num[i] - '0', '1') : StringResources.LoadString(-234165748).PadRight(num[i] - '0', '0'));
+            sb.Append(drawBar ? StringResources.LoadString(-234166784).PadRight(firstHalf[i] - '0', '1') : StringResources.LoadString(-234165748).PadRight(firstHalf[i] - '0', '0'));
             drawBar = !drawBar;
         }
         #endregion

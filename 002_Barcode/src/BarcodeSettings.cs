@@ -1758,7 +1758,7 @@ internal sealed class BarcodeSettings
 	}
 
 	/// <summary>
-	/// The two-character prefix must be "03" or "09". Null input or input shorter than two
+	/// The two-character prefix must be "45" or "49". Null input or input shorter than two
 	/// characters makes Substring throw, and the catch turns that into false.
 	/// </summary>
 	public static bool IsJanPrefix(string input)
@@ -1766,7 +1766,7 @@ internal sealed class BarcodeSettings
 		try
 		{
 			string prefix = input.Substring(0, 2);
-			return (prefix == "03" || prefix == "09");
+			return (prefix == "45" || prefix == "49");
 		}
 		catch { }
 
@@ -1774,14 +1774,14 @@ internal sealed class BarcodeSettings
 	}
 
 	/// <summary>
-	/// Requires the prefix "98". Short or null input returns false, as above.
+	/// Requires the prefix "99". Short or null input returns false, as above.
 	/// </summary>
 	public static bool IsEan99Prefix(string input)
 	{
 		try
 		{
 			string prefix = input.Substring(0, 2);
-			return (prefix == "98");
+			return (prefix == "99");
 		}
 		catch { }
 
@@ -1852,7 +1852,7 @@ internal sealed class BarcodeSettings
 	}
 
 	/// <summary>
-	/// A 10-character ISMN becomes "979" plus characters 1 through 8. The first character and the
+	/// A 10-character ISMN becomes "9790" plus characters 1 through 8. The first character and the
 	/// last (check) character are skipped.
 	/// </summary>
 	public static string FormatIsmn(string input)
@@ -1866,7 +1866,7 @@ internal sealed class BarcodeSettings
 
 		if (s.Length == 10)
 		{
-			return "979" + s.Substring(1, 8);
+			return "9790" + s.Substring(1, 8);
 		}
 
 		return s;
@@ -3228,10 +3228,10 @@ internal sealed class BarcodeSettings
 				res = Regex.IsMatch(parts5[0], StringResources.LoadString(-234176072));
 				if (res)
 				{
-					if (input.Length == 13)
+					if (parts5[0].Length == 13)
 					{
-						int num = UpcEanBarcode.ComputeCheckDigit(input.Substring(0, 12));
-						res = num.ToString(CultureInfo.InvariantCulture)[0] == input[12];
+						int num = UpcEanBarcode.ComputeCheckDigit(parts5[0].Substring(0, 12));
+						res = num.ToString(CultureInfo.InvariantCulture)[0] == parts5[0][12];
 					}
 					else
 					{
@@ -3257,10 +3257,10 @@ internal sealed class BarcodeSettings
 				res = Regex.IsMatch(parts6[0], StringResources.LoadString(-234176172));
 				if (res)
 				{
-					if (input.Length == 8)
+					if (parts6[0].Length == 8)
 					{
-						int num = UpcEanBarcode.ComputeCheckDigit(input.Substring(0, 7));
-						res = num.ToString(CultureInfo.InvariantCulture)[0] == input[7];
+						int num = UpcEanBarcode.ComputeCheckDigit(parts6[0].Substring(0, 7));
+						res = num.ToString(CultureInfo.InvariantCulture)[0] == parts6[0][7];
 					}
 					else
 					{
@@ -3290,12 +3290,12 @@ internal sealed class BarcodeSettings
 
 				if (res)
 				{
-					if (input.Length == 12)
+					if (parts7[0].Length == 12)
 					{
-						int num = UpcEanBarcode.ComputeCheckDigit(input.Substring(0, 11));
-						res = num.ToString(CultureInfo.InvariantCulture)[0] == input[11];
+						int num = UpcEanBarcode.ComputeCheckDigit(parts7[0].Substring(0, 11));
+						res = num.ToString(CultureInfo.InvariantCulture)[0] == parts7[0][11];
 					}
-					else if (input.Length == 6)
+					else if (parts7[0].Length == 6)
 					{
 						res = true;
 					}

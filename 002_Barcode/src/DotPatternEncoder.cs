@@ -42,7 +42,9 @@ internal sealed class DotPatternEncoder : EncoderBase
             encodedBarcode = encodedBarcode.Substring(2, encodedBarcode.Length - 4);
 
             // A group size of 2 is raised to 4 only after the symbol has been encoded with m_code,
-            // so the encoded data keeps size 2 while the rows are laid out with 2 values each.
+            // so the encoded data keeps size 2 while the rows are laid out with 2 values each. The
+            // setting is put back once the rows are drawn.
+            int groupSize = m_groupSize;
             if (IsExpanded && m_groupSize == 2)
             {
                 m_groupSize = 4;
@@ -300,6 +302,7 @@ internal sealed class DotPatternEncoder : EncoderBase
 
                 }
             }
+            m_groupSize = groupSize;
 			
 
             //draw the human readable in case is enabled
@@ -407,7 +410,7 @@ internal sealed class DotPatternEncoder : EncoderBase
                             indOflastBar = i;
                         }
 
-                        if (i > 18 && (i - indOflastBar) <= 15)
+                        if (i > 18 && (i - indOflastBar) < 15)
                         {
                             if (sanValue[i] == '0' && sanValue[i - 1] == '1')
                                 inBlack = true;

@@ -34,6 +34,35 @@ namespace Barcode.Tests
             Assert.Equal(check, BarcodeUtils.GetCode93Checksum(text));
         }
 
+        [Fact]
+        public void J6_TenCharacterIsmnBecomesEan13Data()
+        {
+            Assert.Equal("979023067118", BarcodeSettings.FormatIsmn("M-2306-7118-7"));
+        }
+
+        [Fact]
+        public void J7_JanValueHasItsPrefix()
+        {
+            Assert.True(BarcodeSettings.IsJanPrefix("4901234567894"));
+        }
+
+        [Fact]
+        public void J7_Ean99ValueHasItsPrefix()
+        {
+            Assert.True(BarcodeSettings.IsEan99Prefix("9912345678909"));
+        }
+
+        [Fact]
+        public void Layout_SizeOfBarsAwayFromTheOrigin()
+        {
+            BarLayout layout = new BarLayout();
+            layout.GetBars().Add(new BarBounds(10, 5, 2, 30));
+            layout.GetBars().Add(new BarBounds(20, 5, 4, 30));
+            BarSize size = layout.GetBounds();
+            Assert.Equal(14, size.Width);
+            Assert.Equal(30, size.Height);
+        }
+
         [Theory]
         [InlineData(null, "0102")]
         [InlineData("Owner", " ")]
