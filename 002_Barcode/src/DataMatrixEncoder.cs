@@ -171,7 +171,7 @@ internal class DataMatrixEncoder : BarcodeBase
 
     internal override void Validate()
     {
-        if (GetInputData() == null && GetInputData().Length == 0)
+        if (GetInputData() == null || GetInputData().Length == 0)
             throw new ArgumentException(StringResources.LoadString(-234166647));
 
         if (!BarcodeBase.IsValidInput(GetInputData(), validCharacters))
@@ -454,8 +454,8 @@ internal class DataMatrixEncoder : BarcodeBase
             m_dataStart++;
         }
 
-        //FNC1 at the first or second position
-        if (m_dataSt[0] == 1001 || m_dataSt.Length > 1 && m_dataSt[1] == 1001)
+        //FNC1 at the first position, or right after the header codeword
+        if (m_dataSt.Length > m_dataStart && m_dataSt[m_dataStart] == 1001)
         {
             m_codewordsStorage.Add(232);
             m_dataStart++;
@@ -697,7 +697,7 @@ internal class DataMatrixEncoder : BarcodeBase
         int bitPackingxLength;
         int[] charValues = null;
         bool isBase256 = false;
-        List<bool> base256 = new List<bool>();
+        List<bool> base256 = new List<bool>(new bool[m_codewordsStorage.Count]);
  
         // varible used in the cycle while
         int dataStIndex;
@@ -804,7 +804,7 @@ internal class DataMatrixEncoder : BarcodeBase
                     }
                     else
                     {
-                        if (m_dataSt[dataStIndex] > 127)
+                        if (m_dataSt[dataStIndex] > 127 && m_dataSt[dataStIndex] != 1001)
                         {
                             // Values above 127 use the upper shift 235 followed by value - 127. A
                             // value of 200 becomes 235, 73.
@@ -861,8 +861,8 @@ internal class DataMatrixEncoder : BarcodeBase
                         bitPacking[bitPackingLength] = 30;
                         bitPackingLength++;
                         // Characters above 127 take Shift 2 (value 1), then upper shift (value
-                        // 30), then the values of the character minus 128. This can put up to 5
-                        // values in the buffer at once.
+                        // 30), then the values of the character minus 128. This adds up to 4
+                        // values for one character.
                         charValues = Calibri(m_dataSt[dataStIndex] - 128);
                         bitPacking[bitPackingLength] = charValues[0];
                         bitPackingLength++;
@@ -879,7 +879,7 @@ internal class DataMatrixEncoder : BarcodeBase
                         bitPackingLength++;
                     }
 
-                    if (bitPackingLength >= 3)
+                    while (bitPackingLength >= 3)
                     {
                         // Three C40 or Text values are packed into two codewords as 1600a + 40b +
                         // c + 1. For "ABC" (14, 15, 16) that is 23017, giving codewords 89 and
@@ -976,7 +976,7 @@ internal class DataMatrixEncoder : BarcodeBase
                     }
 
 
-                    if (bitPackingxLength >= 3)
+                    while (bitPackingxLength >= 3)
                     {
                         int compressedValue = 1600 * (bitPackingx[0]) + 40 * (bitPackingx[1]) + bitPackingx[2] + 1;
                         m_codewordsStorage.Add(compressedValue / 256);
@@ -1802,29 +1802,29 @@ internal class DataMatrixEncoder : BarcodeBase
                 // C40 fits three of its basic set into two codewords, which is 2/3 of a codeword
                 // each. Shifted characters cost 4/3, and upper-shifted ones 8/3. Text does the
                 // same for lower case.
-                wordsWithCount = wordsWithCount * (2.0 / 3.0);
+                wordsWithCount = wordsWithCount + (2.0 / 3.0);
             }
             else if (memberValue > 127)
             {
-                wordsWithCount = wordsWithCount * (8.0 / 3.0);
+                wordsWithCount = wordsWithCount + (8.0 / 3.0);
             }
             else
             {
-                wordsWithCount = wordsWithCount * (4.0 / 3.0);
+                wordsWithCount = wordsWithCount + (4.0 / 3.0);
             }
 
             // step 3: calculate next codeword's Text cost
             if (isNumber((byte)memberValue) || (memberValue >= 97 && memberValue <= 122))
             {
-                textWithCount = textWithCount * (2.0 / 3.0);
+                textWithCount = textWithCount + (2.0 / 3.0);
             }
             else if (memberValue > 127)
             {
-                textWithCount = textWithCount * (8.0 / 3.0);
+                textWithCount = textWithCount + (8.0 / 3.0);
             }
             else
             {
-                textWithCount = textWithCount * (4.0 / 3.0);
+                textWithCount = textWithCount + (4.0 / 3.0);
             }
 
             // step 4: Binary

@@ -164,7 +164,7 @@ internal sealed class Pdf417Encoder
                     // The digits before the letter, excluding the letter, become au_pfx. Values
                     // under 31 with the letter in indc take 5+4 bits; otherwise a longer 10+5 bit
                     // form is used.
-                    int au_pfx = numDigits1 == 0 ? 0 : int.Parse(s1.Substring(0, numDigits1 - 1));
+                    int au_pfx = numDigits1 == 1 ? 0 : int.Parse(s1.Substring(0, numDigits1 - 1));
                     String indc = StringResources.LoadString(-234160229);
                     if (au_pfx < 31 && indc.IndexOf(s1[numDigits1 - 1]) > -1)
                     {
@@ -190,7 +190,7 @@ internal sealed class Pdf417Encoder
                         if (cPos > -1)
                         {
                             binary.Append(StringResources.LoadString(-234160206));
-                            pos++;
+                            pos += 1 + (iclsE ? 2 : iclsX ? 4 : 0);
                         }
                         bs.Append(s.Substring(pos));
                     }
@@ -204,7 +204,7 @@ internal sealed class Pdf417Encoder
                         if (cPos > -1)
                         {
                             binary.Append(iGetLabelCode128ACharBinary('È'));
-                            pos++;
+                            pos += 1 + (iclsE ? 2 : iclsX ? 4 : 0);
                         }
                         bs.Append(s.Substring(pos));
                     }
@@ -213,12 +213,14 @@ internal sealed class Pdf417Encoder
                         bs.Append(nums);
                         if (cPos > -1)
                             bs.Append('È');
-                        // When an E or X form was flagged, the matching prefix after the separator
-                        // is skipped in the remaining data.
+                        // The data after the separator follows. When an E or X form was flagged,
+                        // the matching prefix after the separator is skipped.
                         if (iclsE)
-                            bs.Append(s.Substring(2 + nums.Length + 1 + 2));
-                        if (iclsX)
-                            bs.Append(s.Substring(2 + nums.Length + 1 + 4));
+                            bs.Append(s.Substring(cPos + 1 + 2));
+                        else if (iclsX)
+                            bs.Append(s.Substring(cPos + 1 + 4));
+                        else if (cPos > -1)
+                            bs.Append(s.Substring(cPos + 1));
                     }
                 }
                 else
@@ -377,6 +379,8 @@ internal sealed class Pdf417Encoder
             iB = setA1.ErrorLevel;
         }
         int positions1 = setA1.TotalBits;
+        if (positions1 == -1)
+            throw new ArgumentOutOfRangeException();
         int fillStart1 = positions1 - binary.Length;
         int j = 0;
         while (j < fillStart1)

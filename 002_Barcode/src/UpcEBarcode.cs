@@ -131,6 +131,12 @@ internal sealed class UpcEBarcode : UpcEanBarcode
         {
             //6 digits passed -> need to convert to 12 digit upca
             strCode = ExpandToUpcA(CodeToRender);
+            if (_Type == UpcE.System1)
+            {
+                // Six digits carry no number system, so the chosen one replaces the leading 0.
+                strCode = "1" + strCode.Substring(1, 10);
+                strCode += UpcEanBarcode.ComputeCheckDigit(strCode).ToString(CultureInfo.InvariantCulture);
+            }
             chkDigit = int.Parse(strCode[11].ToString());
         }
         else
@@ -171,8 +177,12 @@ internal sealed class UpcEBarcode : UpcEanBarcode
             HumanTextSub0 = strCode.Substring(1, 5) + strCode[10].ToString(CultureInfo.InvariantCulture);
         }
 
+        // A code that no rule compresses does not expand back to itself and is rejected.
+        if (ExpandToUpcA(HumanTextSub0).Substring(1, 10) != strCode.Substring(1, 10))
+            throw new ArgumentException(StringResources.LoadString(-234167815));
+
         // The shown text is the number-system digit, then the compressed digits, then the check
-        // digit. If no rule matched, HumanTextSub0 is empty and no digit bars are drawn.
+        // digit.
         SetHumanText(strCode[0] + HumanTextSub0 + strCode[11]);
 
         //APPEND Start Guard
@@ -194,10 +204,10 @@ internal sealed class UpcEBarcode : UpcEanBarcode
 
         string strLRSet = string.Empty;
 
-        // The check digit, from 0 to 9, picks a parity string from the table for the current
-        // numbering system. Each 'E' in that string selects an even-parity digit pattern and
+        // The check digit, from 0 to 9, picks a parity string from the table for the encoded
+        // number-system digit. Each 'E' in that string selects an even-parity digit pattern and
         // anything else selects an odd one.
-        if (_Type == UpcE.System0)
+        if (strCode[0] == '0')
         {
             strLRSet = LPatterns[chkDigit];
         }
@@ -377,7 +387,7 @@ internal sealed class UpcEBarcode : UpcEanBarcode
 
 
         // Each array holds ten parity strings indexed by check digit; LPatterns is used for
-        // System0 and RPatterns for any other value.
+        // number system 0 and RPatterns for any other value.
         LPatterns = new string[10] { StringResources.LoadString(-234171873), StringResources.LoadString(-234171860), StringResources.LoadString(-234171847), StringResources.LoadString(-234171450), StringResources.LoadString(-234171437), StringResources.LoadString(-234171424), StringResources.LoadString(-234171411), StringResources.LoadString(-234171398), StringResources.LoadString(-234171513), StringResources.LoadString(-234171500) };
 
         RPatterns = new string[10] { StringResources.LoadString(-234171487), StringResources.LoadString(-234171474), StringResources.LoadString(-234171461), StringResources.LoadString(-234171576), StringResources.LoadString(-234171563), StringResources.LoadString(-234171550), StringResources.LoadString(-234171537), StringResources.LoadString(-234171524), StringResources.LoadString(-234171639), StringResources.LoadString(-234171626) };
