@@ -35,21 +35,11 @@ namespace Barcode.Tests
         }
 
         [Fact]
-        public void J6_TenCharacterIsmnBecomesEan13Data()
-        {
-            Assert.Equal("979023067118", BarcodeSettings.FormatIsmn("M-2306-7118-7"));
-        }
-
-        [Fact]
-        public void J7_JanValueHasItsPrefix()
+        public void Ean13FamilyPrefixesAndIsmnData()
         {
             Assert.True(BarcodeSettings.IsJanPrefix("4901234567894"));
-        }
-
-        [Fact]
-        public void J7_Ean99ValueHasItsPrefix()
-        {
             Assert.True(BarcodeSettings.IsEan99Prefix("9912345678909"));
+            Assert.Equal("979023067118", BarcodeSettings.FormatIsmn("M-2306-7118-7"));
         }
 
         [Fact]
