@@ -54,8 +54,8 @@ internal sealed class Ean8Barcode : UpcEanBarcode
         else
             throw new ArgumentException(StringResources.LoadString(-234167815));
 
-        // Both branches only ever reset fallbackLevel to 0, so an add-on given after '|' stays
-        // inactive here unless fallbackLevel is raised elsewhere.
+        // BarcodeSettings raises fallbackLevel to 1 or 2 for the EAN-8 composite symbologies before
+        // this runs; here it is only lowered to 0, for a missing or unencodable component after '|'.
         if (_supplemental.Length > 0)//validate supplemental
         {
             if (!BarcodeEncoder.IsEncodable(_supplemental))
