@@ -11,8 +11,7 @@ namespace SocketEx
 		{
 			this.tlsClient = tlsClient;
 
-			EndPoint ep = new DnsEndPoint(host, port);
-			InnerConnect(ep);
+			InnerConnect(new DnsEndPoint(host, port));
 		}
 
 		/// <summary>

@@ -13,7 +13,7 @@ using SocketEx;
 
 namespace Ralvefen.Examples
 {
-    // J1: a TLS connection through SecureTcpClient to an in-process TLS echo server on 127.0.0.1.
+    // A TLS connection through SecureTcpClient to an in-process TLS echo server on 127.0.0.1.
     public static class SocketExExample
     {
         public static int Run()
