@@ -71,10 +71,8 @@ namespace Nokia.Framework.Libraries.AugmentedReality
 
             // The pitch goes into HorizontalAngle and the yaw into VerticalAngle, and
             // ConvertRelativeVectorToVector3 depends on this order.
-            RelativeVector result = new RelativeVector(anglePitch, angleYaw,
+            return new RelativeVector(anglePitch, angleYaw,
                 hypotenuse);
-            
-            return result;
         }
 
         /// <summary>
@@ -82,19 +80,19 @@ namespace Nokia.Framework.Libraries.AugmentedReality
         /// in object coordinates.
         /// </summary>
         /// <param name="relativeVector">The relative vector.</param>
-        /// <param name="vector3">The vector3.</param>
+        /// <param name="observerPosition">The observer position.</param>
         /// <returns>A Vector3 with Y = 0.</returns>
         public static Vector3 ConvertRelativeVectorToVector3(RelativeVector relativeVector,
-            Vector3 vector3)
+            Vector3 observerPosition)
         {
             double phi = relativeVector.HorizontalAngle;
             double gamma = relativeVector.VerticalAngle;
             double distance = relativeVector.Distance;
 
             // Multiplying by the distance recovers the signed legs, 400 for X and -300 for Z. The
-            // Y of vector3 is ignored.
-            double x = distance * Math.Sin(gamma) + vector3.X;
-            double z = distance * Math.Sin(phi) + vector3.Z;
+            // Y of observerPosition is ignored.
+            double x = distance * Math.Sin(gamma) + observerPosition.X;
+            double z = distance * Math.Sin(phi) + observerPosition.Z;
             
             //Note that Y = 0
             return new Vector3((float) x, 0, (float) z);

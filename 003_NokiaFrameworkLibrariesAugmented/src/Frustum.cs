@@ -90,7 +90,7 @@ namespace Nokia.Framework.Libraries.AugmentedReality
                 // false.
                 this._projection = Matrix.CreatePerspectiveFieldOfView(1.0f,
                     this._viewport.AspectRatio, 1, distance);
-                this._view = this._view = Matrix.CreateLookAt(this._cameraPos,
+                this._view = Matrix.CreateLookAt(this._cameraPos,
                     Vector3.Zero, cameraUpVector);
 
                 this.IsValid = true;

@@ -5,7 +5,7 @@ using Nokia.Framework.Libraries.AugmentedReality;
 
 namespace Ralvefen.Examples
 {
-    // J5: a target 300 m north and 400 m east of the phone, converted to a world point, projected and
+    // A target 300 m north and 400 m east of the phone, converted to a world point, projected and
     // tested against a 480x800 screen.
     public static class AugmentedRealityExample
     {
