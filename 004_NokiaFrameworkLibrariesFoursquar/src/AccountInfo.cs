@@ -9,14 +9,14 @@ namespace Nokia.Framework.Libraries.Foursquare.ResNaviDataModel
     /// </summary>
     public class AccountInfo
     {
-        private UserInfo _accountInfo;
+        private UserInfo _account;
         private List<UserInfo> _friendInfoList;
 
         public UserInfo Account
         {
             get
             {
-                return _accountInfo;
+                return _account;
             }
         }
 
@@ -33,7 +33,7 @@ namespace Nokia.Framework.Libraries.Foursquare.ResNaviDataModel
 
         public AccountInfo()
         {
-            _accountInfo = new UserInfo();
+            _account = new UserInfo();
             _friendInfoList = new List<UserInfo>();
         }
     }

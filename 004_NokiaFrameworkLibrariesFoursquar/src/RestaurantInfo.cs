@@ -212,23 +212,22 @@ namespace Nokia.Framework.Libraries.Foursquare.ResNaviDataModel
                 // The value must not be null, since its Latitude and Longitude are read. The
                 // instance is kept, not copied, so later Latitude or Longitude sets change the
                 // caller's object.
-                GeoCoordinate coordinate = value;
                 // GeoCoordinate's != compares position, so assigning an equal coordinate raises
                 // nothing.
-                if (coordinate != _coordinate)
+                if (value != _coordinate)
                 {
-                    _coordinate = coordinate;
+                    _coordinate = value;
                     NotifyPropertyChanged("Coordinate");
 
                     // Each axis is announced only when it moved by more than 1e-6, using the same
                     // float test as the Latitude setter.
-                    if (Math.Abs((float)(coordinate.Latitude - _lat)) > 1e-6)
+                    if (Math.Abs((float)(value.Latitude - _lat)) > 1e-6)
                     {
                         _lat = _coordinate.Latitude;
                         NotifyPropertyChanged("Latitude");
                     }
 
-                    if (Math.Abs((float)(coordinate.Longitude - _lon)) > 1e-6)
+                    if (Math.Abs((float)(value.Longitude - _lon)) > 1e-6)
                     {
                         _lon = _coordinate.Longitude;
                         NotifyPropertyChanged("Longitude");

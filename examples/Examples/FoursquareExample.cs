@@ -6,7 +6,7 @@ using Nokia.Framework.Libraries.Foursquare.ResNaviDataModel;
 
 namespace Ralvefen.Examples
 {
-    // J6: a restaurant's change notices, its latitude/longitude/coordinate kept in step, and the
+    // A restaurant's change notices, its latitude/longitude/coordinate kept in step, and the
     // screen adapter that shows it.
     public static class FoursquareExample
     {
