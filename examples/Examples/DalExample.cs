@@ -12,7 +12,7 @@ using Ralvefen.StandIn;
 
 namespace Ralvefen.Examples
 {
-    // The DAL: the local reference database (J7) and the Smart payment service client against the stand-in (J8).
+    // The DAL: the local reference database and the Smart payment service client against the stand-in.
     public static class DalExample
     {
         public static int Run()
@@ -36,7 +36,7 @@ namespace Ralvefen.Examples
             }
             var db = new ModelDataBaseDataContext(file);
             foreach (Estados estado in db.Estados.OrderBy(e => e.Descripcion))
-                Console.WriteLine("J7 Estado {0} {1}: {2}", estado.ID_Estado, estado.Descripcion,
+                Console.WriteLine("Estado {0} {1}: {2}", estado.ID_Estado, estado.Descripcion,
                     string.Join(", ", db.Municipios.Where(m => m.ID_Estado == estado.ID_Estado).OrderBy(m => m.Descrpcion).Select(m => m.Descrpcion)));
 
             // The stand-in on a port the system finds free (8090 may be taken by the phone host).
@@ -62,7 +62,7 @@ namespace Ralvefen.Examples
 
         private static void Print(string operation, Exception error, RespuestaBase result, CountdownEvent done)
         {
-            Console.WriteLine(error != null ? "J8 {0}: error {1}" : "J8 {0}: Codigo {2}, {3}", operation, error == null ? null : error.Message,
+            Console.WriteLine(error != null ? "{0}: error {1}" : "{0}: Codigo {2}, {3}", operation, error == null ? null : error.Message,
                 result == null ? 0 : result.Codigo, result == null ? null : result.Descripcion);
             done.Signal();
         }
