@@ -7,7 +7,7 @@ using Ralvefen.UI.Helper;
 namespace Ralvefen.UI.View.Favoritos
 {
     /// <summary>
-    /// Comparte la bebida guardada en Twitter: abre en el navegador el enlace de TwiiterTimeLinePost.
+    /// Comparte la bebida guardada en Twitter: abre en el navegador el enlace de TwitterTimeLinePost.
     /// El botón sólo aparece con Twitter activado en la configuración.
     /// </summary>
     public partial class Publicar : PhoneApplicationPage
@@ -30,7 +30,7 @@ namespace Ralvefen.UI.View.Favoritos
 
         private void apbTwitter_Click(object sender, EventArgs e)
         {
-            TwiiterTimeLinePost post = new TwiiterTimeLinePost();
+            TwitterTimeLinePost post = new TwitterTimeLinePost();
             post.titulo = RalvefenResource.DescripcionCorreo;
             post.message = txtMensaje.Text;
 

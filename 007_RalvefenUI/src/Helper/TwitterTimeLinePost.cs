@@ -6,13 +6,13 @@ using System.Windows.Media.Animation;
 
 namespace Ralvefen.UI.Helper
 {
-    public class TwiiterTimeLinePost
+    public class TwitterTimeLinePost
     {
         private string sharerUrl { get; set; }
         public string titulo { get; set; }
         public string message { get; set; }
 
-        public TwiiterTimeLinePost()
+        public TwitterTimeLinePost()
         {
             // Every link starts with this prefix.
             sharerUrl = "https://twitter.com/intent/tweet?text=";
