@@ -9,10 +9,10 @@ using Microsoft.Phone.Controls.Maps;
 
 namespace Ralvefen.UI.Controls
 {
-    public partial class Pin2 : UserControl
+    public partial class PinTienda : UserControl
     {
         Pushpin currentPin;
-        public Pin2()
+        public PinTienda()
         {
             InitializeComponent();
         }
