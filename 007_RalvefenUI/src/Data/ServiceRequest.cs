@@ -16,7 +16,7 @@ namespace Ralvefen.UI.Data
     {
         WebClientServices _client = null;
         Random aleatorioCache = new Random();
-        int index = 1000;
+        int limiteAleatorio = 1000;
 
         /// <summary>
         /// Posteriormente Proceso asincrono que inicia ejecutando la llamada.
@@ -125,7 +125,7 @@ namespace Ralvefen.UI.Data
                 // A random query value from 0 to 999 makes the URL differ between calls, so an
                 // earlier cached response is less likely to be returned. For example, "svc"
                 // becomes "svc?417".
-                url = String.Format("{0}?{1}", service, aleatorioCache.Next(index));
+                url = String.Format("{0}?{1}", service, aleatorioCache.Next(limiteAleatorio));
                 // The state travels as UserState, and the completion handler takes the caller's
                 // callback back from it.
                 _client.DownloadStringAsync(new Uri(url, UriKind.RelativeOrAbsolute), state);
@@ -303,7 +303,7 @@ namespace Ralvefen.UI.Data
                 case Helper.Accion.Cafe:
                     // Coffees missing any text field, or without at least one sabor and one
                     // imagen, are dropped silently rather than failing the whole list.
-                    var listceacafe = from c in xmlElements.Descendants("cafe")
+                    var listcafes = from c in xmlElements.Descendants("cafe")
                                    where (!string.IsNullOrEmpty((string)c.Element("nombre")) &&
                                         !string.IsNullOrEmpty((string)c.Element("descripcion")) &&
                                         !string.IsNullOrEmpty((string)c.Element("disponibilidad")) &&
@@ -327,9 +327,9 @@ namespace Ralvefen.UI.Data
                                    };
 
 
-                    if (listceacafe != null)
+                    if (listcafes != null)
                     {
-                        listaCafeServicio.AddRange(listceacafe.ToList());
+                        listaCafeServicio.AddRange(listcafes.ToList());
                     }
 
                     lst = listaCafeServicio;
@@ -337,7 +337,7 @@ namespace Ralvefen.UI.Data
 
                 case Helper.Accion.Comida:
                     // Food items with any empty field are skipped.
-                    var listcecomida = from c in xmlElements.Descendants("comida")
+                    var listcomidas = from c in xmlElements.Descendants("comida")
                                        where (
                                             !string.IsNullOrEmpty((string)c.Element("nombre")) &&
                                             !string.IsNullOrEmpty((string)c.Element("descripcion")) &&
@@ -356,9 +356,9 @@ namespace Ralvefen.UI.Data
                                            imagen = (string)c.Element("imagen")
                                        };
 
-                    if (listcecomida != null)
+                    if (listcomidas != null)
                     {
-                        listaComidaServicio.AddRange(listcecomida.ToList());
+                        listaComidaServicio.AddRange(listcomidas.ToList());
                     }
                     lst = listaComidaServicio;
                     break;
@@ -400,7 +400,7 @@ namespace Ralvefen.UI.Data
                 case Helper.Accion.Tiendas:
                     // Shops need every text field, plus at least one servicio and one horario day.
                     // The coordinates are parsed as double and throw on text that is not numeric.
-                    var listceacafet = from c in xmlElements.Descendants("tienda")
+                    var listtiendas = from c in xmlElements.Descendants("tienda")
                                       where (!string.IsNullOrEmpty((string)c.Element("nombre")) &&
                                         !string.IsNullOrEmpty((string)c.Element("direccion")) &&
                                         !string.IsNullOrEmpty((string)c.Element("codigopostal")) &&
@@ -426,9 +426,9 @@ namespace Ralvefen.UI.Data
                                       };
 
 
-                    if (listceacafet != null)
+                    if (listtiendas != null)
                     {
-                        listaTiendaServicio.AddRange(listceacafet.ToList());
+                        listaTiendaServicio.AddRange(listtiendas.ToList());
                     }
                     
                     lst = listaTiendaServicio;
@@ -482,9 +482,9 @@ namespace Ralvefen.UI.Data
         private List<string> ObtenImagenesCafe(XElement c)
         {
             var imagenes = new List<string>();
-            foreach (var sabor in c.Elements("imagenes").Elements("imagen"))
+            foreach (var imagen in c.Elements("imagenes").Elements("imagen"))
             {
-                imagenes.Add(sabor.Value);
+                imagenes.Add(imagen.Value);
             }
             return imagenes;
         }
