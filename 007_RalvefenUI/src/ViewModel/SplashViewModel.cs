@@ -104,8 +104,8 @@ namespace Ralvefen.UI.ViewModel
 
                             // The drinks request starts only after every version is read, so a
                             // failure here never leaves versions half-applied.
-                            ServiceRequest requestB = new ServiceRequest();
-                            requestB.BeginWebRequest<Bebida>(RalvefenResource.UrlBebidas, RequestBebidas);
+                            ServiceRequest requestBebidas = new ServiceRequest();
+                            requestBebidas.BeginWebRequest<Bebida>(RalvefenResource.UrlBebidas, RequestBebidas);
                         }
                     }
                     else
@@ -142,8 +142,8 @@ namespace Ralvefen.UI.ViewModel
                         if (response.Data != null)
                         {
                             Parser.Bebidas.ListBebidas = response.Data;
-                            ServiceRequest requestC = new ServiceRequest();
-                            requestC.BeginWebRequest<Cafe>(RalvefenResource.UrlCafes, RequestCafes); 
+                            ServiceRequest requestCafes = new ServiceRequest();
+                            requestCafes.BeginWebRequest<Cafe>(RalvefenResource.UrlCafes, RequestCafes); 
                         }
                     }
                     else
