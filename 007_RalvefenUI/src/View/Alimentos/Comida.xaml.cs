@@ -22,7 +22,7 @@ namespace Ralvefen.UI.View.Alimentos
         /// Set after the pivots are built, so a Loaded event on a return visit does not duplicate
         /// the category pages.
         /// </summary>
-        private bool IsLoader = false;
+        private bool IsLoaded = false;
         private ListBox control = null;
 
         public Comida()
@@ -35,7 +35,7 @@ namespace Ralvefen.UI.View.Alimentos
 
         void Comida_Loaded(object sender, RoutedEventArgs e)
         {
-            if (!IsLoader)
+            if (!IsLoaded)
             {
                 CreaSecciones();
             }
@@ -68,7 +68,7 @@ namespace Ralvefen.UI.View.Alimentos
                 this.PivotMain.Items.Add(item);
             });
 
-            IsLoader = true;
+            IsLoaded = true;
 
         }
 

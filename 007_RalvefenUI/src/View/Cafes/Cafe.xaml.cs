@@ -18,7 +18,7 @@ namespace Ralvefen.UI.View.Cafes
         /// Set once the pivot sections are built, so coming back to this page does not add them
         /// again.
         /// </summary>
-        bool IsLoader = false;
+        bool IsLoaded = false;
         ListBox control;
 
         public Cafe()
@@ -30,7 +30,7 @@ namespace Ralvefen.UI.View.Cafes
 
         void Cafe_Loaded(object sender, RoutedEventArgs e)
         {
-            if (!IsLoader)
+            if (!IsLoaded)
             {
                 CreaSecciones();
             }
@@ -68,7 +68,7 @@ namespace Ralvefen.UI.View.Cafes
                 });
 
                 // Mark the sections as already created to avoid duplicating them:
-                this.IsLoader = true;
+                this.IsLoaded = true;
         }
 
         /// <summary>
