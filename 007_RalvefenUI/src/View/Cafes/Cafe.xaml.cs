@@ -42,9 +42,9 @@ namespace Ralvefen.UI.View.Cafes
         /// </summary>
         private void CreaSecciones()
         {
-           List<String> _cafes = App.CafesViewModel.ObtenerPerfilesCafe();
+           List<String> perfiles = App.CafesViewModel.ObtenerPerfilesCafe();
 
-           _cafes.ForEach(c =>
+           perfiles.ForEach(c =>
                 {
                     PivotItem newPivot = new PivotItem();
 
