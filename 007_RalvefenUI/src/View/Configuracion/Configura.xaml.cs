@@ -27,7 +27,7 @@ namespace Ralvefen.UI.View.Configuracion
         /// </summary>
         private int intEliminaPin;
         IsolatedStorageFile myFile = IsolatedStorageFile.GetUserStoreForApplication();
-        WSRewardsViewModel wsRewardstClient = new WSRewardsViewModel();
+        WSRewardsViewModel wsRewardsClient = new WSRewardsViewModel();
 
         // Constructor
         public Configura()
@@ -82,7 +82,7 @@ namespace Ralvefen.UI.View.Configuracion
             }
 
             // Subscribed last, so no reply can arrive before the switches are initialised.
-            wsRewardstClient.FinishCerrarSesion += new FinishSmartServiceEventHandler<Ralvefen.Entities.ConsultaCerrarSesion>(wsSmartClient_FinishCerrarSesionRewards);
+            wsRewardsClient.FinishCerrarSesion += new FinishSmartServiceEventHandler<Ralvefen.Entities.ConsultaCerrarSesion>(wsRewardsClient_FinishCerrarSesion);
         }
 
         /// <summary>
@@ -100,7 +100,7 @@ namespace Ralvefen.UI.View.Configuracion
             Deployment.Current.Dispatcher.BeginInvoke(() => { action(); });
         }
 
-        protected void wsSmartClient_FinishCerrarSesionRewards(object sender, FinishSmartServiceArgs<Ralvefen.Entities.ConsultaCerrarSesion> e)
+        protected void wsRewardsClient_FinishCerrarSesion(object sender, FinishSmartServiceArgs<Ralvefen.Entities.ConsultaCerrarSesion> e)
         {
             // A timeout returns silently, with no message and the session left open.
             if (e.IsTimeOut)
@@ -228,7 +228,7 @@ namespace Ralvefen.UI.View.Configuracion
 
             if (mResult == MessageBoxResult.OK)
             {
-                wsRewardstClient.SyncCerrarSesionRewardsWSService();
+                wsRewardsClient.SyncCerrarSesionRewardsWSService();
             }              
         }
 
