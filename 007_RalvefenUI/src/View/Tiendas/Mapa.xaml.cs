@@ -124,10 +124,10 @@ namespace Ralvefen.UI.View.Tiendas
             }
             else
             {
-                Microsoft.Phone.Shell.ApplicationBarIconButton appBarBtnRA1 = new Microsoft.Phone.Shell.ApplicationBarIconButton(new System.Uri("/Assets/AppBar/actionbar_icon_vista.png", System.UriKind.Relative));
-                appBarBtnRA1.Text = "vista";
-                appBarBtnRA1.Click += new System.EventHandler(appBarRA_Click);
-                ApplicationBar.Buttons.Insert(0, appBarBtnRA1);
+                Microsoft.Phone.Shell.ApplicationBarIconButton appBarBtnRA = new Microsoft.Phone.Shell.ApplicationBarIconButton(new System.Uri("/Assets/AppBar/actionbar_icon_vista.png", System.UriKind.Relative));
+                appBarBtnRA.Text = "vista";
+                appBarBtnRA.Click += new System.EventHandler(appBarRA_Click);
+                ApplicationBar.Buttons.Insert(0, appBarBtnRA);
             }
         }
 
@@ -207,10 +207,10 @@ namespace Ralvefen.UI.View.Tiendas
             if (NavigationContext.QueryString.Keys.Contains("long"))
             {
                 search = true;
-                var loc = System.Convert.ToDouble(NavigationContext.QueryString["long"].ToString());
+                var lon = System.Convert.ToDouble(NavigationContext.QueryString["long"].ToString());
                 var lat = System.Convert.ToDouble(NavigationContext.QueryString["lat"].ToString());
 
-                App.TiendasViewModel.MyLocationSearch = new GeoCoordinate(lat, loc);
+                App.TiendasViewModel.MyLocationSearch = new GeoCoordinate(lat, lon);
 
                 if (!isCompletedMap)
                     CargaTiendas();
@@ -246,9 +246,9 @@ namespace Ralvefen.UI.View.Tiendas
                 tiendas.ForEach(tienda =>
                 {
                     //distancia entre la tienda y mi ubicacion
-                    var ubicaciontienda = new Posicion(App.TiendasViewModel.MyLocationSearch.Latitude, App.TiendasViewModel.MyLocationSearch.Longitude);
-                    var ubicacionmitienda = new Posicion(tienda.latitud, tienda.longitud);
-                    var distanciakm = ubicaciontienda.DistanciaKm(ubicacionmitienda);
+                    var miubicacion = new Posicion(App.TiendasViewModel.MyLocationSearch.Latitude, App.TiendasViewModel.MyLocationSearch.Longitude);
+                    var ubicaciontienda = new Posicion(tienda.latitud, tienda.longitud);
+                    var distanciakm = miubicacion.DistanciaKm(ubicaciontienda);
 
                     // The distance is still computed for every store even when no radius applies.
                     if (radio.Equals(string.Empty))
@@ -280,9 +280,9 @@ namespace Ralvefen.UI.View.Tiendas
             tiendas.ForEach(tienda =>
                                 {
                                     //distancia entre la tienda y mi ubicacion
-                                    var ubicaciontienda = new Posicion(App.TiendasViewModel.MyLocation.Latitude, App.TiendasViewModel.MyLocation.Longitude);
-                                    var ubicacionmitienda = new Posicion(tienda.latitud, tienda.longitud);
-                                    var distanciakm = ubicaciontienda.DistanciaKm(ubicacionmitienda);
+                                    var miubicacion = new Posicion(App.TiendasViewModel.MyLocation.Latitude, App.TiendasViewModel.MyLocation.Longitude);
+                                    var ubicaciontienda = new Posicion(tienda.latitud, tienda.longitud);
+                                    var distanciakm = miubicacion.DistanciaKm(ubicaciontienda);
 
                                     if (radio.Equals(string.Empty))
                                     {
@@ -315,9 +315,9 @@ namespace Ralvefen.UI.View.Tiendas
         /// </summary>
         void PinLocation()
         {
-            var location2 = new GeoCoordinate(App.TiendasViewModel.MyLocation.Latitude, App.TiendasViewModel.MyLocation.Longitude);
-            var pinLocation = new Pushpin() { Location = location2, Template = Resources["CurrentControlTemplateMap"] as System.Windows.Controls.ControlTemplate };
-            pinLocation.Location = location2;
+            var location = new GeoCoordinate(App.TiendasViewModel.MyLocation.Latitude, App.TiendasViewModel.MyLocation.Longitude);
+            var pinLocation = new Pushpin() { Location = location, Template = Resources["CurrentControlTemplateMap"] as System.Windows.Controls.ControlTemplate };
+            pinLocation.Location = location;
             this.mapControl.Items.Add(pinLocation);
         }
 
