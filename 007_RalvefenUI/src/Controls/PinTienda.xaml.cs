@@ -26,15 +26,15 @@ namespace Ralvefen.UI.Controls
             if (!App.TiendasViewModel.IsLoadPin)
             {
                 Model.Tienda t = imgGlobo.DataContext as Model.Tienda;
-                GeoCoordinate pin1 = new GeoCoordinate(Convert.ToDouble(t.latitud), Convert.ToDouble(t.longitud));
+                GeoCoordinate ubicacion = new GeoCoordinate(Convert.ToDouble(t.latitud), Convert.ToDouble(t.longitud));
                 currentPin = new Pushpin()
                 {
-                    Location = pin1,
+                    Location = ubicacion,
                     Template = Resources["PushpinControlTemplateMap"] as ControlTemplate,
                     DataContext = t
                 };
                 
-                currentPin.Location = pin1;
+                currentPin.Location = ubicacion;
 
                 // Centres the map on the store at zoom level 16; skipped while no map is set.
                 if (App.TiendasViewModel.CurrentMap != null)
@@ -48,29 +48,29 @@ namespace Ralvefen.UI.Controls
             }
             else
             {
-                Model.Tienda tStart = App.TiendasViewModel.PinActivo.DataContext as Model.Tienda;
-                Model.Tienda end = imgGlobo.DataContext as Model.Tienda;
+                Model.Tienda tiendaActiva = App.TiendasViewModel.PinActivo.DataContext as Model.Tienda;
+                Model.Tienda tiendaNueva = imgGlobo.DataContext as Model.Tienda;
 
                 // Stores are matched by nombre, so tapping the store already highlighted does
                 // nothing.
-                if (tStart.nombre != end.nombre)
+                if (tiendaActiva.nombre != tiendaNueva.nombre)
                 {
                     // Runs before PinActivo is replaced, while it still holds the earlier store's
                     // pin.
                     App.TiendasViewModel.EliminaPinActivo();
 
-                    GeoCoordinate pin1 = new GeoCoordinate(Convert.ToDouble(end.latitud), Convert.ToDouble(end.longitud));
+                    GeoCoordinate ubicacion = new GeoCoordinate(Convert.ToDouble(tiendaNueva.latitud), Convert.ToDouble(tiendaNueva.longitud));
                     currentPin = new Pushpin()
                     {
-                        Location = pin1,
+                        Location = ubicacion,
                         Template = Resources["PushpinControlTemplateMap"] as ControlTemplate,
-                        DataContext = end
+                        DataContext = tiendaNueva
                     };
                     
-                    currentPin.Location = pin1;
+                    currentPin.Location = ubicacion;
                     
                     if (App.TiendasViewModel.CurrentMap != null)
-                        App.TiendasViewModel.CurrentMap.SetView(new GeoCoordinate(end.latitud, end.longitud), 16);
+                        App.TiendasViewModel.CurrentMap.SetView(new GeoCoordinate(tiendaNueva.latitud, tiendaNueva.longitud), 16);
 
                     App.TiendasViewModel.PinActivo = currentPin;
                     App.TiendasViewModel.AgregaPinActivo();
