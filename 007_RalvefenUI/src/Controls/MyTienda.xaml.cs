@@ -18,7 +18,7 @@ namespace Ralvefen.UI.Controls
 {
     public partial class MyTienda : UserControl
     {
-        private const double RotatedTimeSpane = 50;
+        private const double RotatedTimeSpan = 50;
         private const int OneCircleDegree = 360;
         private const int NormalSpeed = 10;
 
@@ -118,11 +118,11 @@ namespace Ralvefen.UI.Controls
                 // The timers are created in finally so that they exist even when compass setup
                 // throws. Start and Stop use them without any null check.
                 _timer = new DispatcherTimer();
-                _timer.Interval = TimeSpan.FromMilliseconds(RotatedTimeSpane);
+                _timer.Interval = TimeSpan.FromMilliseconds(RotatedTimeSpan);
                 _timer.Tick += OnTimerTick;
 
                 _rotatedTimer = new DispatcherTimer();
-                _rotatedTimer.Interval = TimeSpan.FromMilliseconds(RotatedTimeSpane);
+                _rotatedTimer.Interval = TimeSpan.FromMilliseconds(RotatedTimeSpan);
                 _rotatedTimer.Tick += OnRotationTimerTick;
 
                 _speed = NormalSpeed;
