@@ -78,7 +78,7 @@ namespace Ralvefen.UI.View.Bebidas
                 Items = App.ViewModel.ListToppings(),
                 SelectedItem = "NO"
             };
-            topping.SelectionChanged += loopToping_SelectionChanged;
+            topping.SelectionChanged += loopTopping_SelectionChanged;
             this.sToppings.DataSource = topping;
 
             var toppingShots = new ListLoopingDataSource<string>()
@@ -86,7 +86,7 @@ namespace Ralvefen.UI.View.Bebidas
                 Items = App.ViewModel.ListShots(),
                 SelectedItem = "0"
             };
-            toppingShots.SelectionChanged += loopsToppingsShot_SelectionChanged;
+            toppingShots.SelectionChanged += loopToppingShot_SelectionChanged;
             this.sToppingsShots.DataSource = toppingShots;
 
             // Same rule for toppings: the shots selector stays covered until a topping other than
@@ -113,14 +113,14 @@ namespace Ralvefen.UI.View.Bebidas
 
         #region LoadLooping
 
-        void loopsToppingsShot_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs e)
+        void loopToppingShot_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs e)
         {
             var ctrl = (sender as ListLoopingDataSource<string>);
             string selected = ctrl.SelectedItem.ToString();
             App.BebidasViewModel.SelectedDetalleConstructor.PersonalizadoShot = selected;
         }
 
-        void loopToping_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs e)
+        void loopTopping_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs e)
         {
             var ctrl = (sender as ListLoopingDataSource<string>);
             string selected = ctrl.SelectedItem.ToString();
