@@ -25,8 +25,8 @@ namespace Ralvefen.UI.View.Favoritos
             // is off or was never set.
             if (App.Settings.Contains("Facebook") || App.Settings.Contains("Twitter"))
             {
-                Boolean val = App.Settings.Contains("Facebook") && System.Convert.ToBoolean(App.Settings["Facebook"].ToString());
-                if(val)
+                Boolean facebook = App.Settings.Contains("Facebook") && System.Convert.ToBoolean(App.Settings["Facebook"].ToString());
+                if(facebook)
                 {
                     ApplicationBarIconButton ApbCompartir = new ApplicationBarIconButton { Text = "compartir", IconUri = new Uri("/Assets/AppBar/compartir.png", UriKind.Relative) };
                     ApbCompartir.Click += new EventHandler(apbCompartir_Click);
@@ -38,8 +38,8 @@ namespace Ralvefen.UI.View.Favoritos
                 {
                     if (App.Settings.Contains("Twitter"))
                     {
-                        Boolean val2 = System.Convert.ToBoolean(App.Settings["Twitter"].ToString());
-                        if (val2)
+                        Boolean twitter = System.Convert.ToBoolean(App.Settings["Twitter"].ToString());
+                        if (twitter)
                         {
                             ApplicationBarIconButton ApbCompartir = new ApplicationBarIconButton { Text = "compartir", IconUri = new Uri("/Assets/AppBar/compartir.png", UriKind.Relative) };
                             ApbCompartir.Click += new EventHandler(apbCompartir_Click);
