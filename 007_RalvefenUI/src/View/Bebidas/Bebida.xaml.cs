@@ -10,7 +10,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Collections;
-using List = System.Collections.IList;
 
 
 namespace Ralvefen.UI.View.Bebidas
@@ -99,11 +98,11 @@ namespace Ralvefen.UI.View.Bebidas
         /// </summary>
         private void DataTombstoned()
         {
-            List list;
+            IList list;
             if (IsFromTile && App.Settings.Contains("grupoTombstoned"))
             {
 
-                list = App.Settings["grupoTombstoned"] as List;
+                list = App.Settings["grupoTombstoned"] as IList;
 
                 List<Cafe> listCafes = new List<Cafe>();
                 List<Ralvefen.UI.Model.Bebida> listBebidas = new List<Ralvefen.UI.Model.Bebida>();
