@@ -26,7 +26,6 @@ namespace Ralvefen.UI.Data
         public void BeginWebRequest<T>(string service, ServiceRequestEventHandler<List<T>> handler)
             where T : class, new()
         {
-            T outT = new T();
             bool cerrarAccion = false;
             ServiceWebRequestState<T> state = new ServiceWebRequestState<T>();
             state.AsyncCallback = handler;
@@ -153,7 +152,6 @@ namespace Ralvefen.UI.Data
                 {
                     try
                     {
-                        T outT = new T();
                         // This is a separate if, not part of the chain below. Usuario matches none
                         // of the later branches, so its data is parsed but never saved to a file.
                         if (typeof(T) == typeof(Usuario))
@@ -323,7 +321,7 @@ namespace Ralvefen.UI.Data
                                        sabores = ObtenerSaboresCafe(c),
                                        imagenes = ObtenImagenesCafe(c),
                                        saboresDesc = ObtenerSaboresCafeDesc(c),
-                                       imagen = ((XElement)c.Elements("imagenes").Elements("imagen").First()).Value
+                                       imagen = c.Elements("imagenes").Elements("imagen").First().Value
                                    };
 
 
