@@ -26,7 +26,7 @@ namespace Ralvefen.UI.Controls
             if (!App.TiendasViewModel.IsLoadPin)
             {
                 Model.Tienda t = imgGlobo.DataContext as Model.Tienda;
-                GeoCoordinate ubicacion = new GeoCoordinate(Convert.ToDouble(t.latitud), Convert.ToDouble(t.longitud));
+                GeoCoordinate ubicacion = new GeoCoordinate(t.latitud, t.longitud);
                 currentPin = new Pushpin()
                 {
                     Location = ubicacion,
@@ -59,7 +59,7 @@ namespace Ralvefen.UI.Controls
                     // pin.
                     App.TiendasViewModel.EliminaPinActivo();
 
-                    GeoCoordinate ubicacion = new GeoCoordinate(Convert.ToDouble(tiendaNueva.latitud), Convert.ToDouble(tiendaNueva.longitud));
+                    GeoCoordinate ubicacion = new GeoCoordinate(tiendaNueva.latitud, tiendaNueva.longitud);
                     currentPin = new Pushpin()
                     {
                         Location = ubicacion,

@@ -100,8 +100,8 @@ namespace Ralvefen.UI.ViewModel
             BingRoute.Waypoint wTo = new BingRoute.Waypoint();
             wTo.Description = "To";
             wTo.Location = new Microsoft.Phone.Controls.Maps.Platform.Location();
-            wTo.Location.Latitude = Convert.ToDouble(this.SelectedItemTienda.latitud);
-            wTo.Location.Longitude = Convert.ToDouble(this.SelectedItemTienda.longitud);
+            wTo.Location.Latitude = this.SelectedItemTienda.latitud;
+            wTo.Location.Longitude = this.SelectedItemTienda.longitud;
 
             BingRoute.RouteRequest request = new BingRoute.RouteRequest();
             request.Credentials = new Microsoft.Phone.Controls.Maps.Credentials();

@@ -253,7 +253,7 @@ namespace Ralvefen.UI.View.Tiendas
                     // The distance is still computed for every store even when no radius applies.
                     if (radio.Equals(string.Empty))
                     {
-                        var location = new GeoCoordinate(System.Convert.ToDouble(tienda.latitud), System.Convert.ToDouble(tienda.longitud));
+                        var location = new GeoCoordinate(tienda.latitud, tienda.longitud);
                         var pin = new Pushpin() { Location = location, Template = Resources["PushpinControlTemplateMap"] as System.Windows.Controls.ControlTemplate, DataContext = tienda };
 
                         pin.Location = location;
@@ -261,7 +261,7 @@ namespace Ralvefen.UI.View.Tiendas
                     }
                     else if (System.Math.Round(distanciakm) <= System.Convert.ToInt32(radio))
                     {
-                        var location = new GeoCoordinate(System.Convert.ToDouble(tienda.latitud), System.Convert.ToDouble(tienda.longitud));
+                        var location = new GeoCoordinate(tienda.latitud, tienda.longitud);
                         var pin = new Pushpin() { Location = location, Template = Resources["PushpinControlTemplateMap"] as System.Windows.Controls.ControlTemplate, DataContext = tienda };
 
                         pin.Location = location;   
@@ -287,7 +287,7 @@ namespace Ralvefen.UI.View.Tiendas
                                     if (radio.Equals(string.Empty))
                                     {
 
-                                        var location = new GeoCoordinate(System.Convert.ToDouble(tienda.latitud), System.Convert.ToDouble(tienda.longitud));
+                                        var location = new GeoCoordinate(tienda.latitud, tienda.longitud);
                                         var pin = new Pushpin() { Location = location, Template = Resources["PushpinControlTemplateMap"] as System.Windows.Controls.ControlTemplate, DataContext = tienda };
 
                                         pin.Location = location;
@@ -295,7 +295,7 @@ namespace Ralvefen.UI.View.Tiendas
                                     }
                                     else if (System.Math.Round(distanciakm) <= System.Convert.ToInt32(radio))
                                     {
-                                        var location = new GeoCoordinate(System.Convert.ToDouble(tienda.latitud), System.Convert.ToDouble(tienda.longitud));
+                                        var location = new GeoCoordinate(tienda.latitud, tienda.longitud);
                                         var pin = new Pushpin() { Location = location, Template = Resources["PushpinControlTemplateMap"] as System.Windows.Controls.ControlTemplate, DataContext = tienda };
 
                                         pin.Location = location;

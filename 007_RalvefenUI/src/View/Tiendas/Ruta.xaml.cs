@@ -20,7 +20,7 @@ namespace Ralvefen.UI.View.Tiendas
         void Ruta_Loaded(object sender, RoutedEventArgs e)
         {
             // SelectedItemTienda must be set before this page opens; a null value throws on load.
-            this.mapaRuta.Center = new GeoCoordinate(Convert.ToDouble(App.TiendasViewModel.SelectedItemTienda.latitud), Convert.ToDouble(App.TiendasViewModel.SelectedItemTienda.longitud));
+            this.mapaRuta.Center = new GeoCoordinate(App.TiendasViewModel.SelectedItemTienda.latitud, App.TiendasViewModel.SelectedItemTienda.longitud);
             this.mapaRuta.ZoomLevel = 14;
         }
     }
