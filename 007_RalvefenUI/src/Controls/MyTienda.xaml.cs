@@ -43,7 +43,7 @@ namespace Ralvefen.UI.Controls
             {
                 // Values outside 500 to 1500 are ignored silently, and the previous radius stays
                 // in effect.
-                int distance = (int)value;
+                int distance = value;
                 if (distance >= MinDistance && distance <= MaxDistance)
                     _distance = distance;
             }

@@ -109,10 +109,10 @@ namespace Ralvefen.UI.View.Bebidas
                 List<Comida> listComidas = new List<Comida>();
                 List<Tienda> listTiendas = new List<Tienda>();
 
-                (list[0] as string[]).ToList().ForEach(c => listCafes.Add(Common.XmlDataDeserialize<Cafe>(c.ToString())));
-                (list[1] as string[]).ToList().ForEach(c => listBebidas.Add(Common.XmlDataDeserialize<Ralvefen.UI.Model.Bebida>(c.ToString())));
-                (list[2] as string[]).ToList().ForEach(c => listComidas.Add(Common.XmlDataDeserialize<Comida>(c.ToString())));
-                (list[3] as string[]).ToList().ForEach(c => listTiendas.Add(Common.XmlDataDeserialize<Tienda>(c.ToString())));
+                (list[0] as string[]).ToList().ForEach(c => listCafes.Add(Common.XmlDataDeserialize<Cafe>(c)));
+                (list[1] as string[]).ToList().ForEach(c => listBebidas.Add(Common.XmlDataDeserialize<Ralvefen.UI.Model.Bebida>(c)));
+                (list[2] as string[]).ToList().ForEach(c => listComidas.Add(Common.XmlDataDeserialize<Comida>(c)));
+                (list[3] as string[]).ToList().ForEach(c => listTiendas.Add(Common.XmlDataDeserialize<Tienda>(c)));
 
                 // The four lists replace the parser lists only after all have been deserialized,
                 // so a bad entry throws before any list is changed.

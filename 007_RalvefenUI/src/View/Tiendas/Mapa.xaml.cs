@@ -207,8 +207,8 @@ namespace Ralvefen.UI.View.Tiendas
             if (NavigationContext.QueryString.Keys.Contains("long"))
             {
                 search = true;
-                var lon = System.Convert.ToDouble(NavigationContext.QueryString["long"].ToString());
-                var lat = System.Convert.ToDouble(NavigationContext.QueryString["lat"].ToString());
+                var lon = System.Convert.ToDouble(NavigationContext.QueryString["long"]);
+                var lat = System.Convert.ToDouble(NavigationContext.QueryString["lat"]);
 
                 App.TiendasViewModel.MyLocationSearch = new GeoCoordinate(lat, lon);
 

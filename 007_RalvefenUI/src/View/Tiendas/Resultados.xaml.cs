@@ -32,7 +32,7 @@ namespace Ralvefen.UI.View.Tiendas
 
             if (NavigationContext.QueryString.Keys.Contains("search"))
             {
-                var q = NavigationContext.QueryString["search"].ToString();              
+                var q = NavigationContext.QueryString["search"];              
                 // The match ignores case; an empty search matches every address, and a null
                 // address in the store list throws.
                 var direcciones = App.TiendasViewModel.ObtenerListTiendas().Select(c => c.direccion).ToList().Where(c => c.ToLower().Contains(q.ToLower())).ToList();
