@@ -27,12 +27,11 @@ internal class BarcodeBase
     internal static bool IsValidInput(string input, string pattern) { throw Absent(); }
 
     #region data and build
-    public virtual string __n906698f65ca34a9873cdee85() { throw Absent(); }
-    public virtual void __n906698f65ca34a9873cdee85(string value) { throw Absent(); }
+    public virtual string GetData() { throw Absent(); }
+    public virtual void SetData(string value) { throw Absent(); }
     internal string Data { get { throw Absent(); } set { throw Absent(); } }
     internal string CodeToRender { get { throw Absent(); } set { throw Absent(); } }
     internal string Value { get { throw Absent(); } set { throw Absent(); } }
-    internal string GetInputData() { throw Absent(); }
     internal void __n8f00527947cca0f79193f580() { throw Absent(); }
     internal void Encode() { throw Absent(); }
     internal virtual void Build() { throw Absent(); }

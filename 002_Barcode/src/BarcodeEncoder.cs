@@ -101,19 +101,19 @@ internal sealed class BarcodeEncoder : BarcodeBase
 
 	internal override void Build()
 	{
-		if (__n906698f65ca34a9873cdee85() == null || __n906698f65ca34a9873cdee85().Length == 0)
+		if (GetData() == null || GetData().Length == 0)
 		{
 			throw new ArgumentException(StringResources.LoadString(-234166647));
 		}
 
 		// Text after the first '|' is the composite part; anything after a second '|' is dropped.
-		string[] arr = __n906698f65ca34a9873cdee85().Split(new char[] { '|' });
+		string[] arr = GetData().Split(new char[] { '|' });
 
-		__n906698f65ca34a9873cdee85(arr[0]);
+		SetData(arr[0]);
 		CompositeData = arr.Length > 1 ? arr[1] : string.Empty;
 
 		//check if main data and secondary data are valid...
-		if (!IsValid(__n906698f65ca34a9873cdee85()))
+		if (!IsValid(GetData()))
 		{
 			throw new ArgumentException(StringResources.LoadString(-234167815));
 		}
@@ -148,13 +148,13 @@ internal sealed class BarcodeEncoder : BarcodeBase
 		string myData;
 		// A leading code set character (210, 211 or 212) selects explicit encoding, where the text
 		// carries its own code set switches; otherwise sets are chosen automatically.
-		if (__n906698f65ca34a9873cdee85()[0] == 210 || __n906698f65ca34a9873cdee85()[0] == 211 || __n906698f65ca34a9873cdee85()[0] == 212)
+		if (GetData()[0] == 210 || GetData()[0] == 211 || GetData()[0] == 212)
 		{
-			myData = this.EncodeExplicit(ExpandEscapes(__n906698f65ca34a9873cdee85()));
+			myData = this.EncodeExplicit(ExpandEscapes(GetData()));
 		}
 		else
 		{
-			myData = this.EncodeAuto(ExpandEscapes(__n906698f65ca34a9873cdee85()));
+			myData = this.EncodeAuto(ExpandEscapes(GetData()));
 		}
 
 
@@ -238,13 +238,13 @@ internal sealed class BarcodeEncoder : BarcodeBase
 
 		if (any())
 		{
-			if (Regex.IsMatch(__n906698f65ca34a9873cdee85(), StringResources.LoadString(-234161502)))
+			if (Regex.IsMatch(GetData(), StringResources.LoadString(-234161502)))
 			{
-				RenderedText = FormatGroups(__n906698f65ca34a9873cdee85().Replace("È", string.Empty));
+				RenderedText = FormatGroups(GetData().Replace("È", string.Empty));
 			}
 			else
 			{
-				RenderedText = Unpack(__n906698f65ca34a9873cdee85());
+				RenderedText = Unpack(GetData());
 			}
 
 			this.ri(RenderedText);
@@ -262,7 +262,7 @@ internal sealed class BarcodeEncoder : BarcodeBase
 					{
 						secB = new PrimaryEncoder();
 						((PrimaryEncoder)secB).tx = 4;
-						secB.__n906698f65ca34a9873cdee85(CompositeData);
+						secB.SetData(CompositeData);
 
 						secB.rj(this.rj());
 						secB.rk(rk());
@@ -280,7 +280,7 @@ internal sealed class BarcodeEncoder : BarcodeBase
 					{								
 						secB = new FallbackEncoder();
 						((FallbackEncoder)secB).ua = 4;
-						secB.__n906698f65ca34a9873cdee85(CompositeData);
+						secB.SetData(CompositeData);
 
 						secB.rj(this.rj());
 						secB.rk(rk());
@@ -301,7 +301,7 @@ internal sealed class BarcodeEncoder : BarcodeBase
 				{
 					secB = new SubsetCEncoder();
 					((SubsetCEncoder)secB).uk = TotalLength;
-					secB.__n906698f65ca34a9873cdee85(CompositeData);
+					secB.SetData(CompositeData);
 
 					secB.rj(this.rj());
 					secB.rk(rk());

@@ -2117,7 +2117,7 @@ internal sealed class BarcodeSettings
 						ContentWidth = UnitConverter.BarcodeUnitToPixels(Unit2(), Padding2().Left + Padding2().Right) + UnitConverter.BarcodeUnitToPixels(Unit2(), BearerBarSize2());
 					}
 
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetData(BarcodeValue2());
 
 					break;
 
@@ -2137,7 +2137,7 @@ internal sealed class BarcodeSettings
 
 					genericBarcode.rk(BorderWidth2());
 					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetData(BarcodeValue2());
 					if (BearerBar2() == BearerBarStyle.Frame && BearerBarSize2() > 0)
 					{
 						ContentWidth = UnitConverter.BarcodeUnitToPixels(Unit2(), Padding2().Left + Padding2().Right) + UnitConverter.BarcodeUnitToPixels(Unit2(), BearerBarSize2());
@@ -2160,7 +2160,7 @@ internal sealed class BarcodeSettings
 
 					genericBarcode.rk(BorderWidth2());
 					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetData(BarcodeValue2());
 					if (BearerBar2() == BearerBarStyle.Frame && BearerBarSize2() > 0)
 					{
 						ContentWidth = UnitConverter.BarcodeUnitToPixels(Unit2(), Padding2().Left + Padding2().Right) + UnitConverter.BarcodeUnitToPixels(Unit2(), BearerBarSize2());
@@ -2176,7 +2176,7 @@ internal sealed class BarcodeSettings
 					((DataMatrixEncoder)genericBarcode).SetFormat(DataMatrixFormat2());
 					((DataMatrixEncoder)genericBarcode).SetModuleSize(UnitConverter.BarcodeUnitToPixels(Unit2(), WideBarWidth2()));
 					((DataMatrixEncoder)genericBarcode).SetEscapeSequences(Gs1Enabled2());
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetData(BarcodeValue2());
 
 					break;
 
@@ -2212,19 +2212,19 @@ internal sealed class BarcodeSettings
 					// encoding. Their own check character is dropped.
 					if (Symbology2() == Symbology.Isbn)
 					{
-						genericBarcode.__n906698f65ca34a9873cdee85(FormatIsbn(BarcodeValue2()));
+						genericBarcode.SetData(FormatIsbn(BarcodeValue2()));
 					}
 					else if (Symbology2() == Symbology.Issn)
 					{
-						genericBarcode.__n906698f65ca34a9873cdee85(FormatIssn(BarcodeValue2()));
+						genericBarcode.SetData(FormatIssn(BarcodeValue2()));
 					}
 					else if (Symbology2() == Symbology.Ismn)
 					{
-						genericBarcode.__n906698f65ca34a9873cdee85(FormatIsmn(BarcodeValue2()));
+						genericBarcode.SetData(FormatIsmn(BarcodeValue2()));
 					}
 					else
 					{
-						genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+						genericBarcode.SetData(BarcodeValue2());
 					}
 
 					((Ean13Barcode)genericBarcode).SetShowText(ShowHumanText2());
@@ -2267,11 +2267,11 @@ internal sealed class BarcodeSettings
 					// PrefixEanVelocity.
 					if (Symbology2() == Symbology.EanVelocity)
 					{
-						genericBarcode.__n906698f65ca34a9873cdee85(PrefixEanVelocity(BarcodeValue2()));
+						genericBarcode.SetData(PrefixEanVelocity(BarcodeValue2()));
 					}
 					else
 					{
-						genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+						genericBarcode.SetData(BarcodeValue2());
 					}
 
 					((Ean8Barcode)genericBarcode).SetShowText(ShowHumanText2());
@@ -2308,7 +2308,7 @@ internal sealed class BarcodeSettings
 						ContentWidth = UnitConverter.BarcodeUnitToPixels(Unit2(), Padding2().Left + Padding2().Right) + UnitConverter.BarcodeUnitToPixels(Unit2(), BearerBarSize2());
 					}
 
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetData(BarcodeValue2());
 					break;
 
 				case Symbology.Matrix2of5:
@@ -2331,7 +2331,7 @@ internal sealed class BarcodeSettings
 						ContentWidth = UnitConverter.BarcodeUnitToPixels(Unit2(), Padding2().Left + Padding2().Right) + UnitConverter.BarcodeUnitToPixels(Unit2(), BearerBarSize2());
 					}
 
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetData(BarcodeValue2());
 					break;
 
 				case Symbology.Interleaved2of5:
@@ -2367,7 +2367,7 @@ internal sealed class BarcodeSettings
 					{
 						throw new Exception(StringResources.LoadString(-234175719));
 					}
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetData(BarcodeValue2());
 
 					break;
 
@@ -2396,7 +2396,7 @@ internal sealed class BarcodeSettings
 					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.rk(BorderWidth2());
 					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetData(BarcodeValue2());
 					break;
 
 				case Symbology.MicroPdf417:
@@ -2409,7 +2409,7 @@ internal sealed class BarcodeSettings
 					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.rk(BorderWidth2());
 					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetData(BarcodeValue2());
 					break;
 
 				case Symbology.UpcA:
@@ -2424,7 +2424,7 @@ internal sealed class BarcodeSettings
 					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.rk(BorderWidth2());
 					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetData(BarcodeValue2());
 					((UpcABarcode)genericBarcode).SetShowText(ShowHumanText2());
 					if (Symbology2() == Symbology.UpcACCA)
 					{
@@ -2450,7 +2450,7 @@ internal sealed class BarcodeSettings
 					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.rk(BorderWidth2());
 					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetData(BarcodeValue2());
 					((UpcEBarcode)genericBarcode).SetShowText(ShowHumanText2());
 					if (Symbology2() == Symbology.UpcECCA)
 					{
@@ -2509,7 +2509,7 @@ internal sealed class BarcodeSettings
 						}
 						// SSCC-18 data gets an EAN-style check digit computed over the whole value
 						// and appended.
-						genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2() + BarcodeSettings.CheckDigitEan13(BarcodeValue2()).ToString());
+						genericBarcode.SetData(BarcodeValue2() + BarcodeSettings.CheckDigitEan13(BarcodeValue2()).ToString());
 					}
 					else if (Symbology2() == Symbology.Scc14)
 					{
@@ -2519,11 +2519,11 @@ internal sealed class BarcodeSettings
 						}
 						// SCC-14 computes the check digit over the value after its first two
 						// characters, but appends it to the full value.
-						genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2() + BarcodeSettings.CheckDigitEan13(BarcodeValue2().Substring(2)).ToString());
+						genericBarcode.SetData(BarcodeValue2() + BarcodeSettings.CheckDigitEan13(BarcodeValue2().Substring(2)).ToString());
 					}
 					else
 					{
-						genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+						genericBarcode.SetData(BarcodeValue2());
 					}
 
 					if (Symbology2() == Symbology.UccEan128CCA || Symbology2() == Symbology.GS1128CCA)
@@ -2547,7 +2547,7 @@ internal sealed class BarcodeSettings
 					((QRCodeEncoder)genericBarcode).aav(QRErrorCorrectionLevel2());
 					((QRCodeEncoder)genericBarcode).aav(UnitConverter.BarcodeUnitToPixels(Unit2(), NarrowBarWidth2()));
 					((QRCodeEncoder)genericBarcode).aav(ShowFrame2());
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetData(BarcodeValue2());
 					break;
 
 				case Symbology.AztecCode:
@@ -2557,7 +2557,7 @@ internal sealed class BarcodeSettings
 					((AztecCodeEncoder)genericBarcode).sk(AztecLayers2());
 					((AztecCodeEncoder)genericBarcode).sj(UnitConverter.BarcodeUnitToPixels(Unit2(), ElementSpacing2()));
 					((AztecCodeEncoder)genericBarcode).sj(ShowText2());
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetData(BarcodeValue2());
 					break;
 
 				case Symbology.GS1DataBarOmnidirectional:
@@ -2582,7 +2582,7 @@ internal sealed class BarcodeSettings
 					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					genericBarcode.rk(BorderWidth2());
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetData(BarcodeValue2());
 
 					if (Symbology2() == Symbology.GS1DataBar14CCA || Symbology2() == Symbology.GS1DataBarOmnidirectionalCCA || Symbology2() == Symbology.Rss14CCA || Symbology2() == Symbology.GS1DataBarTruncatedCCA || Symbology2() == Symbology.GS1DataBar14TruncatedCCA || Symbology2() == Symbology.Rss14TruncatedCCA)
 					{
@@ -2606,7 +2606,7 @@ internal sealed class BarcodeSettings
 					genericBarcode = new GS1DataBarStackedEncoder();
 					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					genericBarcode.rk(BorderWidth2());
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetData(BarcodeValue2());
 
 					if (Symbology2() == Symbology.GS1DataBarStackedCCA || Symbology2() == Symbology.GS1DataBar14StackedCCA || Symbology2() == Symbology.Rss14StackedCCA)
 					{
@@ -2631,7 +2631,7 @@ internal sealed class BarcodeSettings
 					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					genericBarcode.rk(BorderWidth2());
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetData(BarcodeValue2());
 
 					if (Symbology2() == Symbology.GS1DataBarStackedOmnidirectionalCCA || Symbology2() == Symbology.GS1DataBar14StackedOmnidirectionalCCA || Symbology2() == Symbology.Rss14StackedOmnidirectionalCCA)
 					{
@@ -2653,7 +2653,7 @@ internal sealed class BarcodeSettings
 					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					genericBarcode.rk(BorderWidth2());
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetData(BarcodeValue2());
 
 					if (Symbology2() == Symbology.GS1DataBarLimitedCCA || Symbology2() == Symbology.RssLimitedCCA)
 					{
@@ -2675,7 +2675,7 @@ internal sealed class BarcodeSettings
 					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					genericBarcode.rk(BorderWidth2());
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetData(BarcodeValue2());
 
 					if (Symbology2() == Symbology.GS1DataBarExpandedCCA || Symbology2() == Symbology.RssExpandedCCA)
 					{
@@ -2697,7 +2697,7 @@ internal sealed class BarcodeSettings
 					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					genericBarcode.rk(BorderWidth2());
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetData(BarcodeValue2());
 					((DotPatternEncoder)genericBarcode).SetGroupSize(StackRows2());
 
 					if (Symbology2() == Symbology.GS1DataBarExpandedStackedCCA || Symbology2() == Symbology.RssExpandedStackedCCA)
@@ -2714,7 +2714,7 @@ internal sealed class BarcodeSettings
 					// The MaxiCode mode is read from the field and cast to its enum number for the
 					// constructor.
 					genericBarcode = new MaxiCodeEncoder((int)maxiCodeMode);
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetData(BarcodeValue2());
 					((MaxiCodeEncoder)genericBarcode).abm(MaxiCodeSecure2());
 					((MaxiCodeEncoder)genericBarcode).abn(MaxiCodeCountry2());
 					((MaxiCodeEncoder)genericBarcode).abm(MaxiCodeClass2());
@@ -2728,7 +2728,7 @@ internal sealed class BarcodeSettings
 					((MicroQRCodeEncoder)genericBarcode).aav(QRErrorCorrectionLevel2());
 					((MicroQRCodeEncoder)genericBarcode).aav(UnitConverter.BarcodeUnitToPixels(Unit2(), NarrowBarWidth2()));
 					((MicroQRCodeEncoder)genericBarcode).aav(ShowFrame2());
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetData(BarcodeValue2());
 					break;
 
 				case Symbology.IATA2of5:
@@ -2751,7 +2751,7 @@ internal sealed class BarcodeSettings
 						ContentWidth = UnitConverter.BarcodeUnitToPixels(Unit2(), Padding2().Left + Padding2().Right) + UnitConverter.BarcodeUnitToPixels(Unit2(), BearerBarSize2());
 					}
 
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetData(BarcodeValue2());
 					break;
 
 				case Symbology.GS1DataMatrix:
@@ -2762,7 +2762,7 @@ internal sealed class BarcodeSettings
 					((GS1DataMatrixEncoder)genericBarcode).SetStructuredAppendCount(DataMatrixColumns2());
 					((GS1DataMatrixEncoder)genericBarcode).SetStructuredAppendIndex(DataMatrixRows2());
 					((GS1DataMatrixEncoder)genericBarcode).SetStructuredAppendId(Gs1Prefix2());
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetData(BarcodeValue2());
 					break;
 			}
 

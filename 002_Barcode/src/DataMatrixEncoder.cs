@@ -171,10 +171,10 @@ internal class DataMatrixEncoder : BarcodeBase
 
     internal override void Validate()
     {
-        if (GetInputData() == null || GetInputData().Length == 0)
+        if (GetData() == null || GetData().Length == 0)
             throw new ArgumentException(StringResources.LoadString(-234166647));
 
-        if (!BarcodeBase.IsValidInput(GetInputData(), validCharacters))
+        if (!BarcodeBase.IsValidInput(GetData(), validCharacters))
             throw new ArgumentException(StringResources.LoadString(-234167815));
 
         base.Validate();
@@ -416,7 +416,7 @@ internal class DataMatrixEncoder : BarcodeBase
 
     private void CreateSymbol()
     {
-        ParseBigNumbers(GetInputData());
+        ParseBigNumbers(GetData());
         if (m_dataSt == null)
             return;
 

@@ -30,25 +30,25 @@ internal sealed class Ean8Barcode : UpcEanBarcode
     {
         // An empty or missing code is rejected before the split, so codeExtraData[0] always exists
         // below.
-        if (__n906698f65ca34a9873cdee85() == null || __n906698f65ca34a9873cdee85().Length == 0) throw new ArgumentException(StringResources.LoadString(-234166647));
+        if (GetData() == null || GetData().Length == 0) throw new ArgumentException(StringResources.LoadString(-234166647));
         // Text after the first '|' is the supplemental data; anything after a second '|' is
         // dropped.
-        string[] codeExtraData = __n906698f65ca34a9873cdee85().Split('|');
-        __n906698f65ca34a9873cdee85(codeExtraData[0]);
+        string[] codeExtraData = GetData().Split('|');
+        SetData(codeExtraData[0]);
         _supplemental = (codeExtraData.Length > 1 ? codeExtraData[1] : string.Empty);
 
-        if (BarcodeBase.aob(__n906698f65ca34a9873cdee85(), _digitsId))
+        if (BarcodeBase.aob(GetData(), _digitsId))
         {
             // Seven digits means the check digit is computed and appended later; eight means the
             // last digit must already match.
-            if (__n906698f65ca34a9873cdee85().Length < 7 || __n906698f65ca34a9873cdee85().Length > 8)
+            if (GetData().Length < 7 || GetData().Length > 8)
                 throw new ArgumentException(StringResources.LoadString(-234164102));
 
             // A 7-digit code turns check-digit output on, since RenderBars appends the computed
             // digit.
-            if (__n906698f65ca34a9873cdee85().Length == 7)
+            if (GetData().Length == 7)
                 this.rl(true);
-            else if (!IsValidCheckDigit(__n906698f65ca34a9873cdee85()))
+            else if (!IsValidCheckDigit(GetData()))
                 throw new ArgumentException(StringResources.LoadString(-234167815));
         }
         else
@@ -101,8 +101,8 @@ internal sealed class Ean8Barcode : UpcEanBarcode
         double bx = rs(); //barcode x position
 
         // This makes the code exactly 8 characters, which the fixed 0 to 7 loop below relies on.
-        if (__n906698f65ca34a9873cdee85().Length == 7)
-            __n906698f65ca34a9873cdee85(__n906698f65ca34a9873cdee85() + UpcEanBarcode.ComputeCheckDigit(__n906698f65ca34a9873cdee85()).ToString(CultureInfo.InvariantCulture));
+        if (GetData().Length == 7)
+            SetData(GetData() + UpcEanBarcode.ComputeCheckDigit(GetData()).ToString(CultureInfo.InvariantCulture));
 
         // When aoa() is true, the guard pattern is drawn with rn set to true and then reset, so
         // only the guard bars get that setting.
@@ -126,24 +126,24 @@ internal sealed class Ean8Barcode : UpcEanBarcode
             // digits are shifted in opposite directions on the two halves.
             if (i <= 3)
             {
-                if (UpcEanBarcode.IsSupplementLeftMarker(__n906698f65ca34a9873cdee85()[i]))
+                if (UpcEanBarcode.IsSupplementLeftMarker(GetData()[i]))
                     rs(bx - unit);
-                else if (UpcEanBarcode.IsSupplementRightMarker(__n906698f65ca34a9873cdee85()[i]))
+                else if (UpcEanBarcode.IsSupplementRightMarker(GetData()[i]))
                     rs(bx + unit);
 
                 // A character that is not in the table throws KeyNotFoundException, so only digits
                 // can reach this point.
-                strToAppend = _leftCodes[__n906698f65ca34a9873cdee85()[i]];
+                strToAppend = _leftCodes[GetData()[i]];
                 this.ri(strToAppend, StringResources.LoadString(-234163817));
             }
             else
             {
-                if (UpcEanBarcode.IsSupplementLeftMarker(__n906698f65ca34a9873cdee85()[i]))
+                if (UpcEanBarcode.IsSupplementLeftMarker(GetData()[i]))
                     rs(bx + unit);
-                else if (UpcEanBarcode.IsSupplementRightMarker(__n906698f65ca34a9873cdee85()[i]))
+                else if (UpcEanBarcode.IsSupplementRightMarker(GetData()[i]))
                     rs(bx - unit);
 
-                strToAppend = _rightCodes[__n906698f65ca34a9873cdee85()[i]];
+                strToAppend = _rightCodes[GetData()[i]];
                 this.ri(strToAppend, StringResources.LoadString(-234163806));
             }
 
@@ -192,9 +192,9 @@ internal sealed class Ean8Barcode : UpcEanBarcode
         // otherwise the code is shown as stored.
         if (this.any())
             if (this.rl() && this.anx())
-                this.ri(ans() != null ? __n906698f65ca34a9873cdee85() + ans().ToString() : __n906698f65ca34a9873cdee85());
+                this.ri(ans() != null ? GetData() + ans().ToString() : GetData());
             else
-                this.ri(__n906698f65ca34a9873cdee85());
+                this.ri(GetData());
 
         // Level 1 tries the primary encoder first and drops to level 2 if it throws. Level 2 uses
         // the fallback encoder, whose exceptions are passed on.
@@ -210,7 +210,7 @@ internal sealed class Ean8Barcode : UpcEanBarcode
                     SupBar = new PrimaryEncoder();
                     ((PrimaryEncoder)SupBar).tx = 3;
 
-                    SupBar.__n906698f65ca34a9873cdee85(_supplemental);
+                    SupBar.SetData(_supplemental);
 
                     SupBar.rj(rj());
                     SupBar.rk(rk());
@@ -227,7 +227,7 @@ internal sealed class Ean8Barcode : UpcEanBarcode
                 SupBar = new FallbackEncoder();
                 ((FallbackEncoder)SupBar).ua = 3;
 
-                SupBar.__n906698f65ca34a9873cdee85(_supplemental);
+                SupBar.SetData(_supplemental);
                 SupBar.rj(rj());
                 SupBar.rk(rk());
                 SupBar.ParseAndValidate();

@@ -13,19 +13,19 @@ internal sealed class Interleaved2Of5Barcode2 : Interleaved2Of5Barcode
     {
     }
 
-    public override string __n906698f65ca34a9873cdee85()
+    public override string GetData()
     {
-        return base.__n906698f65ca34a9873cdee85();
+        return base.GetData();
     }
 
     /// <summary>
     /// The code is matched against a pattern before it is stored. On a mismatch a general Exception
     /// is thrown and the old value is kept.
     /// </summary>
-    public override void __n906698f65ca34a9873cdee85(string xCode)
+    public override void SetData(string xCode)
     {
         if (System.Text.RegularExpressions.Regex.IsMatch(xCode, StringResources.LoadString(-234175734)))
-            base.__n906698f65ca34a9873cdee85(xCode);
+            base.SetData(xCode);
         else
             throw new Exception(StringResources.LoadString(-234175719));
 
@@ -42,7 +42,7 @@ internal sealed class Interleaved2Of5Barcode2 : Interleaved2Of5Barcode
         {
             // wq() supplies the check digit, and only its first character is used.
             Cpar = wq().ToString(CultureInfo.InvariantCulture)[0];
-            Cod = __n906698f65ca34a9873cdee85() + Cpar;
+            Cod = GetData() + Cpar;
         }
         catch (Exception ex)
         {

@@ -24,9 +24,9 @@ internal sealed class Standard2Of5Barcode2 : BarcodeBase2
         this.ri(StringResources.LoadString(-234175533), StringResources.LoadString(-234175525));
         // Each digit is followed by the same gap pattern, placed between the start and stop
         // patterns.
-        for (int i = 0; i < __n906698f65ca34a9873cdee85().Length; i++)
+        for (int i = 0; i < GetData().Length; i++)
         {
-            this.ri(wo[__n906698f65ca34a9873cdee85()[i]], StringResources.LoadString(-234175618));
+            this.ri(wo[GetData()[i]], StringResources.LoadString(-234175618));
             this.ri(StringResources.LoadString(-234175533), StringResources.LoadString(-234175525));
         }
 
@@ -47,9 +47,9 @@ internal sealed class Standard2Of5Barcode2 : BarcodeBase2
         this.ri(StringResources.LoadString(-234175692), StringResources.LoadString(-234175618));
         if (this.any())
             if (this.rl() && this.anx())
-                this.ri(this.__n906698f65ca34a9873cdee85() + this.ans().ToString());
+                this.ri(this.GetData() + this.ans().ToString());
             else
-                this.ri(this.__n906698f65ca34a9873cdee85());
+                this.ri(this.GetData());
     }
 
     /// <summary>
