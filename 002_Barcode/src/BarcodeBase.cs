@@ -32,7 +32,6 @@ internal class BarcodeBase
     internal string Data { get { throw Absent(); } set { throw Absent(); } }
     internal string CodeToRender { get { throw Absent(); } set { throw Absent(); } }
     internal string Value { get { throw Absent(); } set { throw Absent(); } }
-    internal void __n8f00527947cca0f79193f580() { throw Absent(); }
     internal void Encode() { throw Absent(); }
     internal virtual void Build() { throw Absent(); }
     internal virtual void ParseData() { throw Absent(); }

@@ -2774,7 +2774,7 @@ internal sealed class BarcodeSettings
 			genericBarcode.rm(UseBelowAlignment2());
 			genericBarcode.rn(UnitConverter.BarcodeUnitToPixels(Unit2(), Scale2()));
 			genericBarcode.rs(UnitConverter.BarcodeUnitToPixels(Unit2(), Resolution2()));
-			genericBarcode.__n8f00527947cca0f79193f580();
+			genericBarcode.Encode();
 
 			//set the internal barcode with produced one
 			this.Renderer2(genericBarcode.anv());
