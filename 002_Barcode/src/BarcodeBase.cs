@@ -46,8 +46,6 @@ internal class BarcodeBase
     #endregion
 
     #region sizes
-    internal void rj(double value) { throw Absent(); }
-    internal double rj() { throw Absent(); }
     internal double GetBarWidth() { throw Absent(); }
     internal void SetBarWidth(double value) { throw Absent(); }
     internal double X { get { throw Absent(); } set { throw Absent(); } }

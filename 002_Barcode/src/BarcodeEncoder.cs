@@ -264,7 +264,7 @@ internal sealed class BarcodeEncoder : BarcodeBase
 						((PrimaryEncoder)secB).tx = 4;
 						secB.SetData(CompositeData);
 
-						secB.rj(this.rj());
+						secB.SetBarWidth(this.GetBarWidth());
 						secB.rk(rk());
 						secB.Build();
 					}
@@ -282,7 +282,7 @@ internal sealed class BarcodeEncoder : BarcodeBase
 						((FallbackEncoder)secB).ua = 4;
 						secB.SetData(CompositeData);
 
-						secB.rj(this.rj());
+						secB.SetBarWidth(this.GetBarWidth());
 						secB.rk(rk());
 						secB.Build();
 					}
@@ -303,7 +303,7 @@ internal sealed class BarcodeEncoder : BarcodeBase
 					((SubsetCEncoder)secB).uk = TotalLength;
 					secB.SetData(CompositeData);
 
-					secB.rj(this.rj());
+					secB.SetBarWidth(this.GetBarWidth());
 					secB.rk(rk());
 					secB.Build();
 				}
@@ -319,7 +319,7 @@ internal sealed class BarcodeEncoder : BarcodeBase
 					this.anv().GetBars().Clear();
 
 					BarSize x2 = (secB.anv().GetBounds());
-					double modSize = this.rj() * 7;
+					double modSize = this.GetBarWidth() * 7;
 
 					if (EncodingMode < 3)
 					{
@@ -327,7 +327,7 @@ internal sealed class BarcodeEncoder : BarcodeBase
 						// symbols plus 3 modules and the 2D symbol width are taken off the linear
 						// symbol width.
 						int r1 = ((TotalLength - 9) / 2);
-						modSize = primCompSize.GetBounds().Width - ((r1 * this.rj()) * 11) - (3 * this.rj()) - x2.Width;
+						modSize = primCompSize.GetBounds().Width - ((r1 * this.GetBarWidth()) * 11) - (3 * this.GetBarWidth()) - x2.Width;
 					}
 
 					double yPos = x2.Height;
@@ -355,11 +355,11 @@ internal sealed class BarcodeEncoder : BarcodeBase
 
 						// Each separator bar fills the gap between two neighbouring linear bars,
 						// one module high, placed just under the 2D symbol.
-						this.anv().GetBars().Add(new BarBounds(w + cur.Left + cur.Width, yPos, next.Left - (cur.Left + cur.Width), this.rj(), true));
+						this.anv().GetBars().Add(new BarBounds(w + cur.Left + cur.Width, yPos, next.Left - (cur.Left + cur.Width), this.GetBarWidth(), true));
 					}
 
 					//get the next yPos for the linear primary comp data...
-					yPos += this.rj();
+					yPos += this.GetBarWidth();
 
 					//now move primary comp data and add to commands collection...
 					for (int i = 0; i < primCompSize.GetBars().Count; i++)

@@ -2109,7 +2109,7 @@ internal sealed class BarcodeSettings
 					}
 
 					genericBarcode.rk(BorderWidth2());
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					// A Frame bearer also adds one bearer size to the content width. The bars
 					// above and below are already covered by the widened module value.
 					if (BearerBar2() == BearerBarStyle.Frame && BearerBarSize2() > 0)
@@ -2136,7 +2136,7 @@ internal sealed class BarcodeSettings
 					}
 
 					genericBarcode.rk(BorderWidth2());
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					genericBarcode.SetData(BarcodeValue2());
 					if (BearerBar2() == BearerBarStyle.Frame && BearerBarSize2() > 0)
 					{
@@ -2159,7 +2159,7 @@ internal sealed class BarcodeSettings
 					}
 
 					genericBarcode.rk(BorderWidth2());
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					genericBarcode.SetData(BarcodeValue2());
 					if (BearerBar2() == BearerBarStyle.Frame && BearerBarSize2() > 0)
 					{
@@ -2196,7 +2196,7 @@ internal sealed class BarcodeSettings
 					((Ean13Barcode)genericBarcode).SetSupplementData(this.SupplementValue2());
 					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.rk(BorderWidth2());
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 
 					// A JAN-13 or EAN-99 value with the wrong prefix throws here. The catch at the
 					// end of Render turns that into an empty layout.
@@ -2256,7 +2256,7 @@ internal sealed class BarcodeSettings
 					((Ean8Barcode)genericBarcode).SetSupplementData(this.SupplementValue2());
 					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.rk(BorderWidth2());
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 
 					if (Symbology2() == Symbology.Jan8 && !IsJanPrefix(BarcodeValue2()))
 					{
@@ -2302,7 +2302,7 @@ internal sealed class BarcodeSettings
 					}
 
 					genericBarcode.rk(BorderWidth2());
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					if (BearerBar2() == BearerBarStyle.Frame && BearerBarSize2() > 0)
 					{
 						ContentWidth = UnitConverter.BarcodeUnitToPixels(Unit2(), Padding2().Left + Padding2().Right) + UnitConverter.BarcodeUnitToPixels(Unit2(), BearerBarSize2());
@@ -2325,7 +2325,7 @@ internal sealed class BarcodeSettings
 					}
 
 					genericBarcode.rk(BorderWidth2());
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					if (BearerBar2() == BearerBarStyle.Frame && BearerBarSize2() > 0)
 					{
 						ContentWidth = UnitConverter.BarcodeUnitToPixels(Unit2(), Padding2().Left + Padding2().Right) + UnitConverter.BarcodeUnitToPixels(Unit2(), BearerBarSize2());
@@ -2355,7 +2355,7 @@ internal sealed class BarcodeSettings
 					}
 
 					genericBarcode.rk(BorderWidth2());
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					if (BearerBar2() == BearerBarStyle.Frame && BearerBarSize2() > 0)
 					{
 						ContentWidth = UnitConverter.BarcodeUnitToPixels(Unit2(), Padding2().Left + Padding2().Right) + UnitConverter.BarcodeUnitToPixels(Unit2(), BearerBarSize2());
@@ -2395,7 +2395,7 @@ internal sealed class BarcodeSettings
 					((Pdf417Encoder2)genericBarcode).tn(QuietZoneHeight2());
 					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.rk(BorderWidth2());
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					genericBarcode.SetData(BarcodeValue2());
 					break;
 
@@ -2408,7 +2408,7 @@ internal sealed class BarcodeSettings
 					((MicroPdf417Encoder)genericBarcode).tn(MacroFileName2());
 					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.rk(BorderWidth2());
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					genericBarcode.SetData(BarcodeValue2());
 					break;
 
@@ -2423,7 +2423,7 @@ internal sealed class BarcodeSettings
 					((UpcABarcode)genericBarcode).SetSupplementData(this.SupplementValue2());
 					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.rk(BorderWidth2());
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					genericBarcode.SetData(BarcodeValue2());
 					((UpcABarcode)genericBarcode).SetShowText(ShowHumanText2());
 					if (Symbology2() == Symbology.UpcACCA)
@@ -2449,7 +2449,7 @@ internal sealed class BarcodeSettings
 					((UpcEBarcode)genericBarcode).NumberingSystem = UpcEMode2();
 					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.rk(BorderWidth2());
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					genericBarcode.SetData(BarcodeValue2());
 					((UpcEBarcode)genericBarcode).SetShowText(ShowHumanText2());
 					if (Symbology2() == Symbology.UpcECCA)
@@ -2495,7 +2495,7 @@ internal sealed class BarcodeSettings
 					}
 
 					genericBarcode.rk(BorderWidth2());
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					if (BearerBar2() == BearerBarStyle.Frame && BearerBarSize2() > 0)
 					{
 						ContentWidth = UnitConverter.BarcodeUnitToPixels(Unit2(), Padding2().Left + Padding2().Right) + UnitConverter.BarcodeUnitToPixels(Unit2(), BearerBarSize2());
@@ -2580,7 +2580,7 @@ internal sealed class BarcodeSettings
 				case Symbology.Rss14TruncatedCCB:
 					genericBarcode = new Rss14Encoder();
 					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					genericBarcode.rk(BorderWidth2());
 					genericBarcode.SetData(BarcodeValue2());
 
@@ -2604,7 +2604,7 @@ internal sealed class BarcodeSettings
 				case Symbology.GS1DataBar14StackedCCB:
 				case Symbology.Rss14StackedCCB:
 					genericBarcode = new GS1DataBarStackedEncoder();
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					genericBarcode.rk(BorderWidth2());
 					genericBarcode.SetData(BarcodeValue2());
 
@@ -2629,7 +2629,7 @@ internal sealed class BarcodeSettings
 				case Symbology.Rss14StackedOmnidirectionalCCB:
 					genericBarcode = new BarcodeRenderer();
 					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					genericBarcode.rk(BorderWidth2());
 					genericBarcode.SetData(BarcodeValue2());
 
@@ -2651,7 +2651,7 @@ internal sealed class BarcodeSettings
 				case Symbology.RssLimitedCCB:
 					genericBarcode = new GS1DataBarLimitedEncoder();
 					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					genericBarcode.rk(BorderWidth2());
 					genericBarcode.SetData(BarcodeValue2());
 
@@ -2673,7 +2673,7 @@ internal sealed class BarcodeSettings
 				case Symbology.RssExpandedCCB:
 					genericBarcode = new EncoderBase();
 					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					genericBarcode.rk(BorderWidth2());
 					genericBarcode.SetData(BarcodeValue2());
 
@@ -2695,7 +2695,7 @@ internal sealed class BarcodeSettings
 				case Symbology.RssExpandedStackedCCB:
 					genericBarcode = new DotPatternEncoder();
 					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					genericBarcode.rk(BorderWidth2());
 					genericBarcode.SetData(BarcodeValue2());
 					((DotPatternEncoder)genericBarcode).SetGroupSize(StackRows2());
@@ -2745,7 +2745,7 @@ internal sealed class BarcodeSettings
 					}
 
 					genericBarcode.rk(BorderWidth2());
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					if (BearerBar2() == BearerBarStyle.Frame && BearerBarSize2() > 0)
 					{
 						ContentWidth = UnitConverter.BarcodeUnitToPixels(Unit2(), Padding2().Left + Padding2().Right) + UnitConverter.BarcodeUnitToPixels(Unit2(), BearerBarSize2());

@@ -95,9 +95,9 @@ internal sealed class Ean8Barcode : UpcEanBarcode
     /// </summary>
     protected void RenderBars()
     {
-        // One relative unit is a thirteenth of the value from rj(); it nudges the x position of
+        // One relative unit is a thirteenth of GetBarWidth(); it nudges the x position of
         // digits that act as add-on markers.
-        double unit = this.rj() / 13; //relative unit width
+        double unit = this.GetBarWidth() / 13; //relative unit width
         double bx = rs(); //barcode x position
 
         // This makes the code exactly 8 characters, which the fixed 0 to 7 loop below relies on.
@@ -205,14 +205,14 @@ internal sealed class Ean8Barcode : UpcEanBarcode
             {
                 try
                 {
-                    // The primary encoder is set up with a tx of 3 and the same sizes from rj and
+                    // The primary encoder is set up with a tx of 3 and the same sizes from GetBarWidth and
                     // rk as the main symbol before it is validated.
                     SupBar = new PrimaryEncoder();
                     ((PrimaryEncoder)SupBar).tx = 3;
 
                     SupBar.SetData(_supplemental);
 
-                    SupBar.rj(rj());
+                    SupBar.SetBarWidth(GetBarWidth());
                     SupBar.rk(rk());
                     SupBar.ParseAndValidate();
                 }
@@ -228,7 +228,7 @@ internal sealed class Ean8Barcode : UpcEanBarcode
                 ((FallbackEncoder)SupBar).ua = 3;
 
                 SupBar.SetData(_supplemental);
-                SupBar.rj(rj());
+                SupBar.SetBarWidth(GetBarWidth());
                 SupBar.rk(rk());
                 SupBar.ParseAndValidate();
             }
@@ -246,7 +246,7 @@ internal sealed class Ean8Barcode : UpcEanBarcode
 
                 // This x offset lines up the right edge of the main bars with the add-on's width,
                 // allowing one unit of margin.
-                double supX = mainTop.Width - this.anv().GetLastX() - this.rj(); //x offset of the main bars
+                double supX = mainTop.Width - this.anv().GetLastX() - this.GetBarWidth(); //x offset of the main bars
                 double supY = mainTop.Height; //y offset of the main bars
 
                 anv().GetBars().AddRange(SupBar.anv().GetBars()); //copy supplemental lines in this group
@@ -254,20 +254,20 @@ internal sealed class Ean8Barcode : UpcEanBarcode
                 // Three bands of connector bars follow, each band 2 units high. The outer bar
                 // steps one unit left in the middle band and back in the last, and supY moves down
                 // by 2 units each time.
-                anv().GetBars().Add(new BarBounds(supX, supY, this.rj(), 2 * this.rj(), true)); //add union lines
-                anv().GetBars().Add(new BarBounds(mainTop.Width - rj() * 2, supY, this.rj(), 2 * this.rj(), true)); //add union lines
+                anv().GetBars().Add(new BarBounds(supX, supY, this.GetBarWidth(), 2 * this.GetBarWidth(), true)); //add union lines
+                anv().GetBars().Add(new BarBounds(mainTop.Width - GetBarWidth() * 2, supY, this.GetBarWidth(), 2 * this.GetBarWidth(), true)); //add union lines
 
-                supY += rj() * 2; //increment supSpaceYLine
+                supY += GetBarWidth() * 2; //increment supSpaceYLine
 
-                anv().GetBars().Add(new BarBounds(supX - rj(), supY, rj(), 2 * rj(), true)); //add union lines
-                anv().GetBars().Add(new BarBounds(mainTop.Width - rj(), supY, rj(), 2 * rj(), true)); //add union lines
+                anv().GetBars().Add(new BarBounds(supX - GetBarWidth(), supY, GetBarWidth(), 2 * GetBarWidth(), true)); //add union lines
+                anv().GetBars().Add(new BarBounds(mainTop.Width - GetBarWidth(), supY, GetBarWidth(), 2 * GetBarWidth(), true)); //add union lines
 
-                supY += rj() * 2; //increment supSpaceYLine
+                supY += GetBarWidth() * 2; //increment supSpaceYLine
 
-                anv().GetBars().Add(new BarBounds(supX, supY, rj(), 2 * rj(), true)); //add union lines
-                anv().GetBars().Add(new BarBounds(mainTop.Width - rj() * 2, supY, rj(), 2 * rj(), true)); //add union lines
+                anv().GetBars().Add(new BarBounds(supX, supY, GetBarWidth(), 2 * GetBarWidth(), true)); //add union lines
+                anv().GetBars().Add(new BarBounds(mainTop.Width - GetBarWidth() * 2, supY, GetBarWidth(), 2 * GetBarWidth(), true)); //add union lines
 
-                supY += rj() * 2; //increment supSpaceYLine
+                supY += GetBarWidth() * 2; //increment supSpaceYLine
 
 
                 // BarBounds is read back into the list after editing, since modifying a copy taken
