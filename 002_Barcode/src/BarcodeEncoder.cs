@@ -265,7 +265,7 @@ internal sealed class BarcodeEncoder : BarcodeBase
 						secB.SetData(CompositeData);
 
 						secB.SetBarWidth(this.GetBarWidth());
-						secB.rk(rk());
+						secB.Y = Y;
 						secB.Build();
 					}
 					catch
@@ -283,7 +283,7 @@ internal sealed class BarcodeEncoder : BarcodeBase
 						secB.SetData(CompositeData);
 
 						secB.SetBarWidth(this.GetBarWidth());
-						secB.rk(rk());
+						secB.Y = Y;
 						secB.Build();
 					}
 					catch
@@ -304,7 +304,7 @@ internal sealed class BarcodeEncoder : BarcodeBase
 					secB.SetData(CompositeData);
 
 					secB.SetBarWidth(this.GetBarWidth());
-					secB.rk(rk());
+					secB.Y = Y;
 					secB.Build();
 				}
 

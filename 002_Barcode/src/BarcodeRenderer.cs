@@ -212,7 +212,7 @@ internal sealed class BarcodeRenderer : Rss14Encoder
                     ((PrimaryEncoder)bar).CompositeSegments = SegmentCount;
                     bar.Value = Supplement;
                     bar.ModuleWidth = this.ModuleWidth;
-                    bar.Height = this.Height;
+                    bar.Y = this.Y;
                     #endregion Property assign
 
                     bar.Encode();
@@ -230,7 +230,7 @@ internal sealed class BarcodeRenderer : Rss14Encoder
                 ((FallbackEncoder)bar).CompositeSegments = SegmentCount;
                 bar.Value = Supplement;
                 bar.ModuleWidth = this.ModuleWidth;
-                bar.Height = this.Height;
+                bar.Y = this.Y;
                 #endregion Property assign
 
                 bar.Encode();

@@ -2108,7 +2108,7 @@ internal sealed class BarcodeSettings
 						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					}
 
-					genericBarcode.rk(BorderWidth2());
+					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					// A Frame bearer also adds one bearer size to the content width. The bars
 					// above and below are already covered by the widened module value.
@@ -2135,7 +2135,7 @@ internal sealed class BarcodeSettings
 						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					}
 
-					genericBarcode.rk(BorderWidth2());
+					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					genericBarcode.SetData(BarcodeValue2());
 					if (BearerBar2() == BearerBarStyle.Frame && BearerBarSize2() > 0)
@@ -2158,7 +2158,7 @@ internal sealed class BarcodeSettings
 						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					}
 
-					genericBarcode.rk(BorderWidth2());
+					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					genericBarcode.SetData(BarcodeValue2());
 					if (BearerBar2() == BearerBarStyle.Frame && BearerBarSize2() > 0)
@@ -2195,7 +2195,7 @@ internal sealed class BarcodeSettings
 					((Ean13Barcode)genericBarcode).SetSupplementGap(UnitConverter.BarcodeUnitToPixels(Unit2(), SupplementSpacing2()));
 					((Ean13Barcode)genericBarcode).SetSupplementData(this.SupplementValue2());
 					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
-					genericBarcode.rk(BorderWidth2());
+					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 
 					// A JAN-13 or EAN-99 value with the wrong prefix throws here. The catch at the
@@ -2255,7 +2255,7 @@ internal sealed class BarcodeSettings
 					((Ean8Barcode)genericBarcode).SetSupplementGap(UnitConverter.BarcodeUnitToPixels(Unit2(), SupplementSpacing2()));
 					((Ean8Barcode)genericBarcode).SetSupplementData(this.SupplementValue2());
 					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
-					genericBarcode.rk(BorderWidth2());
+					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 
 					if (Symbology2() == Symbology.Jan8 && !IsJanPrefix(BarcodeValue2()))
@@ -2301,7 +2301,7 @@ internal sealed class BarcodeSettings
 						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					}
 
-					genericBarcode.rk(BorderWidth2());
+					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					if (BearerBar2() == BearerBarStyle.Frame && BearerBarSize2() > 0)
 					{
@@ -2324,7 +2324,7 @@ internal sealed class BarcodeSettings
 						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					}
 
-					genericBarcode.rk(BorderWidth2());
+					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					if (BearerBar2() == BearerBarStyle.Frame && BearerBarSize2() > 0)
 					{
@@ -2354,7 +2354,7 @@ internal sealed class BarcodeSettings
 						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					}
 
-					genericBarcode.rk(BorderWidth2());
+					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					if (BearerBar2() == BearerBarStyle.Frame && BearerBarSize2() > 0)
 					{
@@ -2394,7 +2394,7 @@ internal sealed class BarcodeSettings
 					}
 					((Pdf417Encoder2)genericBarcode).tn(QuietZoneHeight2());
 					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
-					genericBarcode.rk(BorderWidth2());
+					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					genericBarcode.SetData(BarcodeValue2());
 					break;
@@ -2407,7 +2407,7 @@ internal sealed class BarcodeSettings
 					((MicroPdf417Encoder)genericBarcode).tp(MacroSegmentIndex2());
 					((MicroPdf417Encoder)genericBarcode).tn(MacroFileName2());
 					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
-					genericBarcode.rk(BorderWidth2());
+					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					genericBarcode.SetData(BarcodeValue2());
 					break;
@@ -2422,7 +2422,7 @@ internal sealed class BarcodeSettings
 					((UpcABarcode)genericBarcode).SetSupplementGap(UnitConverter.BarcodeUnitToPixels(Unit2(), SupplementSpacing2()));
 					((UpcABarcode)genericBarcode).SetSupplementData(this.SupplementValue2());
 					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
-					genericBarcode.rk(BorderWidth2());
+					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					genericBarcode.SetData(BarcodeValue2());
 					((UpcABarcode)genericBarcode).SetShowText(ShowHumanText2());
@@ -2448,7 +2448,7 @@ internal sealed class BarcodeSettings
 					((UpcEBarcode)genericBarcode).SetSupplementData(this.SupplementValue2());
 					((UpcEBarcode)genericBarcode).NumberingSystem = UpcEMode2();
 					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
-					genericBarcode.rk(BorderWidth2());
+					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					genericBarcode.SetData(BarcodeValue2());
 					((UpcEBarcode)genericBarcode).SetShowText(ShowHumanText2());
@@ -2494,7 +2494,7 @@ internal sealed class BarcodeSettings
 						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					}
 
-					genericBarcode.rk(BorderWidth2());
+					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					if (BearerBar2() == BearerBarStyle.Frame && BearerBarSize2() > 0)
 					{
@@ -2581,7 +2581,7 @@ internal sealed class BarcodeSettings
 					genericBarcode = new Rss14Encoder();
 					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
-					genericBarcode.rk(BorderWidth2());
+					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetData(BarcodeValue2());
 
 					if (Symbology2() == Symbology.GS1DataBar14CCA || Symbology2() == Symbology.GS1DataBarOmnidirectionalCCA || Symbology2() == Symbology.Rss14CCA || Symbology2() == Symbology.GS1DataBarTruncatedCCA || Symbology2() == Symbology.GS1DataBar14TruncatedCCA || Symbology2() == Symbology.Rss14TruncatedCCA)
@@ -2605,7 +2605,7 @@ internal sealed class BarcodeSettings
 				case Symbology.Rss14StackedCCB:
 					genericBarcode = new GS1DataBarStackedEncoder();
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
-					genericBarcode.rk(BorderWidth2());
+					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetData(BarcodeValue2());
 
 					if (Symbology2() == Symbology.GS1DataBarStackedCCA || Symbology2() == Symbology.GS1DataBar14StackedCCA || Symbology2() == Symbology.Rss14StackedCCA)
@@ -2630,7 +2630,7 @@ internal sealed class BarcodeSettings
 					genericBarcode = new BarcodeRenderer();
 					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
-					genericBarcode.rk(BorderWidth2());
+					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetData(BarcodeValue2());
 
 					if (Symbology2() == Symbology.GS1DataBarStackedOmnidirectionalCCA || Symbology2() == Symbology.GS1DataBar14StackedOmnidirectionalCCA || Symbology2() == Symbology.Rss14StackedOmnidirectionalCCA)
@@ -2652,7 +2652,7 @@ internal sealed class BarcodeSettings
 					genericBarcode = new GS1DataBarLimitedEncoder();
 					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
-					genericBarcode.rk(BorderWidth2());
+					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetData(BarcodeValue2());
 
 					if (Symbology2() == Symbology.GS1DataBarLimitedCCA || Symbology2() == Symbology.RssLimitedCCA)
@@ -2674,7 +2674,7 @@ internal sealed class BarcodeSettings
 					genericBarcode = new EncoderBase();
 					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
-					genericBarcode.rk(BorderWidth2());
+					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetData(BarcodeValue2());
 
 					if (Symbology2() == Symbology.GS1DataBarExpandedCCA || Symbology2() == Symbology.RssExpandedCCA)
@@ -2696,7 +2696,7 @@ internal sealed class BarcodeSettings
 					genericBarcode = new DotPatternEncoder();
 					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
-					genericBarcode.rk(BorderWidth2());
+					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetData(BarcodeValue2());
 					((DotPatternEncoder)genericBarcode).SetGroupSize(StackRows2());
 
@@ -2744,7 +2744,7 @@ internal sealed class BarcodeSettings
 						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					}
 
-					genericBarcode.rk(BorderWidth2());
+					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					if (BearerBar2() == BearerBarStyle.Frame && BearerBarSize2() > 0)
 					{

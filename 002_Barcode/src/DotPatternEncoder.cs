@@ -334,7 +334,7 @@ internal sealed class DotPatternEncoder : EncoderBase
                         ((PrimaryEncoder)addOnGen).ParentSegmentCount = SegmentCount;
                         addOnGen.Value = Supplement;
                         addOnGen.NarrowBarWidth = NarrowBarWidth;
-                        addOnGen.Height = Height;
+                        addOnGen.Y = Y;
                         addOnGen.Encode();
                     }
                     catch
@@ -351,7 +351,7 @@ internal sealed class DotPatternEncoder : EncoderBase
                     ((FallbackEncoder)addOnGen).ParentSegmentCount = SegmentCount;
                     addOnGen.Value = Supplement;
                     addOnGen.NarrowBarWidth = NarrowBarWidth;
-                    addOnGen.Height = Height;
+                    addOnGen.Y = Y;
                     addOnGen.Encode();
                 }
 

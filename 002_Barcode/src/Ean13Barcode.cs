@@ -288,7 +288,7 @@ internal sealed class Ean13Barcode : UpcEanBarcode
                     ((PrimaryEncoder)encoder).Variant = 4;
                     encoder.Data = supplementText;
                     encoder.SetBarWidth(GetBarWidth());
-                    encoder.SetBarHeight(GetBarHeight());
+                    encoder.Y = Y;
                     encoder.ParseData();
                 }
                 catch
@@ -305,7 +305,7 @@ internal sealed class Ean13Barcode : UpcEanBarcode
                 ((FallbackEncoder)encoder).Variant = 4;
                 encoder.Data = supplementText;
                 encoder.SetBarWidth(GetBarWidth());
-                encoder.SetBarHeight(GetBarHeight());
+                encoder.Y = Y;
                 encoder.ParseData();
             }
 

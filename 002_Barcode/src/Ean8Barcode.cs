@@ -206,14 +206,14 @@ internal sealed class Ean8Barcode : UpcEanBarcode
                 try
                 {
                     // The primary encoder is set up with a tx of 3 and the same sizes from GetBarWidth and
-                    // rk as the main symbol before it is validated.
+                    // Y as the main symbol before it is validated.
                     SupBar = new PrimaryEncoder();
                     ((PrimaryEncoder)SupBar).tx = 3;
 
                     SupBar.SetData(_supplemental);
 
                     SupBar.SetBarWidth(GetBarWidth());
-                    SupBar.rk(rk());
+                    SupBar.Y = Y;
                     SupBar.ParseAndValidate();
                 }
                 catch
@@ -229,7 +229,7 @@ internal sealed class Ean8Barcode : UpcEanBarcode
 
                 SupBar.SetData(_supplemental);
                 SupBar.SetBarWidth(GetBarWidth());
-                SupBar.rk(rk());
+                SupBar.Y = Y;
                 SupBar.ParseAndValidate();
             }
 
