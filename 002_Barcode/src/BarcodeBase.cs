@@ -52,7 +52,7 @@ internal class BarcodeBase
     internal double ModuleWidth { get { throw Absent(); } set { throw Absent(); } }
     internal double NarrowBarWidth { get { throw Absent(); } set { throw Absent(); } }
     internal double Y { get { throw Absent(); } set { throw Absent(); } }
-    internal void ri(double value) { throw Absent(); }
+    internal void SetBarHeight(double value) { throw Absent(); }
     internal void rn(double value) { throw Absent(); }
     internal void rs(double value) { throw Absent(); }
     internal double rs() { throw Absent(); }

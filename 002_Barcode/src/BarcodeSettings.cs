@@ -2101,11 +2101,11 @@ internal sealed class BarcodeSettings
 					if (BearerBar2() != BearerBarStyle.None && BearerBarSize2() > 0)
 					{
 						HasBearerBar = true;
-						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()) + UnitConverter.BarcodeUnitToPixels(Unit2(), 2 * BearerBarSize2()));
+						genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()) + UnitConverter.BarcodeUnitToPixels(Unit2(), 2 * BearerBarSize2()));
 					}
 					else
 					{
-						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+						genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					}
 
 					genericBarcode.Y = BorderWidth2();
@@ -2128,11 +2128,11 @@ internal sealed class BarcodeSettings
 					if (BearerBar2() != BearerBarStyle.None && BearerBarSize2() > 0)
 					{
 						HasBearerBar = true;
-						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()) + UnitConverter.BarcodeUnitToPixels(Unit2(), 2 * BearerBarSize2()));
+						genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()) + UnitConverter.BarcodeUnitToPixels(Unit2(), 2 * BearerBarSize2()));
 					}
 					else
 					{
-						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+						genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					}
 
 					genericBarcode.Y = BorderWidth2();
@@ -2151,11 +2151,11 @@ internal sealed class BarcodeSettings
 					if (BearerBar2() != BearerBarStyle.None && BearerBarSize2() > 0)
 					{
 						HasBearerBar = true;
-						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()) + UnitConverter.BarcodeUnitToPixels(Unit2(), 2 * BearerBarSize2()));
+						genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()) + UnitConverter.BarcodeUnitToPixels(Unit2(), 2 * BearerBarSize2()));
 					}
 					else
 					{
-						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+						genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					}
 
 					genericBarcode.Y = BorderWidth2();
@@ -2194,7 +2194,7 @@ internal sealed class BarcodeSettings
 					((Ean13Barcode)genericBarcode).SetBarStep(UnitConverter.BarcodeUnitToPixels(Unit2(), GuardWidth2()));
 					((Ean13Barcode)genericBarcode).SetSupplementGap(UnitConverter.BarcodeUnitToPixels(Unit2(), SupplementSpacing2()));
 					((Ean13Barcode)genericBarcode).SetSupplementData(this.SupplementValue2());
-					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+					genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 
@@ -2254,7 +2254,7 @@ internal sealed class BarcodeSettings
 					((Ean8Barcode)genericBarcode).SetBarStep(UnitConverter.BarcodeUnitToPixels(Unit2(), GuardWidth2()));
 					((Ean8Barcode)genericBarcode).SetSupplementGap(UnitConverter.BarcodeUnitToPixels(Unit2(), SupplementSpacing2()));
 					((Ean8Barcode)genericBarcode).SetSupplementData(this.SupplementValue2());
-					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+					genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 
@@ -2294,11 +2294,11 @@ internal sealed class BarcodeSettings
 					if (BearerBar2() != BearerBarStyle.None && BearerBarSize2() > 0)
 					{
 						HasBearerBar = true;
-						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()) + UnitConverter.BarcodeUnitToPixels(Unit2(), 2 * BearerBarSize2()));
+						genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()) + UnitConverter.BarcodeUnitToPixels(Unit2(), 2 * BearerBarSize2()));
 					}
 					else
 					{
-						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+						genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					}
 
 					genericBarcode.Y = BorderWidth2();
@@ -2317,11 +2317,11 @@ internal sealed class BarcodeSettings
 					if (BearerBar2() != BearerBarStyle.None && BearerBarSize2() > 0)
 					{
 						HasBearerBar = true;
-						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()) + UnitConverter.BarcodeUnitToPixels(Unit2(), 2 * BearerBarSize2()));
+						genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()) + UnitConverter.BarcodeUnitToPixels(Unit2(), 2 * BearerBarSize2()));
 					}
 					else
 					{
-						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+						genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					}
 
 					genericBarcode.Y = BorderWidth2();
@@ -2347,11 +2347,11 @@ internal sealed class BarcodeSettings
 					if (BearerBar2() != BearerBarStyle.None && BearerBarSize2() > 0)
 					{
 						HasBearerBar = true;
-						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()) + UnitConverter.BarcodeUnitToPixels(Unit2(), 2 * BearerBarSize2()));
+						genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()) + UnitConverter.BarcodeUnitToPixels(Unit2(), 2 * BearerBarSize2()));
 					}
 					else
 					{
-						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+						genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					}
 
 					genericBarcode.Y = BorderWidth2();
@@ -2393,7 +2393,7 @@ internal sealed class BarcodeSettings
 						((Pdf417Encoder2)genericBarcode).tn(MacroFileName2());
 					}
 					((Pdf417Encoder2)genericBarcode).tn(QuietZoneHeight2());
-					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+					genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					genericBarcode.SetData(BarcodeValue2());
@@ -2406,7 +2406,7 @@ internal sealed class BarcodeSettings
 					((MicroPdf417Encoder)genericBarcode).tq(MacroSegmentCount2());
 					((MicroPdf417Encoder)genericBarcode).tp(MacroSegmentIndex2());
 					((MicroPdf417Encoder)genericBarcode).tn(MacroFileName2());
-					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+					genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					genericBarcode.SetData(BarcodeValue2());
@@ -2421,7 +2421,7 @@ internal sealed class BarcodeSettings
 					((UpcABarcode)genericBarcode).SetBarStep(UnitConverter.BarcodeUnitToPixels(Unit2(), GuardWidth2()));
 					((UpcABarcode)genericBarcode).SetSupplementGap(UnitConverter.BarcodeUnitToPixels(Unit2(), SupplementSpacing2()));
 					((UpcABarcode)genericBarcode).SetSupplementData(this.SupplementValue2());
-					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+					genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					genericBarcode.SetData(BarcodeValue2());
@@ -2447,7 +2447,7 @@ internal sealed class BarcodeSettings
 					((UpcEBarcode)genericBarcode).SetSupplementGap(UnitConverter.BarcodeUnitToPixels(Unit2(), SupplementSpacing2()));
 					((UpcEBarcode)genericBarcode).SetSupplementData(this.SupplementValue2());
 					((UpcEBarcode)genericBarcode).NumberingSystem = UpcEMode2();
-					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+					genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					genericBarcode.SetData(BarcodeValue2());
@@ -2487,11 +2487,11 @@ internal sealed class BarcodeSettings
 					if (BearerBar2() != BearerBarStyle.None && BearerBarSize2() > 0)
 					{
 						HasBearerBar = true;
-						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()) + UnitConverter.BarcodeUnitToPixels(Unit2(), 2 * BearerBarSize2()));
+						genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()) + UnitConverter.BarcodeUnitToPixels(Unit2(), 2 * BearerBarSize2()));
 					}
 					else
 					{
-						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+						genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					}
 
 					genericBarcode.Y = BorderWidth2();
@@ -2579,7 +2579,7 @@ internal sealed class BarcodeSettings
 				case Symbology.GS1DataBar14TruncatedCCB:
 				case Symbology.Rss14TruncatedCCB:
 					genericBarcode = new Rss14Encoder();
-					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+					genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetData(BarcodeValue2());
@@ -2628,7 +2628,7 @@ internal sealed class BarcodeSettings
 				case Symbology.GS1DataBar14StackedOmnidirectionalCCB:
 				case Symbology.Rss14StackedOmnidirectionalCCB:
 					genericBarcode = new BarcodeRenderer();
-					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+					genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetData(BarcodeValue2());
@@ -2650,7 +2650,7 @@ internal sealed class BarcodeSettings
 				case Symbology.GS1DataBarLimitedCCB:
 				case Symbology.RssLimitedCCB:
 					genericBarcode = new GS1DataBarLimitedEncoder();
-					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+					genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetData(BarcodeValue2());
@@ -2672,7 +2672,7 @@ internal sealed class BarcodeSettings
 				case Symbology.GS1DataBarExpandedCCB:
 				case Symbology.RssExpandedCCB:
 					genericBarcode = new EncoderBase();
-					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+					genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetData(BarcodeValue2());
@@ -2694,7 +2694,7 @@ internal sealed class BarcodeSettings
 				case Symbology.GS1DataBarExpandedStackedCCB:
 				case Symbology.RssExpandedStackedCCB:
 					genericBarcode = new DotPatternEncoder();
-					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+					genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetData(BarcodeValue2());
@@ -2737,11 +2737,11 @@ internal sealed class BarcodeSettings
 					if (BearerBar2() != BearerBarStyle.None && BearerBarSize2() > 0)
 					{
 						HasBearerBar = true;
-						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()) + UnitConverter.BarcodeUnitToPixels(Unit2(), 2 * BearerBarSize2()));
+						genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()) + UnitConverter.BarcodeUnitToPixels(Unit2(), 2 * BearerBarSize2()));
 					}
 					else
 					{
-						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+						genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					}
 
 					genericBarcode.Y = BorderWidth2();
