@@ -70,11 +70,8 @@ internal class BarcodeBase
     #endregion
 
     #region flags
-    internal void rl(bool value) { throw Absent(); }
-    internal bool rl() { throw Absent(); }
     internal void SetAddChecksum(bool value) { throw Absent(); }
     internal bool GetAddChecksum() { throw Absent(); }
-    internal bool ShowText { get { throw Absent(); } set { throw Absent(); } }
     internal void rk(bool value) { throw Absent(); }
     internal bool any() { throw Absent(); }
     internal bool IsTextVisible() { throw Absent(); }

@@ -2091,7 +2091,7 @@ internal sealed class BarcodeSettings
 			{
 				case Symbology.Code128:
 					genericBarcode = new Code128Encoder();
-					genericBarcode.rl(AutoWidth2());
+					genericBarcode.SetAddChecksum(AutoWidth2());
 					((Code128Encoder)genericBarcode).uv(Code128Mode2());
 
 					// A bearer bar widens the module value passed to the encoder by twice the
@@ -2123,7 +2123,7 @@ internal sealed class BarcodeSettings
 
 				case Symbology.Code39:
 					genericBarcode = new Code39CheckCalculator();
-					genericBarcode.rl(AutoWidth2());
+					genericBarcode.SetAddChecksum(AutoWidth2());
 					((Code39CheckCalculator)genericBarcode).vf(FullAsciiMode2());
 					if (BearerBar2() != BearerBarStyle.None && BearerBarSize2() > 0)
 					{
@@ -2146,7 +2146,7 @@ internal sealed class BarcodeSettings
 
 				case Symbology.Code93:
 					genericBarcode = new Code93CheckCalculator();
-					genericBarcode.rl(AutoWidth2());
+					genericBarcode.SetAddChecksum(AutoWidth2());
 					((Code93CheckCalculator)genericBarcode).wy(FullAsciiMode2());
 					if (BearerBar2() != BearerBarStyle.None && BearerBarSize2() > 0)
 					{
@@ -2189,7 +2189,7 @@ internal sealed class BarcodeSettings
 				case Symbology.Ean13CCA:
 				case Symbology.Ean13CCB:
 					genericBarcode = new Ean13Barcode();
-					genericBarcode.rl(AutoWidth2());
+					genericBarcode.SetAddChecksum(AutoWidth2());
 					((Ean13Barcode)genericBarcode).SetSupplement(SupplementMode2());
 					((Ean13Barcode)genericBarcode).SetBarStep(UnitConverter.BarcodeUnitToPixels(Unit2(), GuardWidth2()));
 					((Ean13Barcode)genericBarcode).SetSupplementGap(UnitConverter.BarcodeUnitToPixels(Unit2(), SupplementSpacing2()));
@@ -2249,7 +2249,7 @@ internal sealed class BarcodeSettings
 				case Symbology.Ean8CCA:
 				case Symbology.Ean8CCB:
 					genericBarcode = new Ean8Barcode();
-					genericBarcode.rl(AutoWidth2());
+					genericBarcode.SetAddChecksum(AutoWidth2());
 					((Ean8Barcode)genericBarcode).SetSupplement(SupplementMode2());
 					((Ean8Barcode)genericBarcode).SetBarStep(UnitConverter.BarcodeUnitToPixels(Unit2(), GuardWidth2()));
 					((Ean8Barcode)genericBarcode).SetSupplementGap(UnitConverter.BarcodeUnitToPixels(Unit2(), SupplementSpacing2()));
@@ -2290,7 +2290,7 @@ internal sealed class BarcodeSettings
 
 				case Symbology.Industrial2of5:
 					genericBarcode = new BarcodeBase2();
-					genericBarcode.rl(AutoWidth2());
+					genericBarcode.SetAddChecksum(AutoWidth2());
 					if (BearerBar2() != BearerBarStyle.None && BearerBarSize2() > 0)
 					{
 						HasBearerBar = true;
@@ -2313,7 +2313,7 @@ internal sealed class BarcodeSettings
 
 				case Symbology.Matrix2of5:
 					genericBarcode = new Standard2Of5Barcode2();
-					genericBarcode.rl(AutoWidth2());
+					genericBarcode.SetAddChecksum(AutoWidth2());
 					if (BearerBar2() != BearerBarStyle.None && BearerBarSize2() > 0)
 					{
 						HasBearerBar = true;
@@ -2343,7 +2343,7 @@ internal sealed class BarcodeSettings
 					{
 						genericBarcode = new Interleaved2Of5Barcode2();
 					}
-					genericBarcode.rl(AutoWidth2());
+					genericBarcode.SetAddChecksum(AutoWidth2());
 					if (BearerBar2() != BearerBarStyle.None && BearerBarSize2() > 0)
 					{
 						HasBearerBar = true;
@@ -2416,7 +2416,7 @@ internal sealed class BarcodeSettings
 				case Symbology.UpcACCA:
 				case Symbology.UpcACCB:
 					genericBarcode = new UpcABarcode();
-					genericBarcode.rl(AutoWidth2());
+					genericBarcode.SetAddChecksum(AutoWidth2());
 					((UpcABarcode)genericBarcode).SetSupplement(SupplementMode2());
 					((UpcABarcode)genericBarcode).SetBarStep(UnitConverter.BarcodeUnitToPixels(Unit2(), GuardWidth2()));
 					((UpcABarcode)genericBarcode).SetSupplementGap(UnitConverter.BarcodeUnitToPixels(Unit2(), SupplementSpacing2()));
@@ -2441,7 +2441,7 @@ internal sealed class BarcodeSettings
 				case Symbology.UpcECCA:
 				case Symbology.UpcECCB:
 					genericBarcode = new UpcEBarcode();
-					genericBarcode.rl(AutoWidth2());
+					genericBarcode.SetAddChecksum(AutoWidth2());
 					((UpcEBarcode)genericBarcode).SetSupplement(SupplementMode2());
 					((UpcEBarcode)genericBarcode).SetBarStep(UnitConverter.BarcodeUnitToPixels(Unit2(), GuardWidth2()));
 					((UpcEBarcode)genericBarcode).SetSupplementGap(UnitConverter.BarcodeUnitToPixels(Unit2(), SupplementSpacing2()));
@@ -2474,7 +2474,7 @@ internal sealed class BarcodeSettings
 				case Symbology.GS1128CCB:
 				case Symbology.GS1128CCC:
 					genericBarcode = new BarcodeEncoder();
-					genericBarcode.rl(AutoWidth2());
+					genericBarcode.SetAddChecksum(AutoWidth2());
 
 					// The composite GS1-128 variants force the bearer size to zero through the
 					// public setter. This changes the stored setting for later renders as well,
@@ -2733,7 +2733,7 @@ internal sealed class BarcodeSettings
 
 				case Symbology.IATA2of5:
 					genericBarcode = new Standard2Of5Barcode();
-					genericBarcode.rl(AutoWidth2());
+					genericBarcode.SetAddChecksum(AutoWidth2());
 					if (BearerBar2() != BearerBarStyle.None && BearerBarSize2() > 0)
 					{
 						HasBearerBar = true;

@@ -47,7 +47,7 @@ internal sealed class Ean8Barcode : UpcEanBarcode
             // A 7-digit code turns check-digit output on, since RenderBars appends the computed
             // digit.
             if (GetData().Length == 7)
-                this.rl(true);
+                this.SetAddChecksum(true);
             else if (!IsValidCheckDigit(GetData()))
                 throw new ArgumentException(StringResources.LoadString(-234167815));
         }
@@ -188,10 +188,10 @@ internal sealed class Ean8Barcode : UpcEanBarcode
         if (this.GetSupplement() != Supplement.None)
             this.RenderSupplement(this.GetSupplementData());
 
-        // The check digit from ans() is added to the text only when both rl() and anx() are true;
+        // The check digit from ans() is added to the text only when both GetAddChecksum() and anx() are true;
         // otherwise the code is shown as stored.
         if (this.any())
-            if (this.rl() && this.anx())
+            if (this.GetAddChecksum() && this.anx())
                 this.ri(ans() != null ? GetData() + ans().ToString() : GetData());
             else
                 this.ri(GetData());

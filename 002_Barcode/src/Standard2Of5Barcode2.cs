@@ -30,8 +30,8 @@ internal sealed class Standard2Of5Barcode2 : BarcodeBase2
             this.ri(StringResources.LoadString(-234175533), StringResources.LoadString(-234175525));
         }
 
-        // The check digit is drawn and added to the text only when rl() is true.
-        if (this.rl())
+        // The check digit is drawn and added to the text only when GetAddChecksum() is true.
+        if (this.GetAddChecksum())
             try
             {
                 char Cpar = this.wq().ToString(CultureInfo.InvariantCulture)[0];
@@ -46,7 +46,7 @@ internal sealed class Standard2Of5Barcode2 : BarcodeBase2
 
         this.ri(StringResources.LoadString(-234175692), StringResources.LoadString(-234175618));
         if (this.any())
-            if (this.rl() && this.anx())
+            if (this.GetAddChecksum() && this.anx())
                 this.ri(this.GetData() + this.ans().ToString());
             else
                 this.ri(this.GetData());

@@ -50,9 +50,8 @@ internal sealed class UpcABarcode : UpcEanBarcode
 
             if (base.CodeToRender.Length == 11)
             {
-                // An 11-digit code has no check digit yet, so the text is forced on to show the
-                // one that will be generated.
-                this.ShowText = true;
+                // An 11-digit code has no check digit yet, so one is generated and added.
+                this.SetAddChecksum(true);
             }
             else if (base.CodeToRender.Length != 6 && !HasValidCheckDigit(base.CodeToRender))
             {
@@ -239,7 +238,7 @@ internal sealed class UpcABarcode : UpcEanBarcode
 
         if (UseCodeAsText)
         {
-            if (this.ShowText && ShowCheckCharacter)
+            if (this.GetAddChecksum() && ShowCheckCharacter)
             {
                 // When CheckCharacter is set it is added after a code that already has 12 digits.
                 SetHumanText(CheckCharacter != null ? CodeToRender + CheckCharacter.ToString() : CodeToRender);

@@ -65,7 +65,7 @@ internal sealed class UpcEBarcode : UpcEanBarcode
 
             if (base.CodeToRender.Length == 11)
             {
-                this.ShowText = true;
+                this.SetAddChecksum(true);
             }
             else if (base.CodeToRender.Length != 6 && !HasValidCheckDigit(base.CodeToRender))
             {
