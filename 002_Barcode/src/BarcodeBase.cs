@@ -72,15 +72,13 @@ internal class BarcodeBase
     #region flags
     internal void SetAddChecksum(bool value) { throw Absent(); }
     internal bool GetAddChecksum() { throw Absent(); }
-    internal void rk(bool value) { throw Absent(); }
-    internal bool any() { throw Absent(); }
+    internal void SetTextVisible(bool value) { throw Absent(); }
     internal bool IsTextVisible() { throw Absent(); }
     internal bool UseCodeAsText { get { throw Absent(); } }
-    internal void rj(bool value) { throw Absent(); }
-    internal bool anx() { throw Absent(); }
+    internal void SetChecksumVisible(bool value) { throw Absent(); }
     internal bool IsChecksumVisible() { throw Absent(); }
     internal bool ShowCheckCharacter { get { throw Absent(); } }
-    internal void ri(bool value) { throw Absent(); }
+    internal void SetStartStopVisible(bool value) { throw Absent(); }
     internal void rm(bool value) { throw Absent(); }
     internal bool aoa() { throw Absent(); }
     internal bool IsGuardExtended() { throw Absent(); }
@@ -107,7 +105,6 @@ internal class BarcodeBase
     internal void SetHumanText(string text) { throw Absent(); }
     internal void ri(object checkDigit) { throw Absent(); }
     internal void AddCheckSumDigit(char checkDigit) { throw Absent(); }
-    internal object ans() { throw Absent(); }
     internal object GetCheckDigit() { throw Absent(); }
     internal object CheckCharacter { get { throw Absent(); } }
     #endregion

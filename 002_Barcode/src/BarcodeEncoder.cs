@@ -236,7 +236,7 @@ internal sealed class BarcodeEncoder : BarcodeBase
 
 		this.ri(StringResources.LoadString(-234166433), StringResources.LoadString(-234166419));
 
-		if (any())
+		if (IsTextVisible())
 		{
 			if (Regex.IsMatch(GetData(), StringResources.LoadString(-234161502)))
 			{

@@ -2768,9 +2768,9 @@ internal sealed class BarcodeSettings
 
 			// These common settings are applied to whichever encoder the switch produced,
 			// including the fallback.
-			genericBarcode.rk(TextVisible2());
-			genericBarcode.rj(ShowBorder2());
-			genericBarcode.ri(ShowStartStopChars2());
+			genericBarcode.SetTextVisible(TextVisible2());
+			genericBarcode.SetChecksumVisible(ShowBorder2());
+			genericBarcode.SetStartStopVisible(ShowStartStopChars2());
 			genericBarcode.rm(UseBelowAlignment2());
 			genericBarcode.rn(UnitConverter.BarcodeUnitToPixels(Unit2(), Scale2()));
 			genericBarcode.rs(UnitConverter.BarcodeUnitToPixels(Unit2(), Resolution2()));

@@ -188,11 +188,11 @@ internal sealed class Ean8Barcode : UpcEanBarcode
         if (this.GetSupplement() != Supplement.None)
             this.RenderSupplement(this.GetSupplementData());
 
-        // The check digit from ans() is added to the text only when both GetAddChecksum() and anx() are true;
-        // otherwise the code is shown as stored.
-        if (this.any())
-            if (this.GetAddChecksum() && this.anx())
-                this.ri(ans() != null ? GetData() + ans().ToString() : GetData());
+        // The check digit from GetCheckDigit() is added to the text only when both GetAddChecksum()
+        // and IsChecksumVisible() are true; otherwise the code is shown as stored.
+        if (this.IsTextVisible())
+            if (this.GetAddChecksum() && this.IsChecksumVisible())
+                this.ri(GetCheckDigit() != null ? GetData() + GetCheckDigit().ToString() : GetData());
             else
                 this.ri(GetData());
 

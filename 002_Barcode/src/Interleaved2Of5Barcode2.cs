@@ -67,7 +67,7 @@ internal sealed class Interleaved2Of5Barcode2 : Interleaved2Of5Barcode
         this.ri(StringResources.LoadString(-234175517), StringResources.LoadString(-234163827));
         // The text is grouped as 1, 2, 5, 5 and the rest. This needs at least 13 characters in
         // Cod, or Substring throws.
-        if (this.any())
+        if (this.IsTextVisible())
             this.ri(Cod[0] + StringResources.LoadString(-234165505) + Cod.Substring(1, 2) + StringResources.LoadString(-234165505) + Cod.Substring(3, 5) + StringResources.LoadString(-234165505) + Cod.Substring(8, 5) + StringResources.LoadString(-234165505) + Cod.Substring(13));
     }
 }

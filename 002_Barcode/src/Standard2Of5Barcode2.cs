@@ -45,9 +45,9 @@ internal sealed class Standard2Of5Barcode2 : BarcodeBase2
             }
 
         this.ri(StringResources.LoadString(-234175692), StringResources.LoadString(-234175618));
-        if (this.any())
-            if (this.GetAddChecksum() && this.anx())
-                this.ri(this.GetData() + this.ans().ToString());
+        if (this.IsTextVisible())
+            if (this.GetAddChecksum() && this.IsChecksumVisible())
+                this.ri(this.GetData() + this.GetCheckDigit().ToString());
             else
                 this.ri(this.GetData());
     }
