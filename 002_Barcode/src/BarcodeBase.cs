@@ -79,11 +79,9 @@ internal class BarcodeBase
     internal bool IsChecksumVisible() { throw Absent(); }
     internal bool ShowCheckCharacter { get { throw Absent(); } }
     internal void SetStartStopVisible(bool value) { throw Absent(); }
-    internal void rm(bool value) { throw Absent(); }
-    internal bool aoa() { throw Absent(); }
+    internal void SetGuardExtended(bool value) { throw Absent(); }
     internal bool IsGuardExtended() { throw Absent(); }
     internal bool ExtendGuardBars { get { throw Absent(); } }
-    internal void rn(bool value) { throw Absent(); }
     internal void SetDrawingGuard(bool value) { throw Absent(); }
     internal bool GuardBarMode { set { throw Absent(); } }
     #endregion

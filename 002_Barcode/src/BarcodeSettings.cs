@@ -2771,7 +2771,7 @@ internal sealed class BarcodeSettings
 			genericBarcode.SetTextVisible(TextVisible2());
 			genericBarcode.SetChecksumVisible(ShowBorder2());
 			genericBarcode.SetStartStopVisible(ShowStartStopChars2());
-			genericBarcode.rm(UseBelowAlignment2());
+			genericBarcode.SetGuardExtended(UseBelowAlignment2());
 			genericBarcode.rn(UnitConverter.BarcodeUnitToPixels(Unit2(), Scale2()));
 			genericBarcode.rs(UnitConverter.BarcodeUnitToPixels(Unit2(), Resolution2()));
 			genericBarcode.Encode();

@@ -104,13 +104,13 @@ internal sealed class Ean8Barcode : UpcEanBarcode
         if (GetData().Length == 7)
             SetData(GetData() + UpcEanBarcode.ComputeCheckDigit(GetData()).ToString(CultureInfo.InvariantCulture));
 
-        // When aoa() is true, the guard pattern is drawn with rn set to true and then reset, so
-        // only the guard bars get that setting.
-        if (aoa())
+        // When IsGuardExtended() is true, the guard pattern is drawn with SetDrawingGuard(true) and
+        // then reset, so only the guard bars get that setting.
+        if (IsGuardExtended())
         {
-            this.rn(true);
+            this.SetDrawingGuard(true);
             this.ri(StringResources.LoadString(-234163837), StringResources.LoadString(-234163827));
-            this.rn(false);
+            this.SetDrawingGuard(false);
         }
         else
         {
@@ -157,11 +157,11 @@ internal sealed class Ean8Barcode : UpcEanBarcode
                 // 4 digits each.
                 case 3:
                     this.anv().SetMarkerEndX(this.ro());
-                    if (aoa())
+                    if (IsGuardExtended())
                     {
-                        this.rn(true);
+                        this.SetDrawingGuard(true);
                         this.ri(StringResources.LoadString(-234163795), StringResources.LoadString(-234163783));
-                        this.rn(false);
+                        this.SetDrawingGuard(false);
                     }
                     else
                     {
@@ -173,11 +173,11 @@ internal sealed class Ean8Barcode : UpcEanBarcode
         }
 
         this.anv().SetCenterEndX(this.ro());
-        if (aoa())
+        if (IsGuardExtended())
         {
-            this.rn(true);
+            this.SetDrawingGuard(true);
             this.ri(StringResources.LoadString(-234163837), StringResources.LoadString(-234163827));
-            this.rn(false);
+            this.SetDrawingGuard(false);
         }
         else
         {
