@@ -53,14 +53,11 @@ internal class BarcodeBase
     internal double NarrowBarWidth { get { throw Absent(); } set { throw Absent(); } }
     internal double Y { get { throw Absent(); } set { throw Absent(); } }
     internal void SetBarHeight(double value) { throw Absent(); }
-    internal void rn(double value) { throw Absent(); }
-    internal void rs(double value) { throw Absent(); }
-    internal double rs() { throw Absent(); }
+    internal void SetScale(double value) { throw Absent(); }
     internal double GetBarShift() { throw Absent(); }
     internal void SetBarShift(double value) { throw Absent(); }
     internal double BarOffset { get { throw Absent(); } set { throw Absent(); } }
     internal double GetBarWidthAdjustment() { throw Absent(); }
-    internal double ro() { throw Absent(); }
     internal double GetCurrentX() { throw Absent(); }
     internal void SetCurrentX(double value) { throw Absent(); }
     internal double CurrentX { get { throw Absent(); } }

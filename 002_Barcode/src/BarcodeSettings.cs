@@ -2772,8 +2772,8 @@ internal sealed class BarcodeSettings
 			genericBarcode.SetChecksumVisible(ShowBorder2());
 			genericBarcode.SetStartStopVisible(ShowStartStopChars2());
 			genericBarcode.SetGuardExtended(UseBelowAlignment2());
-			genericBarcode.rn(UnitConverter.BarcodeUnitToPixels(Unit2(), Scale2()));
-			genericBarcode.rs(UnitConverter.BarcodeUnitToPixels(Unit2(), Resolution2()));
+			genericBarcode.SetScale(UnitConverter.BarcodeUnitToPixels(Unit2(), Scale2()));
+			genericBarcode.SetBarShift(UnitConverter.BarcodeUnitToPixels(Unit2(), Resolution2()));
 			genericBarcode.Encode();
 
 			//set the internal barcode with produced one

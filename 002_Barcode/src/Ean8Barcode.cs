@@ -98,7 +98,7 @@ internal sealed class Ean8Barcode : UpcEanBarcode
         // One relative unit is a thirteenth of GetBarWidth(); it nudges the x position of
         // digits that act as add-on markers.
         double unit = this.GetBarWidth() / 13; //relative unit width
-        double bx = rs(); //barcode x position
+        double bx = GetBarShift(); //barcode x position
 
         // This makes the code exactly 8 characters, which the fixed 0 to 7 loop below relies on.
         if (GetData().Length == 7)
@@ -118,7 +118,7 @@ internal sealed class Ean8Barcode : UpcEanBarcode
         }
         // The layout markers taken at the start guard, after digit 3, at the centre guard and at
         // the end let the caller place the text and add-on relative to the bars.
-        this.anv().SetMarkerX(this.ro());
+        this.anv().SetMarkerX(this.GetCurrentX());
         string strToAppend = string.Empty;
         for (int i = 0; i < 8; i++)
         {
@@ -127,9 +127,9 @@ internal sealed class Ean8Barcode : UpcEanBarcode
             if (i <= 3)
             {
                 if (UpcEanBarcode.IsSupplementLeftMarker(GetData()[i]))
-                    rs(bx - unit);
+                    SetBarShift(bx - unit);
                 else if (UpcEanBarcode.IsSupplementRightMarker(GetData()[i]))
-                    rs(bx + unit);
+                    SetBarShift(bx + unit);
 
                 // A character that is not in the table throws KeyNotFoundException, so only digits
                 // can reach this point.
@@ -139,9 +139,9 @@ internal sealed class Ean8Barcode : UpcEanBarcode
             else
             {
                 if (UpcEanBarcode.IsSupplementLeftMarker(GetData()[i]))
-                    rs(bx + unit);
+                    SetBarShift(bx + unit);
                 else if (UpcEanBarcode.IsSupplementRightMarker(GetData()[i]))
-                    rs(bx - unit);
+                    SetBarShift(bx - unit);
 
                 strToAppend = _rightCodes[GetData()[i]];
                 this.ri(strToAppend, StringResources.LoadString(-234163806));
@@ -149,14 +149,14 @@ internal sealed class Ean8Barcode : UpcEanBarcode
 
             // The x position is restored after each digit so that one digit's marker shift does
             // not build up over the following digits.
-            rs(bx);//reset x position
+            SetBarShift(bx);//reset x position
 
             switch (i)
             {
                 // The centre guard sits between the fourth and fifth digits, so the two halves are
                 // 4 digits each.
                 case 3:
-                    this.anv().SetMarkerEndX(this.ro());
+                    this.anv().SetMarkerEndX(this.GetCurrentX());
                     if (IsGuardExtended())
                     {
                         this.SetDrawingGuard(true);
@@ -167,12 +167,12 @@ internal sealed class Ean8Barcode : UpcEanBarcode
                     {
                         this.ri(StringResources.LoadString(-234163795), StringResources.LoadString(-234163783));
                     }
-                    this.anv().SetCenterX(this.ro());
+                    this.anv().SetCenterX(this.GetCurrentX());
                     break;
             }
         }
 
-        this.anv().SetCenterEndX(this.ro());
+        this.anv().SetCenterEndX(this.GetCurrentX());
         if (IsGuardExtended())
         {
             this.SetDrawingGuard(true);
@@ -183,7 +183,7 @@ internal sealed class Ean8Barcode : UpcEanBarcode
         {
             this.ri(StringResources.LoadString(-234163837), StringResources.LoadString(-234163827));
         }
-        this.anv().SetLastX(this.ro());
+        this.anv().SetLastX(this.GetCurrentX());
 
         if (this.GetSupplement() != Supplement.None)
             this.RenderSupplement(this.GetSupplementData());
