@@ -84,7 +84,6 @@ internal class BarcodeBase
     #endregion
 
     #region layout, bars and text
-    internal BarLayout anv() { throw Absent(); }
     internal BarLayout GetLayout() { throw Absent(); }
     internal BarLayout AppLayout { get { throw Absent(); } }
     internal BarLayout Layout { get { throw Absent(); } }

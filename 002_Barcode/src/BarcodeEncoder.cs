@@ -310,15 +310,15 @@ internal sealed class BarcodeEncoder : BarcodeBase
 
 				// Reading secB here relies on one of the three branches above having assigned it;
 				// mode 3 is the last step and its exceptions are not caught.
-				if (secB.anv().GetBars().Count > 0)
+				if (secB.GetLayout().GetBars().Count > 0)
 				{
 					BarLayout primCompSize = new BarLayout();
-					primCompSize.GetBars().AddRange(this.anv().GetBars());
+					primCompSize.GetBars().AddRange(this.GetLayout().GetBars());
 
 					//clear commands and set into moving mode...
-					this.anv().GetBars().Clear();
+					this.GetLayout().GetBars().Clear();
 
-					BarSize x2 = (secB.anv().GetBounds());
+					BarSize x2 = (secB.GetLayout().GetBounds());
 					double modSize = this.GetBarWidth() * 7;
 
 					if (EncodingMode < 3)
@@ -335,15 +335,15 @@ internal sealed class BarcodeEncoder : BarcodeBase
 					// move comp data into composite data...
 					if (EncodingMode != 3)
 					{
-						for (int i = 0; i < secB.anv().GetBars().Count; i++)
+						for (int i = 0; i < secB.GetLayout().GetBars().Count; i++)
 						{
-							BarBounds c = secB.anv().GetBars()[i];
+							BarBounds c = secB.GetLayout().GetBars()[i];
 							c.Left = c.Left + modSize;
-							secB.anv().GetBars()[i] = c;
+							secB.GetLayout().GetBars()[i] = c;
 						}
 					}
 
-					this.anv().GetBars().AddRange(secB.anv().GetBars());
+					this.GetLayout().GetBars().AddRange(secB.GetLayout().GetBars());
 
 
 					//add white space between the two separators...
@@ -355,7 +355,7 @@ internal sealed class BarcodeEncoder : BarcodeBase
 
 						// Each separator bar fills the gap between two neighbouring linear bars,
 						// one module high, placed just under the 2D symbol.
-						this.anv().GetBars().Add(new BarBounds(w + cur.Left + cur.Width, yPos, next.Left - (cur.Left + cur.Width), this.GetBarWidth(), true));
+						this.GetLayout().GetBars().Add(new BarBounds(w + cur.Left + cur.Width, yPos, next.Left - (cur.Left + cur.Width), this.GetBarWidth(), true));
 					}
 
 					//get the next yPos for the linear primary comp data...
@@ -375,7 +375,7 @@ internal sealed class BarcodeEncoder : BarcodeBase
 
 					}
 
-					this.anv().GetBars().AddRange(primCompSize.GetBars());
+					this.GetLayout().GetBars().AddRange(primCompSize.GetBars());
 				}
 			}
 		}

@@ -2777,7 +2777,7 @@ internal sealed class BarcodeSettings
 			genericBarcode.Encode();
 
 			//set the internal barcode with produced one
-			this.Renderer2(genericBarcode.anv());
+			this.Renderer2(genericBarcode.GetLayout());
 			RenderedData = genericBarcode.ri();
 		}
 		catch

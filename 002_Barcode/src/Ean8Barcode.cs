@@ -118,7 +118,7 @@ internal sealed class Ean8Barcode : UpcEanBarcode
         }
         // The layout markers taken at the start guard, after digit 3, at the centre guard and at
         // the end let the caller place the text and add-on relative to the bars.
-        this.anv().SetMarkerX(this.GetCurrentX());
+        this.GetLayout().SetMarkerX(this.GetCurrentX());
         string strToAppend = string.Empty;
         for (int i = 0; i < 8; i++)
         {
@@ -156,7 +156,7 @@ internal sealed class Ean8Barcode : UpcEanBarcode
                 // The centre guard sits between the fourth and fifth digits, so the two halves are
                 // 4 digits each.
                 case 3:
-                    this.anv().SetMarkerEndX(this.GetCurrentX());
+                    this.GetLayout().SetMarkerEndX(this.GetCurrentX());
                     if (IsGuardExtended())
                     {
                         this.SetDrawingGuard(true);
@@ -167,12 +167,12 @@ internal sealed class Ean8Barcode : UpcEanBarcode
                     {
                         this.ri(StringResources.LoadString(-234163795), StringResources.LoadString(-234163783));
                     }
-                    this.anv().SetCenterX(this.GetCurrentX());
+                    this.GetLayout().SetCenterX(this.GetCurrentX());
                     break;
             }
         }
 
-        this.anv().SetCenterEndX(this.GetCurrentX());
+        this.GetLayout().SetCenterEndX(this.GetCurrentX());
         if (IsGuardExtended())
         {
             this.SetDrawingGuard(true);
@@ -183,7 +183,7 @@ internal sealed class Ean8Barcode : UpcEanBarcode
         {
             this.ri(StringResources.LoadString(-234163837), StringResources.LoadString(-234163827));
         }
-        this.anv().SetLastX(this.GetCurrentX());
+        this.GetLayout().SetLastX(this.GetCurrentX());
 
         if (this.GetSupplement() != Supplement.None)
             this.RenderSupplement(this.GetSupplementData());
@@ -235,37 +235,37 @@ internal sealed class Ean8Barcode : UpcEanBarcode
 
             // The add-on is stacked above the main bars. The main bars are moved down and right,
             // and connector bars join the two parts.
-            if (SupBar.anv().GetBars().Count > 0)
+            if (SupBar.GetLayout().GetBars().Count > 0)
             {
                 BarLayout supLines = new BarLayout(); //holds the main bars
 
-                supLines.GetBars().AddRange(anv().GetBars()); //copy main lines
-                anv().GetBars().Clear(); //clear all lines
+                supLines.GetBars().AddRange(GetLayout().GetBars()); //copy main lines
+                GetLayout().GetBars().Clear(); //clear all lines
 
-                BarSize mainTop = SupBar.anv().GetBounds();
+                BarSize mainTop = SupBar.GetLayout().GetBounds();
 
                 // This x offset lines up the right edge of the main bars with the add-on's width,
                 // allowing one unit of margin.
-                double supX = mainTop.Width - this.anv().GetLastX() - this.GetBarWidth(); //x offset of the main bars
+                double supX = mainTop.Width - this.GetLayout().GetLastX() - this.GetBarWidth(); //x offset of the main bars
                 double supY = mainTop.Height; //y offset of the main bars
 
-                anv().GetBars().AddRange(SupBar.anv().GetBars()); //copy supplemental lines in this group
+                GetLayout().GetBars().AddRange(SupBar.GetLayout().GetBars()); //copy supplemental lines in this group
 
                 // Three bands of connector bars follow, each band 2 units high. The outer bar
                 // steps one unit left in the middle band and back in the last, and supY moves down
                 // by 2 units each time.
-                anv().GetBars().Add(new BarBounds(supX, supY, this.GetBarWidth(), 2 * this.GetBarWidth(), true)); //add union lines
-                anv().GetBars().Add(new BarBounds(mainTop.Width - GetBarWidth() * 2, supY, this.GetBarWidth(), 2 * this.GetBarWidth(), true)); //add union lines
+                GetLayout().GetBars().Add(new BarBounds(supX, supY, this.GetBarWidth(), 2 * this.GetBarWidth(), true)); //add union lines
+                GetLayout().GetBars().Add(new BarBounds(mainTop.Width - GetBarWidth() * 2, supY, this.GetBarWidth(), 2 * this.GetBarWidth(), true)); //add union lines
 
                 supY += GetBarWidth() * 2; //increment supSpaceYLine
 
-                anv().GetBars().Add(new BarBounds(supX - GetBarWidth(), supY, GetBarWidth(), 2 * GetBarWidth(), true)); //add union lines
-                anv().GetBars().Add(new BarBounds(mainTop.Width - GetBarWidth(), supY, GetBarWidth(), 2 * GetBarWidth(), true)); //add union lines
+                GetLayout().GetBars().Add(new BarBounds(supX - GetBarWidth(), supY, GetBarWidth(), 2 * GetBarWidth(), true)); //add union lines
+                GetLayout().GetBars().Add(new BarBounds(mainTop.Width - GetBarWidth(), supY, GetBarWidth(), 2 * GetBarWidth(), true)); //add union lines
 
                 supY += GetBarWidth() * 2; //increment supSpaceYLine
 
-                anv().GetBars().Add(new BarBounds(supX, supY, GetBarWidth(), 2 * GetBarWidth(), true)); //add union lines
-                anv().GetBars().Add(new BarBounds(mainTop.Width - GetBarWidth() * 2, supY, GetBarWidth(), 2 * GetBarWidth(), true)); //add union lines
+                GetLayout().GetBars().Add(new BarBounds(supX, supY, GetBarWidth(), 2 * GetBarWidth(), true)); //add union lines
+                GetLayout().GetBars().Add(new BarBounds(mainTop.Width - GetBarWidth() * 2, supY, GetBarWidth(), 2 * GetBarWidth(), true)); //add union lines
 
                 supY += GetBarWidth() * 2; //increment supSpaceYLine
 
@@ -281,11 +281,11 @@ internal sealed class Ean8Barcode : UpcEanBarcode
                 }
 
                 //add the moved main bars and shift the layout positions
-                anv().GetBars().AddRange(supLines.GetBars());
+                GetLayout().GetBars().AddRange(supLines.GetBars());
 
                 // Every layout marker is moved by the same offset as the bars, so text placement
                 // follows the main symbol.
-                BarLayout thisGrBounds = anv();
+                BarLayout thisGrBounds = GetLayout();
                 thisGrBounds.SetCenterX(thisGrBounds.GetCenterX() + supX);
                 thisGrBounds.SetMarkerEndX(thisGrBounds.GetMarkerEndX() + supX);
                 thisGrBounds.SetMarkerX(thisGrBounds.GetMarkerX() + supX);
