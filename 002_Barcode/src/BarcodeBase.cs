@@ -88,16 +88,13 @@ internal class BarcodeBase
     internal BarLayout AppLayout { get { throw Absent(); } }
     internal BarLayout Layout { get { throw Absent(); } }
     internal BarLayout Canvas { get { throw Absent(); } }
-    internal void ri(string widths, string colours) { throw Absent(); }
     internal void AddBarcodeElement(string widths, string colours) { throw Absent(); }
     internal void AddBarcodeElement(string widths, string colours, double offset, double margin) { throw Absent(); }
     internal void _AppendToBarCode(string widths, string colours) { throw Absent(); }
     internal void DrawBar(double x, double y, double size) { throw Absent(); }
-    internal void ri(string text) { throw Absent(); }
-    internal string ri() { throw Absent(); }
+    internal string GetHumanReadableText() { throw Absent(); }
     internal void SetHumanReadableText(string text) { throw Absent(); }
     internal void SetHumanText(string text) { throw Absent(); }
-    internal void ri(object checkDigit) { throw Absent(); }
     internal void AddCheckSumDigit(char checkDigit) { throw Absent(); }
     internal object GetCheckDigit() { throw Absent(); }
     internal object CheckCharacter { get { throw Absent(); } }

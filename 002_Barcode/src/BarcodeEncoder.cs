@@ -231,10 +231,10 @@ internal sealed class BarcodeEncoder : BarcodeBase
 		{
 			// Every symbol value in myData is used directly as an index into BarPatterns, so the
 			// encoders must only emit values within the loaded pattern count.
-			this.ri(BarPatterns[myData[i]], BarWidths);
+			this.AddBarcodeElement(BarPatterns[myData[i]], BarWidths);
 		}
 
-		this.ri(StringResources.LoadString(-234166433), StringResources.LoadString(-234166419));
+		this.AddBarcodeElement(StringResources.LoadString(-234166433), StringResources.LoadString(-234166419));
 
 		if (IsTextVisible())
 		{
@@ -247,7 +247,7 @@ internal sealed class BarcodeEncoder : BarcodeBase
 				RenderedText = Unpack(GetData());
 			}
 
-			this.ri(RenderedText);
+			this.SetHumanReadableText(RenderedText);
 		}
 
 		if (EncodingMode > 0)

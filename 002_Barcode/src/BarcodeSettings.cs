@@ -2778,7 +2778,7 @@ internal sealed class BarcodeSettings
 
 			//set the internal barcode with produced one
 			this.Renderer2(genericBarcode.GetLayout());
-			RenderedData = genericBarcode.ri();
+			RenderedData = genericBarcode.GetHumanReadableText();
 		}
 		catch
 		{

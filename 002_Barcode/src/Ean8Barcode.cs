@@ -109,12 +109,12 @@ internal sealed class Ean8Barcode : UpcEanBarcode
         if (IsGuardExtended())
         {
             this.SetDrawingGuard(true);
-            this.ri(StringResources.LoadString(-234163837), StringResources.LoadString(-234163827));
+            this.AddBarcodeElement(StringResources.LoadString(-234163837), StringResources.LoadString(-234163827));
             this.SetDrawingGuard(false);
         }
         else
         {
-            this.ri(StringResources.LoadString(-234163837), StringResources.LoadString(-234163827));
+            this.AddBarcodeElement(StringResources.LoadString(-234163837), StringResources.LoadString(-234163827));
         }
         // The layout markers taken at the start guard, after digit 3, at the centre guard and at
         // the end let the caller place the text and add-on relative to the bars.
@@ -134,7 +134,7 @@ internal sealed class Ean8Barcode : UpcEanBarcode
                 // A character that is not in the table throws KeyNotFoundException, so only digits
                 // can reach this point.
                 strToAppend = _leftCodes[GetData()[i]];
-                this.ri(strToAppend, StringResources.LoadString(-234163817));
+                this.AddBarcodeElement(strToAppend, StringResources.LoadString(-234163817));
             }
             else
             {
@@ -144,7 +144,7 @@ internal sealed class Ean8Barcode : UpcEanBarcode
                     SetBarShift(bx - unit);
 
                 strToAppend = _rightCodes[GetData()[i]];
-                this.ri(strToAppend, StringResources.LoadString(-234163806));
+                this.AddBarcodeElement(strToAppend, StringResources.LoadString(-234163806));
             }
 
             // The x position is restored after each digit so that one digit's marker shift does
@@ -160,12 +160,12 @@ internal sealed class Ean8Barcode : UpcEanBarcode
                     if (IsGuardExtended())
                     {
                         this.SetDrawingGuard(true);
-                        this.ri(StringResources.LoadString(-234163795), StringResources.LoadString(-234163783));
+                        this.AddBarcodeElement(StringResources.LoadString(-234163795), StringResources.LoadString(-234163783));
                         this.SetDrawingGuard(false);
                     }
                     else
                     {
-                        this.ri(StringResources.LoadString(-234163795), StringResources.LoadString(-234163783));
+                        this.AddBarcodeElement(StringResources.LoadString(-234163795), StringResources.LoadString(-234163783));
                     }
                     this.GetLayout().SetCenterX(this.GetCurrentX());
                     break;
@@ -176,12 +176,12 @@ internal sealed class Ean8Barcode : UpcEanBarcode
         if (IsGuardExtended())
         {
             this.SetDrawingGuard(true);
-            this.ri(StringResources.LoadString(-234163837), StringResources.LoadString(-234163827));
+            this.AddBarcodeElement(StringResources.LoadString(-234163837), StringResources.LoadString(-234163827));
             this.SetDrawingGuard(false);
         }
         else
         {
-            this.ri(StringResources.LoadString(-234163837), StringResources.LoadString(-234163827));
+            this.AddBarcodeElement(StringResources.LoadString(-234163837), StringResources.LoadString(-234163827));
         }
         this.GetLayout().SetLastX(this.GetCurrentX());
 
@@ -192,9 +192,9 @@ internal sealed class Ean8Barcode : UpcEanBarcode
         // and IsChecksumVisible() are true; otherwise the code is shown as stored.
         if (this.IsTextVisible())
             if (this.GetAddChecksum() && this.IsChecksumVisible())
-                this.ri(GetCheckDigit() != null ? GetData() + GetCheckDigit().ToString() : GetData());
+                this.SetHumanReadableText(GetCheckDigit() != null ? GetData() + GetCheckDigit().ToString() : GetData());
             else
-                this.ri(GetData());
+                this.SetHumanReadableText(GetData());
 
         // Level 1 tries the primary encoder first and drops to level 2 if it throws. Level 2 uses
         // the fallback encoder, whose exceptions are passed on.

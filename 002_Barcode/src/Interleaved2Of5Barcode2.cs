@@ -48,7 +48,7 @@ internal sealed class Interleaved2Of5Barcode2 : Interleaved2Of5Barcode
         {
             throw ex;
         }
-        this.ri(StringResources.LoadString(-234175544), StringResources.LoadString(-234163806));
+        this.AddBarcodeElement(StringResources.LoadString(-234175544), StringResources.LoadString(-234163806));
         string cod1, cod2;
         // Digits are taken in pairs, so code plus check digit must have an even length or Cod[i +
         // 1] goes out of range.
@@ -60,14 +60,14 @@ internal sealed class Interleaved2Of5Barcode2 : Interleaved2Of5Barcode
             // second as spaces.
             for (int j = 0; j < 5; j++)
             {
-                this.ri(cod1[j].ToString(CultureInfo.InvariantCulture), StringResources.LoadString(-234166776));
-                this.ri(cod2[j].ToString(CultureInfo.InvariantCulture), StringResources.LoadString(-234175525));
+                this.AddBarcodeElement(cod1[j].ToString(CultureInfo.InvariantCulture), StringResources.LoadString(-234166776));
+                this.AddBarcodeElement(cod2[j].ToString(CultureInfo.InvariantCulture), StringResources.LoadString(-234175525));
             }
         }
-        this.ri(StringResources.LoadString(-234175517), StringResources.LoadString(-234163827));
+        this.AddBarcodeElement(StringResources.LoadString(-234175517), StringResources.LoadString(-234163827));
         // The text is grouped as 1, 2, 5, 5 and the rest. This needs at least 13 characters in
         // Cod, or Substring throws.
         if (this.IsTextVisible())
-            this.ri(Cod[0] + StringResources.LoadString(-234165505) + Cod.Substring(1, 2) + StringResources.LoadString(-234165505) + Cod.Substring(3, 5) + StringResources.LoadString(-234165505) + Cod.Substring(8, 5) + StringResources.LoadString(-234165505) + Cod.Substring(13));
+            this.SetHumanReadableText(Cod[0] + StringResources.LoadString(-234165505) + Cod.Substring(1, 2) + StringResources.LoadString(-234165505) + Cod.Substring(3, 5) + StringResources.LoadString(-234165505) + Cod.Substring(8, 5) + StringResources.LoadString(-234165505) + Cod.Substring(13));
     }
 }

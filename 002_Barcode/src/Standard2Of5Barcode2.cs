@@ -20,14 +20,14 @@ internal sealed class Standard2Of5Barcode2 : BarcodeBase2
     /// </summary>
     protected override void EncodeBars()
     {
-        this.ri(StringResources.LoadString(-234175692), StringResources.LoadString(-234175618));
-        this.ri(StringResources.LoadString(-234175533), StringResources.LoadString(-234175525));
+        this.AddBarcodeElement(StringResources.LoadString(-234175692), StringResources.LoadString(-234175618));
+        this.AddBarcodeElement(StringResources.LoadString(-234175533), StringResources.LoadString(-234175525));
         // Each digit is followed by the same gap pattern, placed between the start and stop
         // patterns.
         for (int i = 0; i < GetData().Length; i++)
         {
-            this.ri(wo[GetData()[i]], StringResources.LoadString(-234175618));
-            this.ri(StringResources.LoadString(-234175533), StringResources.LoadString(-234175525));
+            this.AddBarcodeElement(wo[GetData()[i]], StringResources.LoadString(-234175618));
+            this.AddBarcodeElement(StringResources.LoadString(-234175533), StringResources.LoadString(-234175525));
         }
 
         // The check digit is drawn and added to the text only when GetAddChecksum() is true.
@@ -35,21 +35,21 @@ internal sealed class Standard2Of5Barcode2 : BarcodeBase2
             try
             {
                 char Cpar = this.wq().ToString(CultureInfo.InvariantCulture)[0];
-                this.ri(wo[Cpar], StringResources.LoadString(-234175618));
-                this.ri(StringResources.LoadString(-234175533), StringResources.LoadString(-234175525));
-                this.ri((object)Cpar);
+                this.AddBarcodeElement(wo[Cpar], StringResources.LoadString(-234175618));
+                this.AddBarcodeElement(StringResources.LoadString(-234175533), StringResources.LoadString(-234175525));
+                this.AddCheckSumDigit(Cpar);
             }
             catch (Exception ex)
             {
                 throw ex;
             }
 
-        this.ri(StringResources.LoadString(-234175692), StringResources.LoadString(-234175618));
+        this.AddBarcodeElement(StringResources.LoadString(-234175692), StringResources.LoadString(-234175618));
         if (this.IsTextVisible())
             if (this.GetAddChecksum() && this.IsChecksumVisible())
-                this.ri(this.GetData() + this.GetCheckDigit().ToString());
+                this.SetHumanReadableText(this.GetData() + this.GetCheckDigit().ToString());
             else
-                this.ri(this.GetData());
+                this.SetHumanReadableText(this.GetData());
     }
 
     /// <summary>
