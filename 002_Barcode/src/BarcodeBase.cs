@@ -23,7 +23,6 @@ internal class BarcodeBase
 
     internal static int CalculateChecksumDigit(string code) { throw Absent(); }
     internal static bool IsMatch(string input, string pattern) { throw Absent(); }
-    internal static bool aob(string input, string pattern) { throw Absent(); }
     internal static bool IsValidInput(string input, string pattern) { throw Absent(); }
 
     #region data and build

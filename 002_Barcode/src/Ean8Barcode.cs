@@ -37,7 +37,7 @@ internal sealed class Ean8Barcode : UpcEanBarcode
         SetData(codeExtraData[0]);
         _supplemental = (codeExtraData.Length > 1 ? codeExtraData[1] : string.Empty);
 
-        if (BarcodeBase.aob(GetData(), _digitsId))
+        if (BarcodeBase.IsMatch(GetData(), _digitsId))
         {
             // Seven digits means the check digit is computed and appended later; eight means the
             // last digit must already match.
