@@ -113,13 +113,10 @@ internal class BarcodeBase
 internal class BarcodeBase2 : BarcodeBase
 {
     protected Dictionary<char, string> _Patterns;
-    protected Dictionary<char, string> wo;
 
     protected virtual void RenderBarcode() { throw Absent(); }
     protected virtual void RenderInterleaved() { throw Absent(); }
     protected virtual void EncodeBars() { throw Absent(); }
     protected virtual void SetClassPatterns() { throw Absent(); }
-    protected virtual void __n7e20c9694c4b76b68e7ccab4() { throw Absent(); }
     internal int ComputeChecksum() { throw Absent(); }
-    internal int wq() { throw Absent(); }
 }

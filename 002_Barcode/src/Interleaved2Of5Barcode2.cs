@@ -40,8 +40,8 @@ internal sealed class Interleaved2Of5Barcode2 : Interleaved2Of5Barcode
         char Cpar;
         try
         {
-            // wq() supplies the check digit, and only its first character is used.
-            Cpar = wq().ToString(CultureInfo.InvariantCulture)[0];
+            // ComputeChecksum() supplies the check digit, and only its first character is used.
+            Cpar = ComputeChecksum().ToString(CultureInfo.InvariantCulture)[0];
             Cod = GetData() + Cpar;
         }
         catch (Exception ex)
@@ -54,8 +54,8 @@ internal sealed class Interleaved2Of5Barcode2 : Interleaved2Of5Barcode
         // 1] goes out of range.
         for (int i = 0; i < Cod.Length; i += 2)
         {
-            cod1 = wo[Cod[i]];
-            cod2 = wo[Cod[i + 1]];
+            cod1 = _Patterns[Cod[i]];
+            cod2 = _Patterns[Cod[i + 1]];
             // The five elements of the two digits alternate, the first digit drawn as bars and the
             // second as spaces.
             for (int j = 0; j < 5; j++)

@@ -26,7 +26,7 @@ internal sealed class Standard2Of5Barcode2 : BarcodeBase2
         // patterns.
         for (int i = 0; i < GetData().Length; i++)
         {
-            this.AddBarcodeElement(wo[GetData()[i]], StringResources.LoadString(-234175618));
+            this.AddBarcodeElement(_Patterns[GetData()[i]], StringResources.LoadString(-234175618));
             this.AddBarcodeElement(StringResources.LoadString(-234175533), StringResources.LoadString(-234175525));
         }
 
@@ -34,8 +34,8 @@ internal sealed class Standard2Of5Barcode2 : BarcodeBase2
         if (this.GetAddChecksum())
             try
             {
-                char Cpar = this.wq().ToString(CultureInfo.InvariantCulture)[0];
-                this.AddBarcodeElement(wo[Cpar], StringResources.LoadString(-234175618));
+                char Cpar = this.ComputeChecksum().ToString(CultureInfo.InvariantCulture)[0];
+                this.AddBarcodeElement(_Patterns[Cpar], StringResources.LoadString(-234175618));
                 this.AddBarcodeElement(StringResources.LoadString(-234175533), StringResources.LoadString(-234175525));
                 this.AddCheckSumDigit(Cpar);
             }
@@ -55,20 +55,20 @@ internal sealed class Standard2Of5Barcode2 : BarcodeBase2
     /// <summary>
     /// Fills the digit patterns table.
     /// </summary>
-    protected override void __n7e20c9694c4b76b68e7ccab4()
+    protected override void SetClassPatterns()
     {
         // The ten-entry table means any non-digit character in the code throws
         // KeyNotFoundException in EncodeBars.
-        wo = new Dictionary<char, string>();
-        wo.Add('0', StringResources.LoadString(-234175507));
-        wo.Add('1', StringResources.LoadString(-234175495));
-        wo.Add('2', StringResources.LoadString(-234175611));
-        wo.Add('3', StringResources.LoadString(-234175599));
-        wo.Add('4', StringResources.LoadString(-234175587));
-        wo.Add('5', StringResources.LoadString(-234175575));
-        wo.Add('6', StringResources.LoadString(-234175563));
-        wo.Add('7', StringResources.LoadString(-234175679));
-        wo.Add('8', StringResources.LoadString(-234175667));
-        wo.Add('9', StringResources.LoadString(-234175655));
+        _Patterns = new Dictionary<char, string>();
+        _Patterns.Add('0', StringResources.LoadString(-234175507));
+        _Patterns.Add('1', StringResources.LoadString(-234175495));
+        _Patterns.Add('2', StringResources.LoadString(-234175611));
+        _Patterns.Add('3', StringResources.LoadString(-234175599));
+        _Patterns.Add('4', StringResources.LoadString(-234175587));
+        _Patterns.Add('5', StringResources.LoadString(-234175575));
+        _Patterns.Add('6', StringResources.LoadString(-234175563));
+        _Patterns.Add('7', StringResources.LoadString(-234175679));
+        _Patterns.Add('8', StringResources.LoadString(-234175667));
+        _Patterns.Add('9', StringResources.LoadString(-234175655));
     }
 }
