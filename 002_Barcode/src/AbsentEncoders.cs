@@ -138,33 +138,25 @@ internal sealed class GS1DataMatrixEncoder : DataMatrixEncoder
 }
 
 /// <summary>
-/// CC-A composite component; its column count is set under several names.
+/// CC-A composite component; Variant is its column count.
 /// </summary>
 internal sealed class PrimaryEncoder : BarcodeBase
 {
-    internal int tx { set { throw Absent(); } }
     internal int Variant { set { throw Absent(); } }
-    internal int Ean5Type { set { throw Absent(); } }
-    internal int CompositeSegments { set { throw Absent(); } }
-    internal int ParentSegmentCount { set { throw Absent(); } }
 }
 
 /// <summary>
-/// CC-B composite component; its column count is set under several names.
+/// CC-B composite component; Variant is its column count.
 /// </summary>
 internal sealed class FallbackEncoder : BarcodeBase
 {
-    internal int ua { set { throw Absent(); } }
     internal int Variant { set { throw Absent(); } }
-    internal int Code128Type { set { throw Absent(); } }
-    internal int CompositeSegments { set { throw Absent(); } }
-    internal int ParentSegmentCount { set { throw Absent(); } }
 }
 
 /// <summary>
-/// CC-C composite component.
+/// CC-C composite component; it is given the GS1-128 symbol's TotalLength.
 /// </summary>
 internal sealed class SubsetCEncoder : BarcodeBase
 {
-    internal int uk { set { throw Absent(); } }
+    internal int TotalLength { set { throw Absent(); } }
 }

@@ -261,7 +261,7 @@ internal sealed class BarcodeEncoder : BarcodeBase
 					try
 					{
 						secB = new PrimaryEncoder();
-						((PrimaryEncoder)secB).tx = 4;
+						((PrimaryEncoder)secB).Variant = 4;
 						secB.SetData(CompositeData);
 
 						secB.SetBarWidth(this.GetBarWidth());
@@ -279,7 +279,7 @@ internal sealed class BarcodeEncoder : BarcodeBase
 					try
 					{								
 						secB = new FallbackEncoder();
-						((FallbackEncoder)secB).ua = 4;
+						((FallbackEncoder)secB).Variant = 4;
 						secB.SetData(CompositeData);
 
 						secB.SetBarWidth(this.GetBarWidth());
@@ -300,7 +300,7 @@ internal sealed class BarcodeEncoder : BarcodeBase
 				if (EncodingMode == 3)
 				{
 					secB = new SubsetCEncoder();
-					((SubsetCEncoder)secB).uk = TotalLength;
+					((SubsetCEncoder)secB).TotalLength = TotalLength;
 					secB.SetData(CompositeData);
 
 					secB.SetBarWidth(this.GetBarWidth());

@@ -209,7 +209,7 @@ internal sealed class BarcodeRenderer : Rss14Encoder
                     bar = new PrimaryEncoder();
 
                     #region Property assign
-                    ((PrimaryEncoder)bar).CompositeSegments = SegmentCount;
+                    ((PrimaryEncoder)bar).Variant = SegmentCount;
                     bar.Value = Supplement;
                     bar.ModuleWidth = this.ModuleWidth;
                     bar.Y = this.Y;
@@ -227,7 +227,7 @@ internal sealed class BarcodeRenderer : Rss14Encoder
                 bar = new FallbackEncoder();
 
                 #region Property assign
-                ((FallbackEncoder)bar).CompositeSegments = SegmentCount;
+                ((FallbackEncoder)bar).Variant = SegmentCount;
                 bar.Value = Supplement;
                 bar.ModuleWidth = this.ModuleWidth;
                 bar.Y = this.Y;

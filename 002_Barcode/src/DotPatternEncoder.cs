@@ -331,7 +331,7 @@ internal sealed class DotPatternEncoder : EncoderBase
                     try
                     {
                         addOnGen = new PrimaryEncoder();
-                        ((PrimaryEncoder)addOnGen).ParentSegmentCount = SegmentCount;
+                        ((PrimaryEncoder)addOnGen).Variant = SegmentCount;
                         addOnGen.Value = Supplement;
                         addOnGen.NarrowBarWidth = NarrowBarWidth;
                         addOnGen.Y = Y;
@@ -348,7 +348,7 @@ internal sealed class DotPatternEncoder : EncoderBase
                 if (ModeCode == 2)
                 {
                     addOnGen = new FallbackEncoder();
-                    ((FallbackEncoder)addOnGen).ParentSegmentCount = SegmentCount;
+                    ((FallbackEncoder)addOnGen).Variant = SegmentCount;
                     addOnGen.Value = Supplement;
                     addOnGen.NarrowBarWidth = NarrowBarWidth;
                     addOnGen.Y = Y;

@@ -205,10 +205,10 @@ internal sealed class Ean8Barcode : UpcEanBarcode
             {
                 try
                 {
-                    // The primary encoder is set up with a tx of 3 and the same sizes from GetBarWidth and
-                    // Y as the main symbol before it is validated.
+                    // The primary encoder is set up with a Variant of 3 and the same GetBarWidth
+                    // and Y as the main symbol before it is validated.
                     SupBar = new PrimaryEncoder();
-                    ((PrimaryEncoder)SupBar).tx = 3;
+                    ((PrimaryEncoder)SupBar).Variant = 3;
 
                     SupBar.SetData(_supplemental);
 
@@ -225,7 +225,7 @@ internal sealed class Ean8Barcode : UpcEanBarcode
             if (fallbackLevel == 2)//build with the fallback encoder
             {
                 SupBar = new FallbackEncoder();
-                ((FallbackEncoder)SupBar).ua = 3;
+                ((FallbackEncoder)SupBar).Variant = 3;
 
                 SupBar.SetData(_supplemental);
                 SupBar.SetBarWidth(GetBarWidth());

@@ -261,7 +261,7 @@ internal sealed class UpcABarcode : UpcEanBarcode
                 try
                 {
                     addonBarcode = new PrimaryEncoder();
-                    ((PrimaryEncoder)addonBarcode).Ean5Type = 4;
+                    ((PrimaryEncoder)addonBarcode).Variant = 4;
                     addonBarcode.CodeToRender = _AddOn;
                     addonBarcode.X = this.X;
                     addonBarcode.Y = this.Y;
@@ -276,7 +276,7 @@ internal sealed class UpcABarcode : UpcEanBarcode
             if (addOnMode == 2)
             {
                 addonBarcode = new FallbackEncoder();
-                ((FallbackEncoder)addonBarcode).Code128Type = 4;
+                ((FallbackEncoder)addonBarcode).Variant = 4;
                 addonBarcode.CodeToRender = _AddOn;
                 addonBarcode.X = this.X;
                 addonBarcode.Y = this.Y;

@@ -285,7 +285,7 @@ internal sealed class UpcEBarcode : UpcEanBarcode
                 try
                 {
                     addonBarcode = new PrimaryEncoder();
-                    ((PrimaryEncoder)addonBarcode).Ean5Type = 2;
+                    ((PrimaryEncoder)addonBarcode).Variant = 2;
                     addonBarcode.CodeToRender = _AddOn;
                     addonBarcode.X = this.X;
                     addonBarcode.Y = this.Y;
@@ -300,7 +300,7 @@ internal sealed class UpcEBarcode : UpcEanBarcode
             if (addOnMode == 2)
             {
                 addonBarcode = new FallbackEncoder();
-                ((FallbackEncoder)addonBarcode).Code128Type = 2;
+                ((FallbackEncoder)addonBarcode).Variant = 2;
                 addonBarcode.CodeToRender = _AddOn;
                 addonBarcode.X = this.X;
                 addonBarcode.Y = this.Y;
