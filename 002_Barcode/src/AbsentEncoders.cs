@@ -60,7 +60,7 @@ internal class EncoderBase : BarcodeBase
 /// </summary>
 internal sealed class Code128Encoder : BarcodeBase
 {
-    internal void uv(Code128 mode) { throw Absent(); }
+    internal void SetMode(Code128 mode) { throw Absent(); }
 }
 
 /// <summary>
@@ -68,15 +68,15 @@ internal sealed class Code128Encoder : BarcodeBase
 /// </summary>
 internal class Pdf417Encoder2 : BarcodeBase
 {
-    internal void tn(Pdf417CompactionType compaction) { throw Absent(); }
-    internal void tn(Pdf417ErrorCorrection errorCorrection) { throw Absent(); }
-    internal void tn(int securityLevel) { throw Absent(); }
-    internal void to(int rows) { throw Absent(); }
-    internal void tn(bool truncated) { throw Absent(); }
-    internal void tq(int segmentCount) { throw Absent(); }
-    internal void tp(int segmentIndex) { throw Absent(); }
-    internal void tn(string fileId) { throw Absent(); }
-    internal void tn(double quietZone) { throw Absent(); }
+    internal void SetCompaction(Pdf417CompactionType compaction) { throw Absent(); }
+    internal void SetErrorCorrection(Pdf417ErrorCorrection errorCorrection) { throw Absent(); }
+    internal void SetSecurityLevel(int securityLevel) { throw Absent(); }
+    internal void SetRows(int rows) { throw Absent(); }
+    internal void SetTruncated(bool truncated) { throw Absent(); }
+    internal void SetSegmentCount(int segmentCount) { throw Absent(); }
+    internal void SetSegmentIndex(int segmentIndex) { throw Absent(); }
+    internal void SetFileId(string fileId) { throw Absent(); }
+    internal void SetQuietZoneHeight(double quietZoneHeight) { throw Absent(); }
 }
 
 /// <summary>
@@ -84,7 +84,7 @@ internal class Pdf417Encoder2 : BarcodeBase
 /// </summary>
 internal sealed class MicroPdf417Encoder : Pdf417Encoder2
 {
-    internal void st(MicroPdf417Version version) { throw Absent(); }
+    internal void SetVersion(MicroPdf417Version version) { throw Absent(); }
 }
 
 /// <summary>
@@ -92,11 +92,11 @@ internal sealed class MicroPdf417Encoder : Pdf417Encoder2
 /// </summary>
 internal class QRCodeEncoder : BarcodeBase
 {
-    internal void aav(QRCodeEncoding encoding) { throw Absent(); }
-    internal void ais(QRCodeVersion version) { throw Absent(); }
-    internal void aav(QRCodeErrorCorrectionLevel level) { throw Absent(); }
-    internal void aav(double moduleSize) { throw Absent(); }
-    internal void aav(bool frame) { throw Absent(); }
+    internal void SetEncoding(QRCodeEncoding encoding) { throw Absent(); }
+    internal void SetVersion(QRCodeVersion version) { throw Absent(); }
+    internal void SetErrorCorrectionLevel(QRCodeErrorCorrectionLevel level) { throw Absent(); }
+    internal void SetModuleSize(double moduleSize) { throw Absent(); }
+    internal void SetShowFrame(bool frame) { throw Absent(); }
 }
 
 /// <summary>
@@ -104,7 +104,7 @@ internal class QRCodeEncoder : BarcodeBase
 /// </summary>
 internal sealed class MicroQRCodeEncoder : QRCodeEncoder
 {
-    internal void acs(MicroQRCodeVersion version) { throw Absent(); }
+    internal void SetVersion(MicroQRCodeVersion version) { throw Absent(); }
 }
 
 /// <summary>
@@ -112,11 +112,11 @@ internal sealed class MicroQRCodeEncoder : QRCodeEncoder
 /// </summary>
 internal sealed class AztecCodeEncoder : BarcodeBase
 {
-    internal void sj(AztecCodeFormat format) { throw Absent(); }
-    internal void sj(int errorPercent) { throw Absent(); }
-    internal void sk(int layers) { throw Absent(); }
-    internal void sj(double moduleSize) { throw Absent(); }
-    internal void sj(bool showText) { throw Absent(); }
+    internal void SetFormat(AztecCodeFormat format) { throw Absent(); }
+    internal void SetErrorPercent(int errorPercent) { throw Absent(); }
+    internal void SetLayers(int layers) { throw Absent(); }
+    internal void SetModuleSize(double moduleSize) { throw Absent(); }
+    internal void SetShowText(bool showText) { throw Absent(); }
 }
 
 /// <summary>
@@ -125,9 +125,9 @@ internal sealed class AztecCodeEncoder : BarcodeBase
 internal sealed class MaxiCodeEncoder : BarcodeBase
 {
     public MaxiCodeEncoder(int mode) { throw Absent(); }
-    internal void abm(bool secure) { throw Absent(); }
-    internal void abn(int country) { throw Absent(); }
-    internal void abm(int serviceClass) { throw Absent(); }
+    internal void SetSecure(bool secure) { throw Absent(); }
+    internal void SetCountry(int country) { throw Absent(); }
+    internal void SetServiceClass(int serviceClass) { throw Absent(); }
 }
 
 /// <summary>

@@ -2092,7 +2092,7 @@ internal sealed class BarcodeSettings
 				case Symbology.Code128:
 					genericBarcode = new Code128Encoder();
 					genericBarcode.SetAddChecksum(AutoWidth2());
-					((Code128Encoder)genericBarcode).uv(Code128Mode2());
+					((Code128Encoder)genericBarcode).SetMode(Code128Mode2());
 
 					// A bearer bar widens the module value passed to the encoder by twice the
 					// bearer size, once for each side. Example: with a module of 0.2 and a bearer
@@ -2124,7 +2124,7 @@ internal sealed class BarcodeSettings
 				case Symbology.Code39:
 					genericBarcode = new Code39CheckCalculator();
 					genericBarcode.SetAddChecksum(AutoWidth2());
-					((Code39CheckCalculator)genericBarcode).vf(FullAsciiMode2());
+					((Code39CheckCalculator)genericBarcode).SetFullAsciiMode(FullAsciiMode2());
 					if (BearerBar2() != BearerBarStyle.None && BearerBarSize2() > 0)
 					{
 						HasBearerBar = true;
@@ -2147,7 +2147,7 @@ internal sealed class BarcodeSettings
 				case Symbology.Code93:
 					genericBarcode = new Code93CheckCalculator();
 					genericBarcode.SetAddChecksum(AutoWidth2());
-					((Code93CheckCalculator)genericBarcode).wy(FullAsciiMode2());
+					((Code93CheckCalculator)genericBarcode).SetFullAsciiMode(FullAsciiMode2());
 					if (BearerBar2() != BearerBarStyle.None && BearerBarSize2() > 0)
 					{
 						HasBearerBar = true;
@@ -2375,24 +2375,24 @@ internal sealed class BarcodeSettings
 				case Symbology.CompactPdf417:
 				case Symbology.MacroPdf417:
 					genericBarcode = new Pdf417Encoder2();
-					((Pdf417Encoder2)genericBarcode).tn(Pdf417Compaction2());
-					((Pdf417Encoder2)genericBarcode).tn(Pdf417ErrorCorrection2());
-					((Pdf417Encoder2)genericBarcode).tn(SecurityLevel2());
-					((Pdf417Encoder2)genericBarcode).to(RowCount2());
-					((Pdf417Encoder2)genericBarcode).tn(Pdf417Truncated2());
+					((Pdf417Encoder2)genericBarcode).SetCompaction(Pdf417Compaction2());
+					((Pdf417Encoder2)genericBarcode).SetErrorCorrection(Pdf417ErrorCorrection2());
+					((Pdf417Encoder2)genericBarcode).SetSecurityLevel(SecurityLevel2());
+					((Pdf417Encoder2)genericBarcode).SetRows(RowCount2());
+					((Pdf417Encoder2)genericBarcode).SetTruncated(Pdf417Truncated2());
 					// Compact PDF417 turns on the truncated option regardless of what
 					// Pdf417Truncated2 holds.
 					if (Symbology2() == Symbology.CompactPdf417)
 					{
-						((Pdf417Encoder2)genericBarcode).tn(true);
+						((Pdf417Encoder2)genericBarcode).SetTruncated(true);
 					}
 					if (Symbology2() == Symbology.MacroPdf417)
 					{
-						((Pdf417Encoder2)genericBarcode).tq(MacroSegmentCount2());
-						((Pdf417Encoder2)genericBarcode).tp(MacroSegmentIndex2());
-						((Pdf417Encoder2)genericBarcode).tn(MacroFileName2());
+						((Pdf417Encoder2)genericBarcode).SetSegmentCount(MacroSegmentCount2());
+						((Pdf417Encoder2)genericBarcode).SetSegmentIndex(MacroSegmentIndex2());
+						((Pdf417Encoder2)genericBarcode).SetFileId(MacroFileName2());
 					}
-					((Pdf417Encoder2)genericBarcode).tn(QuietZoneHeight2());
+					((Pdf417Encoder2)genericBarcode).SetQuietZoneHeight(QuietZoneHeight2());
 					genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
@@ -2401,11 +2401,11 @@ internal sealed class BarcodeSettings
 
 				case Symbology.MicroPdf417:
 					genericBarcode = new MicroPdf417Encoder();
-					((MicroPdf417Encoder)genericBarcode).st(MicroPdf417Version2());
-					((MicroPdf417Encoder)genericBarcode).tn(Pdf417Compaction2());
-					((MicroPdf417Encoder)genericBarcode).tq(MacroSegmentCount2());
-					((MicroPdf417Encoder)genericBarcode).tp(MacroSegmentIndex2());
-					((MicroPdf417Encoder)genericBarcode).tn(MacroFileName2());
+					((MicroPdf417Encoder)genericBarcode).SetVersion(MicroPdf417Version2());
+					((MicroPdf417Encoder)genericBarcode).SetCompaction(Pdf417Compaction2());
+					((MicroPdf417Encoder)genericBarcode).SetSegmentCount(MacroSegmentCount2());
+					((MicroPdf417Encoder)genericBarcode).SetSegmentIndex(MacroSegmentIndex2());
+					((MicroPdf417Encoder)genericBarcode).SetFileId(MacroFileName2());
 					genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
@@ -2542,21 +2542,21 @@ internal sealed class BarcodeSettings
 
 				case Symbology.QRCode:
 					genericBarcode = new QRCodeEncoder();
-					((QRCodeEncoder)genericBarcode).aav(QRCodeEncoding2());
-					((QRCodeEncoder)genericBarcode).ais(QRCodeVersion2());
-					((QRCodeEncoder)genericBarcode).aav(QRErrorCorrectionLevel2());
-					((QRCodeEncoder)genericBarcode).aav(UnitConverter.BarcodeUnitToPixels(Unit2(), NarrowBarWidth2()));
-					((QRCodeEncoder)genericBarcode).aav(ShowFrame2());
+					((QRCodeEncoder)genericBarcode).SetEncoding(QRCodeEncoding2());
+					((QRCodeEncoder)genericBarcode).SetVersion(QRCodeVersion2());
+					((QRCodeEncoder)genericBarcode).SetErrorCorrectionLevel(QRErrorCorrectionLevel2());
+					((QRCodeEncoder)genericBarcode).SetModuleSize(UnitConverter.BarcodeUnitToPixels(Unit2(), NarrowBarWidth2()));
+					((QRCodeEncoder)genericBarcode).SetShowFrame(ShowFrame2());
 					genericBarcode.SetData(BarcodeValue2());
 					break;
 
 				case Symbology.AztecCode:
 					genericBarcode = new AztecCodeEncoder();
-					((AztecCodeEncoder)genericBarcode).sj(AztecCodeFormat2());
-					((AztecCodeEncoder)genericBarcode).sj(AztecErrorPercent2());
-					((AztecCodeEncoder)genericBarcode).sk(AztecLayers2());
-					((AztecCodeEncoder)genericBarcode).sj(UnitConverter.BarcodeUnitToPixels(Unit2(), ElementSpacing2()));
-					((AztecCodeEncoder)genericBarcode).sj(ShowText2());
+					((AztecCodeEncoder)genericBarcode).SetFormat(AztecCodeFormat2());
+					((AztecCodeEncoder)genericBarcode).SetErrorPercent(AztecErrorPercent2());
+					((AztecCodeEncoder)genericBarcode).SetLayers(AztecLayers2());
+					((AztecCodeEncoder)genericBarcode).SetModuleSize(UnitConverter.BarcodeUnitToPixels(Unit2(), ElementSpacing2()));
+					((AztecCodeEncoder)genericBarcode).SetShowText(ShowText2());
 					genericBarcode.SetData(BarcodeValue2());
 					break;
 
@@ -2715,19 +2715,19 @@ internal sealed class BarcodeSettings
 					// constructor.
 					genericBarcode = new MaxiCodeEncoder((int)maxiCodeMode);
 					genericBarcode.SetData(BarcodeValue2());
-					((MaxiCodeEncoder)genericBarcode).abm(MaxiCodeSecure2());
-					((MaxiCodeEncoder)genericBarcode).abn(MaxiCodeCountry2());
-					((MaxiCodeEncoder)genericBarcode).abm(MaxiCodeClass2());
+					((MaxiCodeEncoder)genericBarcode).SetSecure(MaxiCodeSecure2());
+					((MaxiCodeEncoder)genericBarcode).SetCountry(MaxiCodeCountry2());
+					((MaxiCodeEncoder)genericBarcode).SetServiceClass(MaxiCodeClass2());
 
 					break;
 
 				case Symbology.MicroQRCode:
 					genericBarcode = new MicroQRCodeEncoder();
-					((MicroQRCodeEncoder)genericBarcode).aav(QRCodeEncoding2());
-					((MicroQRCodeEncoder)genericBarcode).acs(MicroQRCodeVersion2());
-					((MicroQRCodeEncoder)genericBarcode).aav(QRErrorCorrectionLevel2());
-					((MicroQRCodeEncoder)genericBarcode).aav(UnitConverter.BarcodeUnitToPixels(Unit2(), NarrowBarWidth2()));
-					((MicroQRCodeEncoder)genericBarcode).aav(ShowFrame2());
+					((MicroQRCodeEncoder)genericBarcode).SetEncoding(QRCodeEncoding2());
+					((MicroQRCodeEncoder)genericBarcode).SetVersion(MicroQRCodeVersion2());
+					((MicroQRCodeEncoder)genericBarcode).SetErrorCorrectionLevel(QRErrorCorrectionLevel2());
+					((MicroQRCodeEncoder)genericBarcode).SetModuleSize(UnitConverter.BarcodeUnitToPixels(Unit2(), NarrowBarWidth2()));
+					((MicroQRCodeEncoder)genericBarcode).SetShowFrame(ShowFrame2());
 					genericBarcode.SetData(BarcodeValue2());
 					break;
 

@@ -20,7 +20,7 @@ internal sealed class Code39CheckCalculator : BarcodeBase
     private int sum;
     private char checkChar;
 
-    internal void vf(bool fullAscii) { throw Absent(); }
+    internal void SetFullAsciiMode(bool fullAscii) { throw Absent(); }
 
     internal void Init(bool extended)
     {

@@ -15,7 +15,7 @@ internal sealed class Code93CheckCalculator : BarcodeBase
     private List<int> values = new List<int>();
     private string checkChars;
 
-    internal void wy(bool fullAscii) { throw Absent(); }
+    internal void SetFullAsciiMode(bool fullAscii) { throw Absent(); }
 
     internal void Init(bool extended)
     {
