@@ -22,7 +22,7 @@ internal sealed class Ean8Barcode : UpcEanBarcode
         InitCodeTables();//prepare code tables
     }
 
-    private static string _digitsId = StringResources.LoadString(-234164117);
+    private static string _digitsPattern = StringResources.LoadString(-234164117);
     /// <summary>
     /// Splits off the supplemental data, validates the code and builds the bars.
     /// </summary>
@@ -37,7 +37,7 @@ internal sealed class Ean8Barcode : UpcEanBarcode
         SetData(codeExtraData[0]);
         _supplemental = (codeExtraData.Length > 1 ? codeExtraData[1] : string.Empty);
 
-        if (BarcodeBase.IsMatch(GetData(), _digitsId))
+        if (BarcodeBase.IsMatch(GetData(), _digitsPattern))
         {
             // Seven digits means the check digit is computed and appended later; eight means the
             // last digit must already match.
