@@ -2341,7 +2341,7 @@ internal sealed class BarcodeSettings
 					// its own encoder type.
 					if (Symbology2() == Symbology.Itf14)
 					{
-						genericBarcode = new Interleaved2Of5Barcode2();
+						genericBarcode = new Itf14Barcode();
 					}
 					genericBarcode.SetAddChecksum(AutoWidth2());
 					if (BearerBar2() != BearerBarStyle.None && BearerBarSize2() > 0)

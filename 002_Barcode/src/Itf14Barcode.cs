@@ -4,11 +4,11 @@ using System.Text.RegularExpressions;
 using System.Globalization;
 
 /// <summary>
-/// Interleaved 2 of 5 bar code with grouped human readable text
+/// ITF-14: Interleaved 2 of 5 bar code with grouped human readable text
 /// </summary>
-internal sealed class Interleaved2Of5Barcode2 : Interleaved2Of5Barcode
+internal sealed class Itf14Barcode : Interleaved2Of5Barcode
 {
-    public Interleaved2Of5Barcode2()
+    public Itf14Barcode()
         : base()
     {
     }
