@@ -2312,7 +2312,7 @@ internal sealed class BarcodeSettings
 					break;
 
 				case Symbology.Matrix2of5:
-					genericBarcode = new Standard2Of5Barcode2();
+					genericBarcode = new Matrix2Of5Barcode();
 					genericBarcode.SetAddChecksum(AutoWidth2());
 					if (BearerBar2() != BearerBarStyle.None && BearerBarSize2() > 0)
 					{

@@ -4,14 +4,14 @@ using System.Windows;
 using System.Globalization;
 
 /// <summary>
-/// Standard 2 of 5 bar code representation
+/// Matrix 2 of 5 bar code representation
 /// </summary>
-internal sealed class Standard2Of5Barcode2 : BarcodeBase2
+internal sealed class Matrix2Of5Barcode : BarcodeBase2
 {
     /// <summary>
-    /// Initializes a new instance of the Standard2Of5Barcode2 class.
+    /// Initializes a new instance of the Matrix2Of5Barcode class.
     /// </summary>
-    public Standard2Of5Barcode2()
+    public Matrix2Of5Barcode()
     {
     }
 
