@@ -110,7 +110,7 @@ internal class BarcodeBase
 /// <summary>
 /// Base of the 2 of 5 family (Industrial 2 of 5 itself). Declarations only, see BarcodeBase.
 /// </summary>
-internal class BarcodeBase2 : BarcodeBase
+internal class Industrial2Of5Barcode : BarcodeBase
 {
     protected Dictionary<char, string> _Patterns;
 

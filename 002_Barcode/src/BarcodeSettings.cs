@@ -2289,7 +2289,7 @@ internal sealed class BarcodeSettings
 					break;
 
 				case Symbology.Industrial2of5:
-					genericBarcode = new BarcodeBase2();
+					genericBarcode = new Industrial2Of5Barcode();
 					genericBarcode.SetAddChecksum(AutoWidth2());
 					if (BearerBar2() != BearerBarStyle.None && BearerBarSize2() > 0)
 					{

@@ -7,7 +7,7 @@ using System.Globalization;
 /// Interleaved code: digits are drawn in pairs, the first one's pattern as bars and the second
 /// one's as the spaces between them.
 /// </summary>
-internal class Interleaved2Of5Barcode : BarcodeBase2
+internal class Interleaved2Of5Barcode : Industrial2Of5Barcode
 {
 
     public Interleaved2Of5Barcode() { }

@@ -6,7 +6,7 @@ using System.Globalization;
 /// <summary>
 /// Matrix 2 of 5 bar code representation
 /// </summary>
-internal sealed class Matrix2Of5Barcode : BarcodeBase2
+internal sealed class Matrix2Of5Barcode : Industrial2Of5Barcode
 {
     /// <summary>
     /// Initializes a new instance of the Matrix2Of5Barcode class.

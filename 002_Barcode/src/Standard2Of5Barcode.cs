@@ -7,7 +7,7 @@ using System.Globalization;
 /// <summary>
 /// Standard 2 of 5: every pattern element is drawn as a bar followed by one fixed space.
 /// </summary>
-internal sealed class Standard2Of5Barcode : BarcodeBase2
+internal sealed class Standard2Of5Barcode : Industrial2Of5Barcode
 {
     public Standard2Of5Barcode()
     {            
