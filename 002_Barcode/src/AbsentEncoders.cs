@@ -66,7 +66,7 @@ internal sealed class Code128Encoder : BarcodeBase
 /// <summary>
 /// PDF417, Compact PDF417 and Macro PDF417.
 /// </summary>
-internal class Pdf417Encoder2 : BarcodeBase
+internal class Pdf417Barcode : BarcodeBase
 {
     internal void SetCompaction(Pdf417CompactionType compaction) { throw Absent(); }
     internal void SetErrorCorrection(Pdf417ErrorCorrection errorCorrection) { throw Absent(); }
@@ -82,7 +82,7 @@ internal class Pdf417Encoder2 : BarcodeBase
 /// <summary>
 /// MicroPDF417.
 /// </summary>
-internal sealed class MicroPdf417Encoder : Pdf417Encoder2
+internal sealed class MicroPdf417Encoder : Pdf417Barcode
 {
     internal void SetVersion(MicroPdf417Version version) { throw Absent(); }
 }

@@ -2374,25 +2374,25 @@ internal sealed class BarcodeSettings
 				case Symbology.Pdf417:
 				case Symbology.CompactPdf417:
 				case Symbology.MacroPdf417:
-					genericBarcode = new Pdf417Encoder2();
-					((Pdf417Encoder2)genericBarcode).SetCompaction(Pdf417Compaction2());
-					((Pdf417Encoder2)genericBarcode).SetErrorCorrection(Pdf417ErrorCorrection2());
-					((Pdf417Encoder2)genericBarcode).SetSecurityLevel(SecurityLevel2());
-					((Pdf417Encoder2)genericBarcode).SetRows(RowCount2());
-					((Pdf417Encoder2)genericBarcode).SetTruncated(Pdf417Truncated2());
+					genericBarcode = new Pdf417Barcode();
+					((Pdf417Barcode)genericBarcode).SetCompaction(Pdf417Compaction2());
+					((Pdf417Barcode)genericBarcode).SetErrorCorrection(Pdf417ErrorCorrection2());
+					((Pdf417Barcode)genericBarcode).SetSecurityLevel(SecurityLevel2());
+					((Pdf417Barcode)genericBarcode).SetRows(RowCount2());
+					((Pdf417Barcode)genericBarcode).SetTruncated(Pdf417Truncated2());
 					// Compact PDF417 turns on the truncated option regardless of what
 					// Pdf417Truncated2 holds.
 					if (Symbology2() == Symbology.CompactPdf417)
 					{
-						((Pdf417Encoder2)genericBarcode).SetTruncated(true);
+						((Pdf417Barcode)genericBarcode).SetTruncated(true);
 					}
 					if (Symbology2() == Symbology.MacroPdf417)
 					{
-						((Pdf417Encoder2)genericBarcode).SetSegmentCount(MacroSegmentCount2());
-						((Pdf417Encoder2)genericBarcode).SetSegmentIndex(MacroSegmentIndex2());
-						((Pdf417Encoder2)genericBarcode).SetFileId(MacroFileName2());
+						((Pdf417Barcode)genericBarcode).SetSegmentCount(MacroSegmentCount2());
+						((Pdf417Barcode)genericBarcode).SetSegmentIndex(MacroSegmentIndex2());
+						((Pdf417Barcode)genericBarcode).SetFileId(MacroFileName2());
 					}
-					((Pdf417Encoder2)genericBarcode).SetQuietZoneHeight(QuietZoneHeight2());
+					((Pdf417Barcode)genericBarcode).SetQuietZoneHeight(QuietZoneHeight2());
 					genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					genericBarcode.Y = BorderWidth2();
 					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
