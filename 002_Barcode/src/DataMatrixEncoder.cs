@@ -302,7 +302,7 @@ internal class DataMatrixEncoder : BarcodeBase
                             {
                                 // byte.Parse rejects values above 255. The catch turns that into
                                 // the same argument error as a malformed sequence.
-                                tmpST.Add((int)byte.Parse(input.Substring(charIndex + 2, 3)));
+                                tmpST.Add(byte.Parse(input.Substring(charIndex + 2, 3)));
                                 charIndex += 4;
                                 continue;
                             }

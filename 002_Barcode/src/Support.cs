@@ -168,8 +168,8 @@ internal sealed class BchCodec {
         }
         // The register holds the lowest-order term at index 0, so it is reversed to put the
         // highest-order check symbol first.
-        System.Array.Reverse((System.Array)parity);
-        System.Array.Copy((System.Array)parity, 0, (System.Array)data, dataLength, parityLength);
+        System.Array.Reverse(parity);
+        System.Array.Copy(parity, 0, data, dataLength, parityLength);
     }
 }
 internal sealed class ConstantValues {
@@ -364,7 +364,7 @@ internal sealed class UnitConverter {
     }
     internal static System.String ReverseString(System.String value) {
         char[] chars = value.ToCharArray();
-        System.Array.Reverse((System.Array)chars);
+        System.Array.Reverse(chars);
         return new System.String(chars);
     }
     internal static bool IsAsciiDigit(char c) {
@@ -380,7 +380,7 @@ internal sealed class UnitConverter {
         if (bytes == null) return null;
         int[] values = new int[bytes.Length];
         // Array.Copy widens each byte to an int, so the values stay within 0..255.
-        System.Array.Copy((System.Array)bytes, (System.Array)values, bytes.Length);
+        System.Array.Copy(bytes, values, bytes.Length);
         return values;
     }
     /// <summary>
