@@ -175,16 +175,16 @@ internal sealed class Pdf417Encoder
                     {
                         binary.Append(StringResources.LoadString(-234160206));
                         binary.Append(iGetBinary(au_pfx, 10));
-                        binary.Append(iGetBinary((int)(byte)s1[numDigits1 - 1] - 65, 5));
+                        binary.Append(iGetBinary((byte)s1[numDigits1 - 1] - 65, 5));
                     }
                     if (isls == 2)
                     {
                         for (k = 0; k < nums.Length; k++)
                         {
                             if (iIsUpperCaseNumeric(nums[k]))
-                                binary.Append(iGetBinary((int)(byte)nums[k] - 65, 5));
+                                binary.Append(iGetBinary((byte)nums[k] - 65, 5));
                             else
-                                binary.Append(iGetBinary((int)(byte)nums[k] + 4, 6));
+                                binary.Append(iGetBinary((byte)nums[k] + 4, 6));
                             pos++;
                         }
                         if (cPos > -1)
