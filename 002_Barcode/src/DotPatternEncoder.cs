@@ -170,7 +170,7 @@ internal sealed class DotPatternEncoder : EncoderBase
                 // pattern, and the third follows the row below. None are drawn after the last row.
                 if (i < groupsCount - 1)
                 {
-                    string ISBN_row_1 = BuildSeparatorRow(true, groups[i], i, false);
+                    string separatorRow1 = BuildSeparatorRow(true, groups[i], i, false);
                     
                     PositionPointer = -NarrowBarWidth;
                     
@@ -179,16 +179,16 @@ internal sealed class DotPatternEncoder : EncoderBase
                     {
                         if (minNarrowBarWidth == 0)
                         {
-                            DrawBlock(ISBN_row_1[iii] == '1', NarrowBarWidth, barsDistance, currBar);
+                            DrawBlock(separatorRow1[iii] == '1', NarrowBarWidth, barsDistance, currBar);
                         }
                         else
                         {
-                            if (ISBN_row_1[iii] == '1')
+                            if (separatorRow1[iii] == '1')
                             {
                                 // When minNarrowBarWidth is nonzero, a dark module is widened and
                                 // raised by minNarrowBarWidth only where it ends a run, so
                                 // adjacent separator blocks do not overlap sideways.
-                                if (iii < currGroupLength - 1 && ISBN_row_1[iii + 1] == '1')
+                                if (iii < currGroupLength - 1 && separatorRow1[iii + 1] == '1')
                                 {
                                     Canvas.GetBars().Add(new BarBounds(PositionPointer, currBar - GetMinNarrowBarWidth(), NarrowBarWidth, NarrowBarWidth + minNarrowBarWidth));
                                 }
@@ -209,7 +209,7 @@ internal sealed class DotPatternEncoder : EncoderBase
                     PositionPointer = 4*NarrowBarWidth - NarrowBarWidth;
                     bool isBlock = false;
 
-                    StringBuilder ISBN_row_2 = new StringBuilder(StringResources.LoadString(-234166531));
+                    StringBuilder separatorRow2 = new StringBuilder(StringResources.LoadString(-234166531));
                     // The alternating pattern skips four modules at each end, matching the four
                     // zeros that BuildSeparatorRow forces at both ends of rows one and three.
                     for (int iv = 4; iv < currGroupLength - 4; iv++)
@@ -222,7 +222,7 @@ internal sealed class DotPatternEncoder : EncoderBase
                         {
                             if (isBlock)
                             {
-                                if (ISBN_row_1[iv] == '1')
+                                if (separatorRow1[iv] == '1')
                                 {
                                     Canvas.GetBars().Add(new BarBounds(PositionPointer, currBar, NarrowBarWidth + minNarrowBarWidth, NarrowBarWidth));
                                 }
@@ -236,37 +236,37 @@ internal sealed class DotPatternEncoder : EncoderBase
                         }
 
                         isBlock = !isBlock;
-                        ISBN_row_2.Append(isBlock ? StringResources.LoadString(-234166784) : StringResources.LoadString(-234165748));
+                        separatorRow2.Append(isBlock ? StringResources.LoadString(-234166784) : StringResources.LoadString(-234165748));
                     }
 
-                    ISBN_row_2.Append(StringResources.LoadString(-234160194));
+                    separatorRow2.Append(StringResources.LoadString(-234160194));
 
                     currBar += barsDistance;
                     
                     //Third row
                     
-                    string ISBN_row_3 = BuildSeparatorRow(false, groups[i + 1], i + 1, i + 1 == groupsCount - 1 ? isOdd : false);
+                    string separatorRow3 = BuildSeparatorRow(false, groups[i + 1], i + 1, i + 1 == groupsCount - 1 ? isOdd : false);
                     PositionPointer = -NarrowBarWidth;
                     
-                    for (int i2 = 0; i2 < ISBN_row_3.Length; i2++)
+                    for (int i2 = 0; i2 < separatorRow3.Length; i2++)
                     {
                         if (minNarrowBarWidth == 0)
                         {
-                            DrawBlock(ISBN_row_3[i2] == '1', NarrowBarWidth, barsDistance, currBar);
+                            DrawBlock(separatorRow3[i2] == '1', NarrowBarWidth, barsDistance, currBar);
                         }
                         else
                         {
-                            if (ISBN_row_3[i2] == '1')
+                            if (separatorRow3[i2] == '1')
                             {
                                 // These branches choose between widening a block sideways and
                                 // widening it upward into the middle row, depending on whether the
                                 // neighbouring middle-row module is dark. This avoids gaps and
                                 // double coverage at the joins.
-                                if (ISBN_row_2[i2] == '1')
+                                if (separatorRow2[i2] == '1')
                                 {
-                                    if (i2 < ISBN_row_3.Length - 1 && ISBN_row_3[i2 + 1] == '1')
+                                    if (i2 < separatorRow3.Length - 1 && separatorRow3[i2 + 1] == '1')
                                     {
-                                        if (ISBN_row_2[i2 + 1] == '1')
+                                        if (separatorRow2[i2 + 1] == '1')
                                         {
                                             Canvas.GetBars().Add(new BarBounds(PositionPointer, currBar , NarrowBarWidth, NarrowBarWidth));
                                         }
@@ -283,7 +283,7 @@ internal sealed class DotPatternEncoder : EncoderBase
                                 }
                                 else
                                 {
-                                    if (i2 < ISBN_row_3.Length - 1 && ISBN_row_3[i2 + 1] == '1')
+                                    if (i2 < separatorRow3.Length - 1 && separatorRow3[i2 + 1] == '1')
                                     {
                                         Canvas.GetBars().Add(new BarBounds(PositionPointer , currBar - minNarrowBarWidth, NarrowBarWidth, NarrowBarWidth + minNarrowBarWidth));
                                     }
