@@ -1789,11 +1789,11 @@ internal class DataMatrixEncoder : BarcodeBase
             }
             else if (memberValue > 127)
             {
-                ASCIIwithCount = RounUp(ASCIIwithCount) + 2;
+                ASCIIwithCount = RoundUp(ASCIIwithCount) + 2;
             }
             else
             {
-                ASCIIwithCount = RounUp(ASCIIwithCount) + 1;
+                ASCIIwithCount = RoundUp(ASCIIwithCount) + 1;
             }
 
             // step 2: calculate next codeword's C40 cost
@@ -1867,10 +1867,10 @@ internal class DataMatrixEncoder : BarcodeBase
 
         // When the input ends first, the costs are rounded and compared. Ties go to ASCII, and C40
         // is the fallback.
-        ASCIIwithCount = RounUp(ASCIIwithCount);
-        wordsWithCount = RounUp(wordsWithCount);
-        textWithCount = RounUp(textWithCount);
-        binaryWithCount = RounUp(binaryWithCount);
+        ASCIIwithCount = RoundUp(ASCIIwithCount);
+        wordsWithCount = RoundUp(wordsWithCount);
+        textWithCount = RoundUp(textWithCount);
+        binaryWithCount = RoundUp(binaryWithCount);
 
         if (ASCIIwithCount <= wordsWithCount && ASCIIwithCount <= textWithCount && ASCIIwithCount <= binaryWithCount)
         {
@@ -1893,7 +1893,7 @@ internal class DataMatrixEncoder : BarcodeBase
     /**
     * Round a double to the next nearest integer value
     */
-    private int RounUp(double value)
+    private int RoundUp(double value)
     {
         // This rounds half up for non-negative values, so 2.5 becomes 3 and 2.4 becomes 2.
         int frac = (int)value;
