@@ -1891,11 +1891,11 @@ internal sealed class BarcodeSettings
 		{
 			if (s.Length == 10)
 			{
-				res = BarcodeSettings.ComputeIsbnCheckChar(s.Substring(0, 9).ToString(CultureInfo.InvariantCulture)) == s[9];
+				res = BarcodeSettings.ComputeIsbnCheckChar(s.Substring(0, 9)) == s[9];
 			}
 			else //length=13
 			{
-				res = UpcEanBarcode.ComputeCheckDigit(s.Substring(0, 12).ToString(CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture)[0] == s[12];
+				res = UpcEanBarcode.ComputeCheckDigit(s.Substring(0, 12)).ToString(CultureInfo.InvariantCulture)[0] == s[12];
 			}
 		}
 
@@ -1949,7 +1949,7 @@ internal sealed class BarcodeSettings
 		bool res = Regex.IsMatch(s, StringResources.LoadString(-234176503));
 		if (res)
 		{
-			res = BarcodeSettings.ComputeIssnCheckChar(s.Substring(0, 7).ToString(CultureInfo.InvariantCulture)) == s[7];
+			res = BarcodeSettings.ComputeIssnCheckChar(s.Substring(0, 7)) == s[7];
 		}
 
 		return res;
@@ -2055,7 +2055,7 @@ internal sealed class BarcodeSettings
 		bool res = Regex.IsMatch(s, StringResources.LoadString(-234176483));
 		if (res)
 		{
-			res = BarcodeSettings.CheckDigitEan13("3" + s.Substring(1, 8).ToString(CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture)[0] == s[9];
+			res = BarcodeSettings.CheckDigitEan13("3" + s.Substring(1, 8)).ToString(CultureInfo.InvariantCulture)[0] == s[9];
 		}
 
 		return res;
