@@ -101,19 +101,19 @@ internal sealed class BarcodeEncoder : BarcodeBase
 
 	internal override void Build()
 	{
-		if (__n906698f65ca34a9873cdee85() == null || __n906698f65ca34a9873cdee85().Length == 0)
+		if (GetData() == null || GetData().Length == 0)
 		{
 			throw new ArgumentException(StringResources.LoadString(-234166647));
 		}
 
 		// Text after the first '|' is the composite part; anything after a second '|' is dropped.
-		string[] arr = __n906698f65ca34a9873cdee85().Split(new char[] { '|' });
+		string[] arr = GetData().Split(new char[] { '|' });
 
-		__n906698f65ca34a9873cdee85(arr[0]);
+		SetData(arr[0]);
 		CompositeData = arr.Length > 1 ? arr[1] : string.Empty;
 
 		//check if main data and secondary data are valid...
-		if (!IsValid(__n906698f65ca34a9873cdee85()))
+		if (!IsValid(GetData()))
 		{
 			throw new ArgumentException(StringResources.LoadString(-234167815));
 		}
@@ -148,13 +148,13 @@ internal sealed class BarcodeEncoder : BarcodeBase
 		string myData;
 		// A leading code set character (210, 211 or 212) selects explicit encoding, where the text
 		// carries its own code set switches; otherwise sets are chosen automatically.
-		if (__n906698f65ca34a9873cdee85()[0] == 210 || __n906698f65ca34a9873cdee85()[0] == 211 || __n906698f65ca34a9873cdee85()[0] == 212)
+		if (GetData()[0] == 210 || GetData()[0] == 211 || GetData()[0] == 212)
 		{
-			myData = this.EncodeExplicit(ExpandEscapes(__n906698f65ca34a9873cdee85()));
+			myData = this.EncodeExplicit(ExpandEscapes(GetData()));
 		}
 		else
 		{
-			myData = this.EncodeAuto(ExpandEscapes(__n906698f65ca34a9873cdee85()));
+			myData = this.EncodeAuto(ExpandEscapes(GetData()));
 		}
 
 
@@ -231,23 +231,23 @@ internal sealed class BarcodeEncoder : BarcodeBase
 		{
 			// Every symbol value in myData is used directly as an index into BarPatterns, so the
 			// encoders must only emit values within the loaded pattern count.
-			this.ri(BarPatterns[myData[i]], BarWidths);
+			this.AddBarcodeElement(BarPatterns[myData[i]], BarWidths);
 		}
 
-		this.ri(StringResources.LoadString(-234166433), StringResources.LoadString(-234166419));
+		this.AddBarcodeElement(StringResources.LoadString(-234166433), StringResources.LoadString(-234166419));
 
-		if (any())
+		if (IsTextVisible())
 		{
-			if (Regex.IsMatch(__n906698f65ca34a9873cdee85(), StringResources.LoadString(-234161502)))
+			if (Regex.IsMatch(GetData(), StringResources.LoadString(-234161502)))
 			{
-				RenderedText = FormatGroups(__n906698f65ca34a9873cdee85().Replace("È", string.Empty));
+				RenderedText = FormatGroups(GetData().Replace("È", string.Empty));
 			}
 			else
 			{
-				RenderedText = Unpack(__n906698f65ca34a9873cdee85());
+				RenderedText = Unpack(GetData());
 			}
 
-			this.ri(RenderedText);
+			this.SetHumanReadableText(RenderedText);
 		}
 
 		if (EncodingMode > 0)
@@ -261,11 +261,11 @@ internal sealed class BarcodeEncoder : BarcodeBase
 					try
 					{
 						secB = new PrimaryEncoder();
-						((PrimaryEncoder)secB).tx = 4;
-						secB.__n906698f65ca34a9873cdee85(CompositeData);
+						((PrimaryEncoder)secB).Variant = 4;
+						secB.SetData(CompositeData);
 
-						secB.rj(this.rj());
-						secB.rk(rk());
+						secB.SetBarWidth(this.GetBarWidth());
+						secB.Y = Y;
 						secB.Build();
 					}
 					catch
@@ -279,11 +279,11 @@ internal sealed class BarcodeEncoder : BarcodeBase
 					try
 					{								
 						secB = new FallbackEncoder();
-						((FallbackEncoder)secB).ua = 4;
-						secB.__n906698f65ca34a9873cdee85(CompositeData);
+						((FallbackEncoder)secB).Variant = 4;
+						secB.SetData(CompositeData);
 
-						secB.rj(this.rj());
-						secB.rk(rk());
+						secB.SetBarWidth(this.GetBarWidth());
+						secB.Y = Y;
 						secB.Build();
 					}
 					catch
@@ -300,26 +300,26 @@ internal sealed class BarcodeEncoder : BarcodeBase
 				if (EncodingMode == 3)
 				{
 					secB = new SubsetCEncoder();
-					((SubsetCEncoder)secB).uk = TotalLength;
-					secB.__n906698f65ca34a9873cdee85(CompositeData);
+					((SubsetCEncoder)secB).TotalLength = TotalLength;
+					secB.SetData(CompositeData);
 
-					secB.rj(this.rj());
-					secB.rk(rk());
+					secB.SetBarWidth(this.GetBarWidth());
+					secB.Y = Y;
 					secB.Build();
 				}
 
 				// Reading secB here relies on one of the three branches above having assigned it;
 				// mode 3 is the last step and its exceptions are not caught.
-				if (secB.anv().GetBars().Count > 0)
+				if (secB.GetLayout().GetBars().Count > 0)
 				{
 					BarLayout primCompSize = new BarLayout();
-					primCompSize.GetBars().AddRange(this.anv().GetBars());
+					primCompSize.GetBars().AddRange(this.GetLayout().GetBars());
 
 					//clear commands and set into moving mode...
-					this.anv().GetBars().Clear();
+					this.GetLayout().GetBars().Clear();
 
-					BarSize x2 = (secB.anv().GetBounds());
-					double modSize = this.rj() * 7;
+					BarSize x2 = (secB.GetLayout().GetBounds());
+					double modSize = this.GetBarWidth() * 7;
 
 					if (EncodingMode < 3)
 					{
@@ -327,7 +327,7 @@ internal sealed class BarcodeEncoder : BarcodeBase
 						// symbols plus 3 modules and the 2D symbol width are taken off the linear
 						// symbol width.
 						int r1 = ((TotalLength - 9) / 2);
-						modSize = primCompSize.GetBounds().Width - ((r1 * this.rj()) * 11) - (3 * this.rj()) - x2.Width;
+						modSize = primCompSize.GetBounds().Width - ((r1 * this.GetBarWidth()) * 11) - (3 * this.GetBarWidth()) - x2.Width;
 					}
 
 					double yPos = x2.Height;
@@ -335,15 +335,15 @@ internal sealed class BarcodeEncoder : BarcodeBase
 					// move comp data into composite data...
 					if (EncodingMode != 3)
 					{
-						for (int i = 0; i < secB.anv().GetBars().Count; i++)
+						for (int i = 0; i < secB.GetLayout().GetBars().Count; i++)
 						{
-							BarBounds c = secB.anv().GetBars()[i];
+							BarBounds c = secB.GetLayout().GetBars()[i];
 							c.Left = c.Left + modSize;
-							secB.anv().GetBars()[i] = c;
+							secB.GetLayout().GetBars()[i] = c;
 						}
 					}
 
-					this.anv().GetBars().AddRange(secB.anv().GetBars());
+					this.GetLayout().GetBars().AddRange(secB.GetLayout().GetBars());
 
 
 					//add white space between the two separators...
@@ -355,11 +355,11 @@ internal sealed class BarcodeEncoder : BarcodeBase
 
 						// Each separator bar fills the gap between two neighbouring linear bars,
 						// one module high, placed just under the 2D symbol.
-						this.anv().GetBars().Add(new BarBounds(w + cur.Left + cur.Width, yPos, next.Left - (cur.Left + cur.Width), this.rj(), true));
+						this.GetLayout().GetBars().Add(new BarBounds(w + cur.Left + cur.Width, yPos, next.Left - (cur.Left + cur.Width), this.GetBarWidth(), true));
 					}
 
 					//get the next yPos for the linear primary comp data...
-					yPos += this.rj();
+					yPos += this.GetBarWidth();
 
 					//now move primary comp data and add to commands collection...
 					for (int i = 0; i < primCompSize.GetBars().Count; i++)
@@ -375,7 +375,7 @@ internal sealed class BarcodeEncoder : BarcodeBase
 
 					}
 
-					this.anv().GetBars().AddRange(primCompSize.GetBars());
+					this.GetLayout().GetBars().AddRange(primCompSize.GetBars());
 				}
 			}
 		}

@@ -209,10 +209,10 @@ internal sealed class BarcodeRenderer : Rss14Encoder
                     bar = new PrimaryEncoder();
 
                     #region Property assign
-                    ((PrimaryEncoder)bar).CompositeSegments = SegmentCount;
+                    ((PrimaryEncoder)bar).Variant = SegmentCount;
                     bar.Value = Supplement;
                     bar.ModuleWidth = this.ModuleWidth;
-                    bar.Height = this.Height;
+                    bar.Y = this.Y;
                     #endregion Property assign
 
                     bar.Encode();
@@ -227,10 +227,10 @@ internal sealed class BarcodeRenderer : Rss14Encoder
                 bar = new FallbackEncoder();
 
                 #region Property assign
-                ((FallbackEncoder)bar).CompositeSegments = SegmentCount;
+                ((FallbackEncoder)bar).Variant = SegmentCount;
                 bar.Value = Supplement;
                 bar.ModuleWidth = this.ModuleWidth;
-                bar.Height = this.Height;
+                bar.Y = this.Y;
                 #endregion Property assign
 
                 bar.Encode();

@@ -1891,11 +1891,11 @@ internal sealed class BarcodeSettings
 		{
 			if (s.Length == 10)
 			{
-				res = BarcodeSettings.ComputeIsbnCheckChar(s.Substring(0, 9).ToString(CultureInfo.InvariantCulture)) == s[9];
+				res = BarcodeSettings.ComputeIsbnCheckChar(s.Substring(0, 9)) == s[9];
 			}
 			else //length=13
 			{
-				res = UpcEanBarcode.ComputeCheckDigit(s.Substring(0, 12).ToString(CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture)[0] == s[12];
+				res = UpcEanBarcode.ComputeCheckDigit(s.Substring(0, 12)).ToString(CultureInfo.InvariantCulture)[0] == s[12];
 			}
 		}
 
@@ -1949,7 +1949,7 @@ internal sealed class BarcodeSettings
 		bool res = Regex.IsMatch(s, StringResources.LoadString(-234176503));
 		if (res)
 		{
-			res = BarcodeSettings.ComputeIssnCheckChar(s.Substring(0, 7).ToString(CultureInfo.InvariantCulture)) == s[7];
+			res = BarcodeSettings.ComputeIssnCheckChar(s.Substring(0, 7)) == s[7];
 		}
 
 		return res;
@@ -2055,7 +2055,7 @@ internal sealed class BarcodeSettings
 		bool res = Regex.IsMatch(s, StringResources.LoadString(-234176483));
 		if (res)
 		{
-			res = BarcodeSettings.CheckDigitEan13("3" + s.Substring(1, 8).ToString(CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture)[0] == s[9];
+			res = BarcodeSettings.CheckDigitEan13("3" + s.Substring(1, 8)).ToString(CultureInfo.InvariantCulture)[0] == s[9];
 		}
 
 		return res;
@@ -2091,8 +2091,8 @@ internal sealed class BarcodeSettings
 			{
 				case Symbology.Code128:
 					genericBarcode = new Code128Encoder();
-					genericBarcode.rl(AutoWidth2());
-					((Code128Encoder)genericBarcode).uv(Code128Mode2());
+					genericBarcode.SetAddChecksum(AutoWidth2());
+					((Code128Encoder)genericBarcode).SetMode(Code128Mode2());
 
 					// A bearer bar widens the module value passed to the encoder by twice the
 					// bearer size, once for each side. Example: with a module of 0.2 and a bearer
@@ -2101,15 +2101,15 @@ internal sealed class BarcodeSettings
 					if (BearerBar2() != BearerBarStyle.None && BearerBarSize2() > 0)
 					{
 						HasBearerBar = true;
-						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()) + UnitConverter.BarcodeUnitToPixels(Unit2(), 2 * BearerBarSize2()));
+						genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()) + UnitConverter.BarcodeUnitToPixels(Unit2(), 2 * BearerBarSize2()));
 					}
 					else
 					{
-						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+						genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					}
 
-					genericBarcode.rk(BorderWidth2());
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.Y = BorderWidth2();
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					// A Frame bearer also adds one bearer size to the content width. The bars
 					// above and below are already covered by the widened module value.
 					if (BearerBar2() == BearerBarStyle.Frame && BearerBarSize2() > 0)
@@ -2117,27 +2117,27 @@ internal sealed class BarcodeSettings
 						ContentWidth = UnitConverter.BarcodeUnitToPixels(Unit2(), Padding2().Left + Padding2().Right) + UnitConverter.BarcodeUnitToPixels(Unit2(), BearerBarSize2());
 					}
 
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetData(BarcodeValue2());
 
 					break;
 
 				case Symbology.Code39:
 					genericBarcode = new Code39CheckCalculator();
-					genericBarcode.rl(AutoWidth2());
-					((Code39CheckCalculator)genericBarcode).vf(FullAsciiMode2());
+					genericBarcode.SetAddChecksum(AutoWidth2());
+					((Code39CheckCalculator)genericBarcode).SetFullAsciiMode(FullAsciiMode2());
 					if (BearerBar2() != BearerBarStyle.None && BearerBarSize2() > 0)
 					{
 						HasBearerBar = true;
-						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()) + UnitConverter.BarcodeUnitToPixels(Unit2(), 2 * BearerBarSize2()));
+						genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()) + UnitConverter.BarcodeUnitToPixels(Unit2(), 2 * BearerBarSize2()));
 					}
 					else
 					{
-						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+						genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					}
 
-					genericBarcode.rk(BorderWidth2());
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.Y = BorderWidth2();
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.SetData(BarcodeValue2());
 					if (BearerBar2() == BearerBarStyle.Frame && BearerBarSize2() > 0)
 					{
 						ContentWidth = UnitConverter.BarcodeUnitToPixels(Unit2(), Padding2().Left + Padding2().Right) + UnitConverter.BarcodeUnitToPixels(Unit2(), BearerBarSize2());
@@ -2146,21 +2146,21 @@ internal sealed class BarcodeSettings
 
 				case Symbology.Code93:
 					genericBarcode = new Code93CheckCalculator();
-					genericBarcode.rl(AutoWidth2());
-					((Code93CheckCalculator)genericBarcode).wy(FullAsciiMode2());
+					genericBarcode.SetAddChecksum(AutoWidth2());
+					((Code93CheckCalculator)genericBarcode).SetFullAsciiMode(FullAsciiMode2());
 					if (BearerBar2() != BearerBarStyle.None && BearerBarSize2() > 0)
 					{
 						HasBearerBar = true;
-						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()) + UnitConverter.BarcodeUnitToPixels(Unit2(), 2 * BearerBarSize2()));
+						genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()) + UnitConverter.BarcodeUnitToPixels(Unit2(), 2 * BearerBarSize2()));
 					}
 					else
 					{
-						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+						genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					}
 
-					genericBarcode.rk(BorderWidth2());
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.Y = BorderWidth2();
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.SetData(BarcodeValue2());
 					if (BearerBar2() == BearerBarStyle.Frame && BearerBarSize2() > 0)
 					{
 						ContentWidth = UnitConverter.BarcodeUnitToPixels(Unit2(), Padding2().Left + Padding2().Right) + UnitConverter.BarcodeUnitToPixels(Unit2(), BearerBarSize2());
@@ -2176,7 +2176,7 @@ internal sealed class BarcodeSettings
 					((DataMatrixEncoder)genericBarcode).SetFormat(DataMatrixFormat2());
 					((DataMatrixEncoder)genericBarcode).SetModuleSize(UnitConverter.BarcodeUnitToPixels(Unit2(), WideBarWidth2()));
 					((DataMatrixEncoder)genericBarcode).SetEscapeSequences(Gs1Enabled2());
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetData(BarcodeValue2());
 
 					break;
 
@@ -2189,14 +2189,14 @@ internal sealed class BarcodeSettings
 				case Symbology.Ean13CCA:
 				case Symbology.Ean13CCB:
 					genericBarcode = new Ean13Barcode();
-					genericBarcode.rl(AutoWidth2());
+					genericBarcode.SetAddChecksum(AutoWidth2());
 					((Ean13Barcode)genericBarcode).SetSupplement(SupplementMode2());
 					((Ean13Barcode)genericBarcode).SetBarStep(UnitConverter.BarcodeUnitToPixels(Unit2(), GuardWidth2()));
 					((Ean13Barcode)genericBarcode).SetSupplementGap(UnitConverter.BarcodeUnitToPixels(Unit2(), SupplementSpacing2()));
 					((Ean13Barcode)genericBarcode).SetSupplementData(this.SupplementValue2());
-					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
-					genericBarcode.rk(BorderWidth2());
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+					genericBarcode.Y = BorderWidth2();
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 
 					// A JAN-13 or EAN-99 value with the wrong prefix throws here. The catch at the
 					// end of Render turns that into an empty layout.
@@ -2212,19 +2212,19 @@ internal sealed class BarcodeSettings
 					// encoding. Their own check character is dropped.
 					if (Symbology2() == Symbology.Isbn)
 					{
-						genericBarcode.__n906698f65ca34a9873cdee85(FormatIsbn(BarcodeValue2()));
+						genericBarcode.SetData(FormatIsbn(BarcodeValue2()));
 					}
 					else if (Symbology2() == Symbology.Issn)
 					{
-						genericBarcode.__n906698f65ca34a9873cdee85(FormatIssn(BarcodeValue2()));
+						genericBarcode.SetData(FormatIssn(BarcodeValue2()));
 					}
 					else if (Symbology2() == Symbology.Ismn)
 					{
-						genericBarcode.__n906698f65ca34a9873cdee85(FormatIsmn(BarcodeValue2()));
+						genericBarcode.SetData(FormatIsmn(BarcodeValue2()));
 					}
 					else
 					{
-						genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+						genericBarcode.SetData(BarcodeValue2());
 					}
 
 					((Ean13Barcode)genericBarcode).SetShowText(ShowHumanText2());
@@ -2249,14 +2249,14 @@ internal sealed class BarcodeSettings
 				case Symbology.Ean8CCA:
 				case Symbology.Ean8CCB:
 					genericBarcode = new Ean8Barcode();
-					genericBarcode.rl(AutoWidth2());
+					genericBarcode.SetAddChecksum(AutoWidth2());
 					((Ean8Barcode)genericBarcode).SetSupplement(SupplementMode2());
 					((Ean8Barcode)genericBarcode).SetBarStep(UnitConverter.BarcodeUnitToPixels(Unit2(), GuardWidth2()));
 					((Ean8Barcode)genericBarcode).SetSupplementGap(UnitConverter.BarcodeUnitToPixels(Unit2(), SupplementSpacing2()));
 					((Ean8Barcode)genericBarcode).SetSupplementData(this.SupplementValue2());
-					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
-					genericBarcode.rk(BorderWidth2());
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+					genericBarcode.Y = BorderWidth2();
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 
 					if (Symbology2() == Symbology.Jan8 && !IsJanPrefix(BarcodeValue2()))
 					{
@@ -2267,11 +2267,11 @@ internal sealed class BarcodeSettings
 					// PrefixEanVelocity.
 					if (Symbology2() == Symbology.EanVelocity)
 					{
-						genericBarcode.__n906698f65ca34a9873cdee85(PrefixEanVelocity(BarcodeValue2()));
+						genericBarcode.SetData(PrefixEanVelocity(BarcodeValue2()));
 					}
 					else
 					{
-						genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+						genericBarcode.SetData(BarcodeValue2());
 					}
 
 					((Ean8Barcode)genericBarcode).SetShowText(ShowHumanText2());
@@ -2289,49 +2289,49 @@ internal sealed class BarcodeSettings
 					break;
 
 				case Symbology.Industrial2of5:
-					genericBarcode = new BarcodeBase2();
-					genericBarcode.rl(AutoWidth2());
+					genericBarcode = new Industrial2Of5Barcode();
+					genericBarcode.SetAddChecksum(AutoWidth2());
 					if (BearerBar2() != BearerBarStyle.None && BearerBarSize2() > 0)
 					{
 						HasBearerBar = true;
-						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()) + UnitConverter.BarcodeUnitToPixels(Unit2(), 2 * BearerBarSize2()));
+						genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()) + UnitConverter.BarcodeUnitToPixels(Unit2(), 2 * BearerBarSize2()));
 					}
 					else
 					{
-						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+						genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					}
 
-					genericBarcode.rk(BorderWidth2());
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.Y = BorderWidth2();
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					if (BearerBar2() == BearerBarStyle.Frame && BearerBarSize2() > 0)
 					{
 						ContentWidth = UnitConverter.BarcodeUnitToPixels(Unit2(), Padding2().Left + Padding2().Right) + UnitConverter.BarcodeUnitToPixels(Unit2(), BearerBarSize2());
 					}
 
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetData(BarcodeValue2());
 					break;
 
 				case Symbology.Matrix2of5:
-					genericBarcode = new Standard2Of5Barcode2();
-					genericBarcode.rl(AutoWidth2());
+					genericBarcode = new Matrix2Of5Barcode();
+					genericBarcode.SetAddChecksum(AutoWidth2());
 					if (BearerBar2() != BearerBarStyle.None && BearerBarSize2() > 0)
 					{
 						HasBearerBar = true;
-						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()) + UnitConverter.BarcodeUnitToPixels(Unit2(), 2 * BearerBarSize2()));
+						genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()) + UnitConverter.BarcodeUnitToPixels(Unit2(), 2 * BearerBarSize2()));
 					}
 					else
 					{
-						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+						genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					}
 
-					genericBarcode.rk(BorderWidth2());
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.Y = BorderWidth2();
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					if (BearerBar2() == BearerBarStyle.Frame && BearerBarSize2() > 0)
 					{
 						ContentWidth = UnitConverter.BarcodeUnitToPixels(Unit2(), Padding2().Left + Padding2().Right) + UnitConverter.BarcodeUnitToPixels(Unit2(), BearerBarSize2());
 					}
 
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetData(BarcodeValue2());
 					break;
 
 				case Symbology.Interleaved2of5:
@@ -2341,21 +2341,21 @@ internal sealed class BarcodeSettings
 					// its own encoder type.
 					if (Symbology2() == Symbology.Itf14)
 					{
-						genericBarcode = new Interleaved2Of5Barcode2();
+						genericBarcode = new Itf14Barcode();
 					}
-					genericBarcode.rl(AutoWidth2());
+					genericBarcode.SetAddChecksum(AutoWidth2());
 					if (BearerBar2() != BearerBarStyle.None && BearerBarSize2() > 0)
 					{
 						HasBearerBar = true;
-						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()) + UnitConverter.BarcodeUnitToPixels(Unit2(), 2 * BearerBarSize2()));
+						genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()) + UnitConverter.BarcodeUnitToPixels(Unit2(), 2 * BearerBarSize2()));
 					}
 					else
 					{
-						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+						genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					}
 
-					genericBarcode.rk(BorderWidth2());
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.Y = BorderWidth2();
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					if (BearerBar2() == BearerBarStyle.Frame && BearerBarSize2() > 0)
 					{
 						ContentWidth = UnitConverter.BarcodeUnitToPixels(Unit2(), Padding2().Left + Padding2().Right) + UnitConverter.BarcodeUnitToPixels(Unit2(), BearerBarSize2());
@@ -2367,64 +2367,64 @@ internal sealed class BarcodeSettings
 					{
 						throw new Exception(StringResources.LoadString(-234175719));
 					}
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetData(BarcodeValue2());
 
 					break;
 
 				case Symbology.Pdf417:
 				case Symbology.CompactPdf417:
 				case Symbology.MacroPdf417:
-					genericBarcode = new Pdf417Encoder2();
-					((Pdf417Encoder2)genericBarcode).tn(Pdf417Compaction2());
-					((Pdf417Encoder2)genericBarcode).tn(Pdf417ErrorCorrection2());
-					((Pdf417Encoder2)genericBarcode).tn(SecurityLevel2());
-					((Pdf417Encoder2)genericBarcode).to(RowCount2());
-					((Pdf417Encoder2)genericBarcode).tn(Pdf417Truncated2());
+					genericBarcode = new Pdf417Barcode();
+					((Pdf417Barcode)genericBarcode).SetCompaction(Pdf417Compaction2());
+					((Pdf417Barcode)genericBarcode).SetErrorCorrection(Pdf417ErrorCorrection2());
+					((Pdf417Barcode)genericBarcode).SetSecurityLevel(SecurityLevel2());
+					((Pdf417Barcode)genericBarcode).SetRows(RowCount2());
+					((Pdf417Barcode)genericBarcode).SetTruncated(Pdf417Truncated2());
 					// Compact PDF417 turns on the truncated option regardless of what
 					// Pdf417Truncated2 holds.
 					if (Symbology2() == Symbology.CompactPdf417)
 					{
-						((Pdf417Encoder2)genericBarcode).tn(true);
+						((Pdf417Barcode)genericBarcode).SetTruncated(true);
 					}
 					if (Symbology2() == Symbology.MacroPdf417)
 					{
-						((Pdf417Encoder2)genericBarcode).tq(MacroSegmentCount2());
-						((Pdf417Encoder2)genericBarcode).tp(MacroSegmentIndex2());
-						((Pdf417Encoder2)genericBarcode).tn(MacroFileName2());
+						((Pdf417Barcode)genericBarcode).SetSegmentCount(MacroSegmentCount2());
+						((Pdf417Barcode)genericBarcode).SetSegmentIndex(MacroSegmentIndex2());
+						((Pdf417Barcode)genericBarcode).SetFileId(MacroFileName2());
 					}
-					((Pdf417Encoder2)genericBarcode).tn(QuietZoneHeight2());
-					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
-					genericBarcode.rk(BorderWidth2());
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					((Pdf417Barcode)genericBarcode).SetQuietZoneHeight(QuietZoneHeight2());
+					genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+					genericBarcode.Y = BorderWidth2();
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.SetData(BarcodeValue2());
 					break;
 
 				case Symbology.MicroPdf417:
 					genericBarcode = new MicroPdf417Encoder();
-					((MicroPdf417Encoder)genericBarcode).st(MicroPdf417Version2());
-					((MicroPdf417Encoder)genericBarcode).tn(Pdf417Compaction2());
-					((MicroPdf417Encoder)genericBarcode).tq(MacroSegmentCount2());
-					((MicroPdf417Encoder)genericBarcode).tp(MacroSegmentIndex2());
-					((MicroPdf417Encoder)genericBarcode).tn(MacroFileName2());
-					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
-					genericBarcode.rk(BorderWidth2());
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					((MicroPdf417Encoder)genericBarcode).SetVersion(MicroPdf417Version2());
+					((MicroPdf417Encoder)genericBarcode).SetCompaction(Pdf417Compaction2());
+					((MicroPdf417Encoder)genericBarcode).SetSegmentCount(MacroSegmentCount2());
+					((MicroPdf417Encoder)genericBarcode).SetSegmentIndex(MacroSegmentIndex2());
+					((MicroPdf417Encoder)genericBarcode).SetFileId(MacroFileName2());
+					genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+					genericBarcode.Y = BorderWidth2();
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.SetData(BarcodeValue2());
 					break;
 
 				case Symbology.UpcA:
 				case Symbology.UpcACCA:
 				case Symbology.UpcACCB:
 					genericBarcode = new UpcABarcode();
-					genericBarcode.rl(AutoWidth2());
+					genericBarcode.SetAddChecksum(AutoWidth2());
 					((UpcABarcode)genericBarcode).SetSupplement(SupplementMode2());
 					((UpcABarcode)genericBarcode).SetBarStep(UnitConverter.BarcodeUnitToPixels(Unit2(), GuardWidth2()));
 					((UpcABarcode)genericBarcode).SetSupplementGap(UnitConverter.BarcodeUnitToPixels(Unit2(), SupplementSpacing2()));
 					((UpcABarcode)genericBarcode).SetSupplementData(this.SupplementValue2());
-					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
-					genericBarcode.rk(BorderWidth2());
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+					genericBarcode.Y = BorderWidth2();
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.SetData(BarcodeValue2());
 					((UpcABarcode)genericBarcode).SetShowText(ShowHumanText2());
 					if (Symbology2() == Symbology.UpcACCA)
 					{
@@ -2441,16 +2441,16 @@ internal sealed class BarcodeSettings
 				case Symbology.UpcECCA:
 				case Symbology.UpcECCB:
 					genericBarcode = new UpcEBarcode();
-					genericBarcode.rl(AutoWidth2());
+					genericBarcode.SetAddChecksum(AutoWidth2());
 					((UpcEBarcode)genericBarcode).SetSupplement(SupplementMode2());
 					((UpcEBarcode)genericBarcode).SetBarStep(UnitConverter.BarcodeUnitToPixels(Unit2(), GuardWidth2()));
 					((UpcEBarcode)genericBarcode).SetSupplementGap(UnitConverter.BarcodeUnitToPixels(Unit2(), SupplementSpacing2()));
 					((UpcEBarcode)genericBarcode).SetSupplementData(this.SupplementValue2());
 					((UpcEBarcode)genericBarcode).NumberingSystem = UpcEMode2();
-					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
-					genericBarcode.rk(BorderWidth2());
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+					genericBarcode.Y = BorderWidth2();
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.SetData(BarcodeValue2());
 					((UpcEBarcode)genericBarcode).SetShowText(ShowHumanText2());
 					if (Symbology2() == Symbology.UpcECCA)
 					{
@@ -2474,7 +2474,7 @@ internal sealed class BarcodeSettings
 				case Symbology.GS1128CCB:
 				case Symbology.GS1128CCC:
 					genericBarcode = new BarcodeEncoder();
-					genericBarcode.rl(AutoWidth2());
+					genericBarcode.SetAddChecksum(AutoWidth2());
 
 					// The composite GS1-128 variants force the bearer size to zero through the
 					// public setter. This changes the stored setting for later renders as well,
@@ -2487,15 +2487,15 @@ internal sealed class BarcodeSettings
 					if (BearerBar2() != BearerBarStyle.None && BearerBarSize2() > 0)
 					{
 						HasBearerBar = true;
-						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()) + UnitConverter.BarcodeUnitToPixels(Unit2(), 2 * BearerBarSize2()));
+						genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()) + UnitConverter.BarcodeUnitToPixels(Unit2(), 2 * BearerBarSize2()));
 					}
 					else
 					{
-						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+						genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					}
 
-					genericBarcode.rk(BorderWidth2());
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.Y = BorderWidth2();
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					if (BearerBar2() == BearerBarStyle.Frame && BearerBarSize2() > 0)
 					{
 						ContentWidth = UnitConverter.BarcodeUnitToPixels(Unit2(), Padding2().Left + Padding2().Right) + UnitConverter.BarcodeUnitToPixels(Unit2(), BearerBarSize2());
@@ -2509,7 +2509,7 @@ internal sealed class BarcodeSettings
 						}
 						// SSCC-18 data gets an EAN-style check digit computed over the whole value
 						// and appended.
-						genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2() + BarcodeSettings.CheckDigitEan13(BarcodeValue2()).ToString());
+						genericBarcode.SetData(BarcodeValue2() + BarcodeSettings.CheckDigitEan13(BarcodeValue2()).ToString());
 					}
 					else if (Symbology2() == Symbology.Scc14)
 					{
@@ -2519,11 +2519,11 @@ internal sealed class BarcodeSettings
 						}
 						// SCC-14 computes the check digit over the value after its first two
 						// characters, but appends it to the full value.
-						genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2() + BarcodeSettings.CheckDigitEan13(BarcodeValue2().Substring(2)).ToString());
+						genericBarcode.SetData(BarcodeValue2() + BarcodeSettings.CheckDigitEan13(BarcodeValue2().Substring(2)).ToString());
 					}
 					else
 					{
-						genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+						genericBarcode.SetData(BarcodeValue2());
 					}
 
 					if (Symbology2() == Symbology.UccEan128CCA || Symbology2() == Symbology.GS1128CCA)
@@ -2542,22 +2542,22 @@ internal sealed class BarcodeSettings
 
 				case Symbology.QRCode:
 					genericBarcode = new QRCodeEncoder();
-					((QRCodeEncoder)genericBarcode).aav(QRCodeEncoding2());
-					((QRCodeEncoder)genericBarcode).ais(QRCodeVersion2());
-					((QRCodeEncoder)genericBarcode).aav(QRErrorCorrectionLevel2());
-					((QRCodeEncoder)genericBarcode).aav(UnitConverter.BarcodeUnitToPixels(Unit2(), NarrowBarWidth2()));
-					((QRCodeEncoder)genericBarcode).aav(ShowFrame2());
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					((QRCodeEncoder)genericBarcode).SetEncoding(QRCodeEncoding2());
+					((QRCodeEncoder)genericBarcode).SetVersion(QRCodeVersion2());
+					((QRCodeEncoder)genericBarcode).SetErrorCorrectionLevel(QRErrorCorrectionLevel2());
+					((QRCodeEncoder)genericBarcode).SetModuleSize(UnitConverter.BarcodeUnitToPixels(Unit2(), NarrowBarWidth2()));
+					((QRCodeEncoder)genericBarcode).SetShowFrame(ShowFrame2());
+					genericBarcode.SetData(BarcodeValue2());
 					break;
 
 				case Symbology.AztecCode:
 					genericBarcode = new AztecCodeEncoder();
-					((AztecCodeEncoder)genericBarcode).sj(AztecCodeFormat2());
-					((AztecCodeEncoder)genericBarcode).sj(AztecErrorPercent2());
-					((AztecCodeEncoder)genericBarcode).sk(AztecLayers2());
-					((AztecCodeEncoder)genericBarcode).sj(UnitConverter.BarcodeUnitToPixels(Unit2(), ElementSpacing2()));
-					((AztecCodeEncoder)genericBarcode).sj(ShowText2());
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					((AztecCodeEncoder)genericBarcode).SetFormat(AztecCodeFormat2());
+					((AztecCodeEncoder)genericBarcode).SetErrorPercent(AztecErrorPercent2());
+					((AztecCodeEncoder)genericBarcode).SetLayers(AztecLayers2());
+					((AztecCodeEncoder)genericBarcode).SetModuleSize(UnitConverter.BarcodeUnitToPixels(Unit2(), ElementSpacing2()));
+					((AztecCodeEncoder)genericBarcode).SetShowText(ShowText2());
+					genericBarcode.SetData(BarcodeValue2());
 					break;
 
 				case Symbology.GS1DataBarOmnidirectional:
@@ -2579,10 +2579,10 @@ internal sealed class BarcodeSettings
 				case Symbology.GS1DataBar14TruncatedCCB:
 				case Symbology.Rss14TruncatedCCB:
 					genericBarcode = new Rss14Encoder();
-					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
-					genericBarcode.rk(BorderWidth2());
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.Y = BorderWidth2();
+					genericBarcode.SetData(BarcodeValue2());
 
 					if (Symbology2() == Symbology.GS1DataBar14CCA || Symbology2() == Symbology.GS1DataBarOmnidirectionalCCA || Symbology2() == Symbology.Rss14CCA || Symbology2() == Symbology.GS1DataBarTruncatedCCA || Symbology2() == Symbology.GS1DataBar14TruncatedCCA || Symbology2() == Symbology.Rss14TruncatedCCA)
 					{
@@ -2604,9 +2604,9 @@ internal sealed class BarcodeSettings
 				case Symbology.GS1DataBar14StackedCCB:
 				case Symbology.Rss14StackedCCB:
 					genericBarcode = new GS1DataBarStackedEncoder();
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
-					genericBarcode.rk(BorderWidth2());
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.Y = BorderWidth2();
+					genericBarcode.SetData(BarcodeValue2());
 
 					if (Symbology2() == Symbology.GS1DataBarStackedCCA || Symbology2() == Symbology.GS1DataBar14StackedCCA || Symbology2() == Symbology.Rss14StackedCCA)
 					{
@@ -2628,10 +2628,10 @@ internal sealed class BarcodeSettings
 				case Symbology.GS1DataBar14StackedOmnidirectionalCCB:
 				case Symbology.Rss14StackedOmnidirectionalCCB:
 					genericBarcode = new BarcodeRenderer();
-					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
-					genericBarcode.rk(BorderWidth2());
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.Y = BorderWidth2();
+					genericBarcode.SetData(BarcodeValue2());
 
 					if (Symbology2() == Symbology.GS1DataBarStackedOmnidirectionalCCA || Symbology2() == Symbology.GS1DataBar14StackedOmnidirectionalCCA || Symbology2() == Symbology.Rss14StackedOmnidirectionalCCA)
 					{
@@ -2650,10 +2650,10 @@ internal sealed class BarcodeSettings
 				case Symbology.GS1DataBarLimitedCCB:
 				case Symbology.RssLimitedCCB:
 					genericBarcode = new GS1DataBarLimitedEncoder();
-					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
-					genericBarcode.rk(BorderWidth2());
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.Y = BorderWidth2();
+					genericBarcode.SetData(BarcodeValue2());
 
 					if (Symbology2() == Symbology.GS1DataBarLimitedCCA || Symbology2() == Symbology.RssLimitedCCA)
 					{
@@ -2672,10 +2672,10 @@ internal sealed class BarcodeSettings
 				case Symbology.GS1DataBarExpandedCCB:
 				case Symbology.RssExpandedCCB:
 					genericBarcode = new EncoderBase();
-					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
-					genericBarcode.rk(BorderWidth2());
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.Y = BorderWidth2();
+					genericBarcode.SetData(BarcodeValue2());
 
 					if (Symbology2() == Symbology.GS1DataBarExpandedCCA || Symbology2() == Symbology.RssExpandedCCA)
 					{
@@ -2694,10 +2694,10 @@ internal sealed class BarcodeSettings
 				case Symbology.GS1DataBarExpandedStackedCCB:
 				case Symbology.RssExpandedStackedCCB:
 					genericBarcode = new DotPatternEncoder();
-					genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
-					genericBarcode.rk(BorderWidth2());
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.Y = BorderWidth2();
+					genericBarcode.SetData(BarcodeValue2());
 					((DotPatternEncoder)genericBarcode).SetGroupSize(StackRows2());
 
 					if (Symbology2() == Symbology.GS1DataBarExpandedStackedCCA || Symbology2() == Symbology.RssExpandedStackedCCA)
@@ -2714,44 +2714,44 @@ internal sealed class BarcodeSettings
 					// The MaxiCode mode is read from the field and cast to its enum number for the
 					// constructor.
 					genericBarcode = new MaxiCodeEncoder((int)maxiCodeMode);
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
-					((MaxiCodeEncoder)genericBarcode).abm(MaxiCodeSecure2());
-					((MaxiCodeEncoder)genericBarcode).abn(MaxiCodeCountry2());
-					((MaxiCodeEncoder)genericBarcode).abm(MaxiCodeClass2());
+					genericBarcode.SetData(BarcodeValue2());
+					((MaxiCodeEncoder)genericBarcode).SetSecure(MaxiCodeSecure2());
+					((MaxiCodeEncoder)genericBarcode).SetCountry(MaxiCodeCountry2());
+					((MaxiCodeEncoder)genericBarcode).SetServiceClass(MaxiCodeClass2());
 
 					break;
 
 				case Symbology.MicroQRCode:
 					genericBarcode = new MicroQRCodeEncoder();
-					((MicroQRCodeEncoder)genericBarcode).aav(QRCodeEncoding2());
-					((MicroQRCodeEncoder)genericBarcode).acs(MicroQRCodeVersion2());
-					((MicroQRCodeEncoder)genericBarcode).aav(QRErrorCorrectionLevel2());
-					((MicroQRCodeEncoder)genericBarcode).aav(UnitConverter.BarcodeUnitToPixels(Unit2(), NarrowBarWidth2()));
-					((MicroQRCodeEncoder)genericBarcode).aav(ShowFrame2());
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					((MicroQRCodeEncoder)genericBarcode).SetEncoding(QRCodeEncoding2());
+					((MicroQRCodeEncoder)genericBarcode).SetVersion(MicroQRCodeVersion2());
+					((MicroQRCodeEncoder)genericBarcode).SetErrorCorrectionLevel(QRErrorCorrectionLevel2());
+					((MicroQRCodeEncoder)genericBarcode).SetModuleSize(UnitConverter.BarcodeUnitToPixels(Unit2(), NarrowBarWidth2()));
+					((MicroQRCodeEncoder)genericBarcode).SetShowFrame(ShowFrame2());
+					genericBarcode.SetData(BarcodeValue2());
 					break;
 
 				case Symbology.IATA2of5:
 					genericBarcode = new Standard2Of5Barcode();
-					genericBarcode.rl(AutoWidth2());
+					genericBarcode.SetAddChecksum(AutoWidth2());
 					if (BearerBar2() != BearerBarStyle.None && BearerBarSize2() > 0)
 					{
 						HasBearerBar = true;
-						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()) + UnitConverter.BarcodeUnitToPixels(Unit2(), 2 * BearerBarSize2()));
+						genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()) + UnitConverter.BarcodeUnitToPixels(Unit2(), 2 * BearerBarSize2()));
 					}
 					else
 					{
-						genericBarcode.ri(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
+						genericBarcode.SetBarHeight(UnitConverter.BarcodeUnitToPixels(Unit2(), ModuleWidth2()));
 					}
 
-					genericBarcode.rk(BorderWidth2());
-					genericBarcode.rj(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
+					genericBarcode.Y = BorderWidth2();
+					genericBarcode.SetBarWidth(UnitConverter.BarcodeUnitToPixels(Unit2(), BarHeight2()));
 					if (BearerBar2() == BearerBarStyle.Frame && BearerBarSize2() > 0)
 					{
 						ContentWidth = UnitConverter.BarcodeUnitToPixels(Unit2(), Padding2().Left + Padding2().Right) + UnitConverter.BarcodeUnitToPixels(Unit2(), BearerBarSize2());
 					}
 
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetData(BarcodeValue2());
 					break;
 
 				case Symbology.GS1DataMatrix:
@@ -2762,23 +2762,23 @@ internal sealed class BarcodeSettings
 					((GS1DataMatrixEncoder)genericBarcode).SetStructuredAppendCount(DataMatrixColumns2());
 					((GS1DataMatrixEncoder)genericBarcode).SetStructuredAppendIndex(DataMatrixRows2());
 					((GS1DataMatrixEncoder)genericBarcode).SetStructuredAppendId(Gs1Prefix2());
-					genericBarcode.__n906698f65ca34a9873cdee85(BarcodeValue2());
+					genericBarcode.SetData(BarcodeValue2());
 					break;
 			}
 
 			// These common settings are applied to whichever encoder the switch produced,
 			// including the fallback.
-			genericBarcode.rk(TextVisible2());
-			genericBarcode.rj(ShowBorder2());
-			genericBarcode.ri(ShowStartStopChars2());
-			genericBarcode.rm(UseBelowAlignment2());
-			genericBarcode.rn(UnitConverter.BarcodeUnitToPixels(Unit2(), Scale2()));
-			genericBarcode.rs(UnitConverter.BarcodeUnitToPixels(Unit2(), Resolution2()));
-			genericBarcode.__n8f00527947cca0f79193f580();
+			genericBarcode.SetTextVisible(TextVisible2());
+			genericBarcode.SetChecksumVisible(ShowBorder2());
+			genericBarcode.SetStartStopVisible(ShowStartStopChars2());
+			genericBarcode.SetGuardExtended(UseBelowAlignment2());
+			genericBarcode.SetScale(UnitConverter.BarcodeUnitToPixels(Unit2(), Scale2()));
+			genericBarcode.SetBarShift(UnitConverter.BarcodeUnitToPixels(Unit2(), Resolution2()));
+			genericBarcode.Encode();
 
 			//set the internal barcode with produced one
-			this.Renderer2(genericBarcode.anv());
-			RenderedData = genericBarcode.ri();
+			this.Renderer2(genericBarcode.GetLayout());
+			RenderedData = genericBarcode.GetHumanReadableText();
 		}
 		catch
 		{

@@ -22,7 +22,7 @@ internal sealed class Ean8Barcode : UpcEanBarcode
         InitCodeTables();//prepare code tables
     }
 
-    private static string _digitsId = StringResources.LoadString(-234164117);
+    private static string _digitsPattern = StringResources.LoadString(-234164117);
     /// <summary>
     /// Splits off the supplemental data, validates the code and builds the bars.
     /// </summary>
@@ -30,25 +30,25 @@ internal sealed class Ean8Barcode : UpcEanBarcode
     {
         // An empty or missing code is rejected before the split, so codeExtraData[0] always exists
         // below.
-        if (__n906698f65ca34a9873cdee85() == null || __n906698f65ca34a9873cdee85().Length == 0) throw new ArgumentException(StringResources.LoadString(-234166647));
+        if (GetData() == null || GetData().Length == 0) throw new ArgumentException(StringResources.LoadString(-234166647));
         // Text after the first '|' is the supplemental data; anything after a second '|' is
         // dropped.
-        string[] codeExtraData = __n906698f65ca34a9873cdee85().Split('|');
-        __n906698f65ca34a9873cdee85(codeExtraData[0]);
+        string[] codeExtraData = GetData().Split('|');
+        SetData(codeExtraData[0]);
         _supplemental = (codeExtraData.Length > 1 ? codeExtraData[1] : string.Empty);
 
-        if (BarcodeBase.aob(__n906698f65ca34a9873cdee85(), _digitsId))
+        if (BarcodeBase.IsMatch(GetData(), _digitsPattern))
         {
             // Seven digits means the check digit is computed and appended later; eight means the
             // last digit must already match.
-            if (__n906698f65ca34a9873cdee85().Length < 7 || __n906698f65ca34a9873cdee85().Length > 8)
+            if (GetData().Length < 7 || GetData().Length > 8)
                 throw new ArgumentException(StringResources.LoadString(-234164102));
 
             // A 7-digit code turns check-digit output on, since RenderBars appends the computed
             // digit.
-            if (__n906698f65ca34a9873cdee85().Length == 7)
-                this.rl(true);
-            else if (!IsValidCheckDigit(__n906698f65ca34a9873cdee85()))
+            if (GetData().Length == 7)
+                this.SetAddChecksum(true);
+            else if (!IsValidCheckDigit(GetData()))
                 throw new ArgumentException(StringResources.LoadString(-234167815));
         }
         else
@@ -95,30 +95,30 @@ internal sealed class Ean8Barcode : UpcEanBarcode
     /// </summary>
     protected void RenderBars()
     {
-        // One relative unit is a thirteenth of the value from rj(); it nudges the x position of
+        // One relative unit is a thirteenth of GetBarWidth(); it nudges the x position of
         // digits that act as add-on markers.
-        double unit = this.rj() / 13; //relative unit width
-        double bx = rs(); //barcode x position
+        double unit = this.GetBarWidth() / 13; //relative unit width
+        double bx = GetBarShift(); //barcode x position
 
         // This makes the code exactly 8 characters, which the fixed 0 to 7 loop below relies on.
-        if (__n906698f65ca34a9873cdee85().Length == 7)
-            __n906698f65ca34a9873cdee85(__n906698f65ca34a9873cdee85() + UpcEanBarcode.ComputeCheckDigit(__n906698f65ca34a9873cdee85()).ToString(CultureInfo.InvariantCulture));
+        if (GetData().Length == 7)
+            SetData(GetData() + UpcEanBarcode.ComputeCheckDigit(GetData()).ToString(CultureInfo.InvariantCulture));
 
-        // When aoa() is true, the guard pattern is drawn with rn set to true and then reset, so
-        // only the guard bars get that setting.
-        if (aoa())
+        // When IsGuardExtended() is true, the guard pattern is drawn with SetDrawingGuard(true) and
+        // then reset, so only the guard bars get that setting.
+        if (IsGuardExtended())
         {
-            this.rn(true);
-            this.ri(StringResources.LoadString(-234163837), StringResources.LoadString(-234163827));
-            this.rn(false);
+            this.SetDrawingGuard(true);
+            this.AddBarcodeElement(StringResources.LoadString(-234163837), StringResources.LoadString(-234163827));
+            this.SetDrawingGuard(false);
         }
         else
         {
-            this.ri(StringResources.LoadString(-234163837), StringResources.LoadString(-234163827));
+            this.AddBarcodeElement(StringResources.LoadString(-234163837), StringResources.LoadString(-234163827));
         }
         // The layout markers taken at the start guard, after digit 3, at the centre guard and at
         // the end let the caller place the text and add-on relative to the bars.
-        this.anv().SetMarkerX(this.ro());
+        this.GetLayout().SetMarkerX(this.GetCurrentX());
         string strToAppend = string.Empty;
         for (int i = 0; i < 8; i++)
         {
@@ -126,75 +126,75 @@ internal sealed class Ean8Barcode : UpcEanBarcode
             // digits are shifted in opposite directions on the two halves.
             if (i <= 3)
             {
-                if (UpcEanBarcode.IsSupplementLeftMarker(__n906698f65ca34a9873cdee85()[i]))
-                    rs(bx - unit);
-                else if (UpcEanBarcode.IsSupplementRightMarker(__n906698f65ca34a9873cdee85()[i]))
-                    rs(bx + unit);
+                if (UpcEanBarcode.IsSupplementLeftMarker(GetData()[i]))
+                    SetBarShift(bx - unit);
+                else if (UpcEanBarcode.IsSupplementRightMarker(GetData()[i]))
+                    SetBarShift(bx + unit);
 
                 // A character that is not in the table throws KeyNotFoundException, so only digits
                 // can reach this point.
-                strToAppend = _leftCodes[__n906698f65ca34a9873cdee85()[i]];
-                this.ri(strToAppend, StringResources.LoadString(-234163817));
+                strToAppend = _leftCodes[GetData()[i]];
+                this.AddBarcodeElement(strToAppend, StringResources.LoadString(-234163817));
             }
             else
             {
-                if (UpcEanBarcode.IsSupplementLeftMarker(__n906698f65ca34a9873cdee85()[i]))
-                    rs(bx + unit);
-                else if (UpcEanBarcode.IsSupplementRightMarker(__n906698f65ca34a9873cdee85()[i]))
-                    rs(bx - unit);
+                if (UpcEanBarcode.IsSupplementLeftMarker(GetData()[i]))
+                    SetBarShift(bx + unit);
+                else if (UpcEanBarcode.IsSupplementRightMarker(GetData()[i]))
+                    SetBarShift(bx - unit);
 
-                strToAppend = _rightCodes[__n906698f65ca34a9873cdee85()[i]];
-                this.ri(strToAppend, StringResources.LoadString(-234163806));
+                strToAppend = _rightCodes[GetData()[i]];
+                this.AddBarcodeElement(strToAppend, StringResources.LoadString(-234163806));
             }
 
             // The x position is restored after each digit so that one digit's marker shift does
             // not build up over the following digits.
-            rs(bx);//reset x position
+            SetBarShift(bx);//reset x position
 
             switch (i)
             {
                 // The centre guard sits between the fourth and fifth digits, so the two halves are
                 // 4 digits each.
                 case 3:
-                    this.anv().SetMarkerEndX(this.ro());
-                    if (aoa())
+                    this.GetLayout().SetMarkerEndX(this.GetCurrentX());
+                    if (IsGuardExtended())
                     {
-                        this.rn(true);
-                        this.ri(StringResources.LoadString(-234163795), StringResources.LoadString(-234163783));
-                        this.rn(false);
+                        this.SetDrawingGuard(true);
+                        this.AddBarcodeElement(StringResources.LoadString(-234163795), StringResources.LoadString(-234163783));
+                        this.SetDrawingGuard(false);
                     }
                     else
                     {
-                        this.ri(StringResources.LoadString(-234163795), StringResources.LoadString(-234163783));
+                        this.AddBarcodeElement(StringResources.LoadString(-234163795), StringResources.LoadString(-234163783));
                     }
-                    this.anv().SetCenterX(this.ro());
+                    this.GetLayout().SetCenterX(this.GetCurrentX());
                     break;
             }
         }
 
-        this.anv().SetCenterEndX(this.ro());
-        if (aoa())
+        this.GetLayout().SetCenterEndX(this.GetCurrentX());
+        if (IsGuardExtended())
         {
-            this.rn(true);
-            this.ri(StringResources.LoadString(-234163837), StringResources.LoadString(-234163827));
-            this.rn(false);
+            this.SetDrawingGuard(true);
+            this.AddBarcodeElement(StringResources.LoadString(-234163837), StringResources.LoadString(-234163827));
+            this.SetDrawingGuard(false);
         }
         else
         {
-            this.ri(StringResources.LoadString(-234163837), StringResources.LoadString(-234163827));
+            this.AddBarcodeElement(StringResources.LoadString(-234163837), StringResources.LoadString(-234163827));
         }
-        this.anv().SetLastX(this.ro());
+        this.GetLayout().SetLastX(this.GetCurrentX());
 
         if (this.GetSupplement() != Supplement.None)
             this.RenderSupplement(this.GetSupplementData());
 
-        // The check digit from ans() is added to the text only when both rl() and anx() are true;
-        // otherwise the code is shown as stored.
-        if (this.any())
-            if (this.rl() && this.anx())
-                this.ri(ans() != null ? __n906698f65ca34a9873cdee85() + ans().ToString() : __n906698f65ca34a9873cdee85());
+        // The check digit from GetCheckDigit() is added to the text only when both GetAddChecksum()
+        // and IsChecksumVisible() are true; otherwise the code is shown as stored.
+        if (this.IsTextVisible())
+            if (this.GetAddChecksum() && this.IsChecksumVisible())
+                this.SetHumanReadableText(GetCheckDigit() != null ? GetData() + GetCheckDigit().ToString() : GetData());
             else
-                this.ri(__n906698f65ca34a9873cdee85());
+                this.SetHumanReadableText(GetData());
 
         // Level 1 tries the primary encoder first and drops to level 2 if it throws. Level 2 uses
         // the fallback encoder, whose exceptions are passed on.
@@ -205,15 +205,15 @@ internal sealed class Ean8Barcode : UpcEanBarcode
             {
                 try
                 {
-                    // The primary encoder is set up with a tx of 3 and the same sizes from rj and
-                    // rk as the main symbol before it is validated.
+                    // The primary encoder is set up with a Variant of 3 and the same GetBarWidth
+                    // and Y as the main symbol before it is validated.
                     SupBar = new PrimaryEncoder();
-                    ((PrimaryEncoder)SupBar).tx = 3;
+                    ((PrimaryEncoder)SupBar).Variant = 3;
 
-                    SupBar.__n906698f65ca34a9873cdee85(_supplemental);
+                    SupBar.SetData(_supplemental);
 
-                    SupBar.rj(rj());
-                    SupBar.rk(rk());
+                    SupBar.SetBarWidth(GetBarWidth());
+                    SupBar.Y = Y;
                     SupBar.ParseAndValidate();
                 }
                 catch
@@ -225,49 +225,49 @@ internal sealed class Ean8Barcode : UpcEanBarcode
             if (fallbackLevel == 2)//build with the fallback encoder
             {
                 SupBar = new FallbackEncoder();
-                ((FallbackEncoder)SupBar).ua = 3;
+                ((FallbackEncoder)SupBar).Variant = 3;
 
-                SupBar.__n906698f65ca34a9873cdee85(_supplemental);
-                SupBar.rj(rj());
-                SupBar.rk(rk());
+                SupBar.SetData(_supplemental);
+                SupBar.SetBarWidth(GetBarWidth());
+                SupBar.Y = Y;
                 SupBar.ParseAndValidate();
             }
 
             // The add-on is stacked above the main bars. The main bars are moved down and right,
             // and connector bars join the two parts.
-            if (SupBar.anv().GetBars().Count > 0)
+            if (SupBar.GetLayout().GetBars().Count > 0)
             {
                 BarLayout supLines = new BarLayout(); //holds the main bars
 
-                supLines.GetBars().AddRange(anv().GetBars()); //copy main lines
-                anv().GetBars().Clear(); //clear all lines
+                supLines.GetBars().AddRange(GetLayout().GetBars()); //copy main lines
+                GetLayout().GetBars().Clear(); //clear all lines
 
-                BarSize mainTop = SupBar.anv().GetBounds();
+                BarSize mainTop = SupBar.GetLayout().GetBounds();
 
                 // This x offset lines up the right edge of the main bars with the add-on's width,
                 // allowing one unit of margin.
-                double supX = mainTop.Width - this.anv().GetLastX() - this.rj(); //x offset of the main bars
+                double supX = mainTop.Width - this.GetLayout().GetLastX() - this.GetBarWidth(); //x offset of the main bars
                 double supY = mainTop.Height; //y offset of the main bars
 
-                anv().GetBars().AddRange(SupBar.anv().GetBars()); //copy supplemental lines in this group
+                GetLayout().GetBars().AddRange(SupBar.GetLayout().GetBars()); //copy supplemental lines in this group
 
                 // Three bands of connector bars follow, each band 2 units high. The outer bar
                 // steps one unit left in the middle band and back in the last, and supY moves down
                 // by 2 units each time.
-                anv().GetBars().Add(new BarBounds(supX, supY, this.rj(), 2 * this.rj(), true)); //add union lines
-                anv().GetBars().Add(new BarBounds(mainTop.Width - rj() * 2, supY, this.rj(), 2 * this.rj(), true)); //add union lines
+                GetLayout().GetBars().Add(new BarBounds(supX, supY, this.GetBarWidth(), 2 * this.GetBarWidth(), true)); //add union lines
+                GetLayout().GetBars().Add(new BarBounds(mainTop.Width - GetBarWidth() * 2, supY, this.GetBarWidth(), 2 * this.GetBarWidth(), true)); //add union lines
 
-                supY += rj() * 2; //increment supSpaceYLine
+                supY += GetBarWidth() * 2; //increment supSpaceYLine
 
-                anv().GetBars().Add(new BarBounds(supX - rj(), supY, rj(), 2 * rj(), true)); //add union lines
-                anv().GetBars().Add(new BarBounds(mainTop.Width - rj(), supY, rj(), 2 * rj(), true)); //add union lines
+                GetLayout().GetBars().Add(new BarBounds(supX - GetBarWidth(), supY, GetBarWidth(), 2 * GetBarWidth(), true)); //add union lines
+                GetLayout().GetBars().Add(new BarBounds(mainTop.Width - GetBarWidth(), supY, GetBarWidth(), 2 * GetBarWidth(), true)); //add union lines
 
-                supY += rj() * 2; //increment supSpaceYLine
+                supY += GetBarWidth() * 2; //increment supSpaceYLine
 
-                anv().GetBars().Add(new BarBounds(supX, supY, rj(), 2 * rj(), true)); //add union lines
-                anv().GetBars().Add(new BarBounds(mainTop.Width - rj() * 2, supY, rj(), 2 * rj(), true)); //add union lines
+                GetLayout().GetBars().Add(new BarBounds(supX, supY, GetBarWidth(), 2 * GetBarWidth(), true)); //add union lines
+                GetLayout().GetBars().Add(new BarBounds(mainTop.Width - GetBarWidth() * 2, supY, GetBarWidth(), 2 * GetBarWidth(), true)); //add union lines
 
-                supY += rj() * 2; //increment supSpaceYLine
+                supY += GetBarWidth() * 2; //increment supSpaceYLine
 
 
                 // BarBounds is read back into the list after editing, since modifying a copy taken
@@ -281,11 +281,11 @@ internal sealed class Ean8Barcode : UpcEanBarcode
                 }
 
                 //add the moved main bars and shift the layout positions
-                anv().GetBars().AddRange(supLines.GetBars());
+                GetLayout().GetBars().AddRange(supLines.GetBars());
 
                 // Every layout marker is moved by the same offset as the bars, so text placement
                 // follows the main symbol.
-                BarLayout thisGrBounds = anv();
+                BarLayout thisGrBounds = GetLayout();
                 thisGrBounds.SetCenterX(thisGrBounds.GetCenterX() + supX);
                 thisGrBounds.SetMarkerEndX(thisGrBounds.GetMarkerEndX() + supX);
                 thisGrBounds.SetMarkerX(thisGrBounds.GetMarkerX() + supX);
